@@ -1,0 +1,10 @@
+namespace Osg
+{
+    using Microsoft.VisualC;
+    using System.Runtime.CompilerServices;
+    using System.Security;
+
+    public class NodeTrackerCallback : NodeCallback
+    {
+    }
+}

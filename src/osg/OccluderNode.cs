@@ -1,0 +1,32 @@
+#pragma warning disable 1591
+using System.Runtime.CompilerServices;
+using Interop;
+using Interop.Osg;
+using OsgWrapper;
+
+namespace Osg {
+    public partial class OccluderNode : Osg.Group {
+        void ___destructor() {
+        }
+
+        protected override void Dispose(bool disposing) {
+            if (disposing)
+            {
+
+                base.Dispose(true);
+                return;
+            }
+            try {
+                ___finalizer();
+            }finally {
+                base.Dispose(false);
+            }
+        }
+    }
+    internal class ___OccluderNode_unknown_object_ : OccluderNode {
+        unsafe internal ___OccluderNode_unknown_object_(void* native, bool useRefCount)
+            : base((osg.OccluderNode*)native, useRefCount) {
+        }
+    }
+}
+#pragma warning restore 1591

@@ -1,0 +1,28 @@
+namespace osg {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Opaque holder for a native float pointer; it never frees the memory.
+/// </summary>
+public class SWIGTYPE_p_float {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_float(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected SWIGTYPE_p_float() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  /// <summary>
+  /// Null gives a zero handle, i.e. a null pointer.
+  /// </summary>
+  internal static HandleRef getCPtr(SWIGTYPE_p_float obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace osg {
+
+/// <summary>
+/// Opaque, non-owning handle; futureUse is ignored.
+/// </summary>
+public class SWIGTYPE_p_osgDB__Options__BuildKdTreesHint {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_osgDB__Options__BuildKdTreesHint(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  /// <summary>
+  /// Subclasses start with a zero handle.
+  /// </summary>
+  protected SWIGTYPE_p_osgDB__Options__BuildKdTreesHint() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_osgDB__Options__BuildKdTreesHint obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}

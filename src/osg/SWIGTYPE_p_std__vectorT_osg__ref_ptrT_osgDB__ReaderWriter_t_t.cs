@@ -1,0 +1,26 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace osg {
+
+  /// <summary>
+  /// Opaque handle to a native vector of ReaderWriter ref_ptrs. Its elements cannot be reached from
+  /// managed code through this type.
+  /// </summary>
+  public class SWIGTYPE_p_std__vectorT_osg__ref_ptrT_osgDB__ReaderWriter_t_t {
+    private HandleRef swigCPtr;
+
+    internal SWIGTYPE_p_std__vectorT_osg__ref_ptrT_osgDB__ReaderWriter_t_t(IntPtr cPtr, bool futureUse) {
+      swigCPtr = new HandleRef(this, cPtr);
+    }
+
+    protected SWIGTYPE_p_std__vectorT_osg__ref_ptrT_osgDB__ReaderWriter_t_t() {
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
+    }
+
+    internal static HandleRef getCPtr(SWIGTYPE_p_std__vectorT_osg__ref_ptrT_osgDB__ReaderWriter_t_t obj) {
+      return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+    }
+  }
+
+}

@@ -1,0 +1,29 @@
+namespace osg {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Opaque handle to a native wchar_t pointer. It has no ownership and no finalizer, and frees
+/// nothing.
+/// </summary>
+public class SWIGTYPE_p_wchar_t {
+  private HandleRef swigCPtr;
+
+  internal SWIGTYPE_p_wchar_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  /// <summary>
+  /// Lets subclasses start with a zero handle.
+  /// </summary>
+  protected SWIGTYPE_p_wchar_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(SWIGTYPE_p_wchar_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
