@@ -1,0 +1,41 @@
+namespace osg {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class CameraView : Transform {
+  private HandleRef swigCPtr;
+
+  internal CameraView(IntPtr cPtr, bool cMemoryOwn) : base(osgPINVOKE.CameraView_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(CameraView obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public override void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          throw new MethodAccessException("C++ destructor does not have public access");
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+      base.Dispose();
+    }
+  }
+
+  public CameraView() : this(osgPINVOKE.new_CameraView__SWIG_0(), true) {
+  }
+
+  public enum FieldOfViewMode {
+    UNCONSTRAINED,
+    HORIZONTAL,
+    VERTICAL
+  }
+}
+
+}

@@ -1,0 +1,35 @@
+namespace osg {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class DrawArrays : PrimitiveSet {
+  private HandleRef swigCPtr;
+
+  internal DrawArrays(IntPtr cPtr, bool cMemoryOwn) : base(osgPINVOKE.DrawArrays_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(DrawArrays obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public override void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          throw new MethodAccessException("C++ destructor does not have public access");
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+      base.Dispose();
+    }
+  }
+
+  public DrawArrays() : this(osgPINVOKE.new_DrawArrays__SWIG_1(), true) {
+  }
+}
+
+}

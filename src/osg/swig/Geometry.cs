@@ -1,0 +1,68 @@
+namespace osg {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class Geometry : Drawable {
+  private HandleRef swigCPtr;
+
+  internal Geometry(IntPtr cPtr, bool cMemoryOwn) : base(osgPINVOKE.Geometry_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(Geometry obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public override void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          throw new MethodAccessException("C++ destructor does not have public access");
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+      base.Dispose();
+    }
+  }
+
+  public Geometry() : this(osgPINVOKE.new_Geometry__SWIG_0(), true) {
+  }
+
+  public override Object cloneType() {
+    IntPtr cPtr = osgPINVOKE.Geometry_cloneType(swigCPtr);
+    Object ret = (cPtr == IntPtr.Zero) ? null : new Object(cPtr, false);
+    return ret;
+  }
+
+  public override Object clone(CopyOp copyop) {
+    IntPtr cPtr = osgPINVOKE.Geometry_clone(swigCPtr, CopyOp.getCPtr(copyop));
+    Object ret = (cPtr == IntPtr.Zero) ? null : new Object(cPtr, false);
+    if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public override bool isSameKindAs(Object obj) {
+    bool ret = osgPINVOKE.Geometry_isSameKindAs(swigCPtr, Object.getCPtr(obj));
+    return ret;
+  }
+
+  public override string className() {
+    string ret = osgPINVOKE.Geometry_className(swigCPtr);
+    return ret;
+  }
+
+  public override string libraryName() {
+    string ret = osgPINVOKE.Geometry_libraryName(swigCPtr);
+    return ret;
+  }
+
+  public override void drawImplementation(RenderInfo renderInfo) {
+    osgPINVOKE.Geometry_drawImplementation(swigCPtr, RenderInfo.getCPtr(renderInfo));
+    if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
+  }
+}
+
+}

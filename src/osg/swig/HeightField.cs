@@ -1,0 +1,35 @@
+namespace osg {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class HeightField : Shape {
+  private HandleRef swigCPtr;
+
+  internal HeightField(IntPtr cPtr, bool cMemoryOwn) : base(osgPINVOKE.HeightField_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(HeightField obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public override void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          throw new MethodAccessException("C++ destructor does not have public access");
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+      base.Dispose();
+    }
+  }
+
+  public HeightField() : this(osgPINVOKE.new_HeightField__SWIG_0(), true) {
+  }
+}
+
+}

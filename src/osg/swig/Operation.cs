@@ -1,0 +1,36 @@
+namespace osg {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class Operation : Referenced {
+  private HandleRef swigCPtr;
+
+  internal Operation(IntPtr cPtr, bool cMemoryOwn) : base(osgPINVOKE.Operation_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(Operation obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public override void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          throw new MethodAccessException("C++ destructor does not have public access");
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+      base.Dispose();
+    }
+  }
+
+  public virtual void release() {
+    osgPINVOKE.Operation_release(swigCPtr);
+  }
+}
+
+}

@@ -1,0 +1,35 @@
+namespace osg {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class OperationQueue : Referenced {
+  private HandleRef swigCPtr;
+
+  internal OperationQueue(IntPtr cPtr, bool cMemoryOwn) : base(osgPINVOKE.OperationQueue_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(OperationQueue obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public override void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          throw new MethodAccessException("C++ destructor does not have public access");
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+      base.Dispose();
+    }
+  }
+
+  public OperationQueue() : this(osgPINVOKE.new_OperationQueue(), true) {
+  }
+}
+
+}

@@ -1,0 +1,45 @@
+namespace osg {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class Shader : Object {
+  private HandleRef swigCPtr;
+
+  internal Shader(IntPtr cPtr, bool cMemoryOwn) : base(osgPINVOKE.Shader_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(Shader obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public override void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          throw new MethodAccessException("C++ destructor does not have public access");
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+      base.Dispose();
+    }
+  }
+
+  public Shader() : this(osgPINVOKE.new_Shader__SWIG_1(), true) {
+  }
+
+  public enum Type {
+    VERTEX = 0x8B31,
+    TESSCONTROL = 0x8E88,
+    TESSEVALUATION = 0x8E87,
+    GEOMETRY = 0x8DD9,
+    FRAGMENT = 0x8B30,
+    COMPUTE = 0x91B9,
+    UNDEFINED = -1
+  }
+}
+
+}

@@ -1,0 +1,35 @@
+namespace osg {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class Texture2D : Texture {
+  private HandleRef swigCPtr;
+
+  internal Texture2D(IntPtr cPtr, bool cMemoryOwn) : base(osgPINVOKE.Texture2D_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(Texture2D obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public override void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          throw new MethodAccessException("C++ destructor does not have public access");
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+      base.Dispose();
+    }
+  }
+
+  public Texture2D() : this(osgPINVOKE.new_Texture2D__SWIG_0(), true) {
+  }
+}
+
+}
