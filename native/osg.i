@@ -222,6 +222,29 @@ OSG_FLOAT_BOUND(BoundingBox, BoundingBoxd)
 %include "osg/Callback"
 %include "osg/CullSettings"
 /* Node: 3.6.5's const getParents() and the ref_ptr template forms would shift the numbering. */
+/* 3.6.5's node callbacks are osg::Callback, a virtual base of NodeCallback: the binding passes and gets
+   NodeCallback, converted in C++. */
+%ignore osg::Node::setUpdateCallback(Callback *);
+%ignore osg::Node::setUpdateCallback(const ref_ptr< T > &);
+%ignore osg::Node::addUpdateCallback(Callback *);
+%ignore osg::Node::addUpdateCallback(const ref_ptr< T > &);
+%ignore osg::Node::removeUpdateCallback(Callback *);
+%ignore osg::Node::removeUpdateCallback(const ref_ptr< T > &);
+%ignore osg::Node::getUpdateCallback;
+%ignore osg::Node::setEventCallback(Callback *);
+%ignore osg::Node::setEventCallback(const ref_ptr< T > &);
+%ignore osg::Node::addEventCallback(Callback *);
+%ignore osg::Node::addEventCallback(const ref_ptr< T > &);
+%ignore osg::Node::removeEventCallback(Callback *);
+%ignore osg::Node::removeEventCallback(const ref_ptr< T > &);
+%ignore osg::Node::getEventCallback;
+%ignore osg::Node::setCullCallback(Callback *);
+%ignore osg::Node::setCullCallback(const ref_ptr< T > &);
+%ignore osg::Node::addCullCallback(Callback *);
+%ignore osg::Node::addCullCallback(const ref_ptr< T > &);
+%ignore osg::Node::removeCullCallback(Callback *);
+%ignore osg::Node::removeCullCallback(const ref_ptr< T > &);
+%ignore osg::Node::getCullCallback;
 %ignore osg::Node::getParents() const;
 %include "osg/Node"
 %template(vectorNode) std::vector<osg::Node*>;
@@ -243,6 +266,7 @@ OSG_FLOAT_BOUND(BoundingBox, BoundingBoxd)
 %rename(addChild__SWIG_1) osg::ProxyNode::addChild(Node *, const std::string &);
 %include "osg/Switch"
 %ignore osg::ProxyNode::setRadius(value_type);
+%ignore osg::ProxyNode::setCenter(const vec_type &);
 %ignore osg::ProxyNode::getRadius() const;
 %include "osg/ProxyNode"
 %include "osg/Billboard"
@@ -359,6 +383,12 @@ OSG_ARRAY(Vec3dArray, Array, osg::Vec3d, const osg::Vec3d*)
 OSG_ARRAY(Vec4Array, Array, osg::Vec4f, const osg::Vec4f*)
 OSG_ARRAY(Vec4dArray, Array, osg::Vec4d, const osg::Vec4d*)
 %ignore osg::Image::readPixels(int, int, int, int, GLenum, GLenum, int);
+/* 3.6.5 added a row length to setImage and a face to readImageFromCurrentTexture: their longest forms stay out. */
+%ignore osg::Image::setImage(int, int, int, GLint, GLenum, GLenum, unsigned char *, AllocationMode, int, int);
+%ignore osg::Image::readImageFromCurrentTexture(unsigned int, bool, GLenum, unsigned int);
+%ignore osg::Image::data(unsigned int, unsigned int, unsigned int);
+%ignore osg::Image::data(unsigned int, unsigned int, unsigned int) const;
+%rename(ImageUpdateCallback) osg::Image::UpdateCallback;
 %include "osg/Image"
 %include "osg/ImageStream"
 %include "osg/ImageSequence"
@@ -375,6 +405,34 @@ OSG_ARRAY(Vec4dArray, Array, osg::Vec4d, const osg::Vec4d*)
 %feature("director") osg::Drawable::AttributeFunctor;
 %include "osg/Drawable"
 %include "osg/Geometry"
+
+/* Drawable::UpdateCallback as the binding shows it: a director over 3.6.5's DrawableUpdateCallback
+   with the Object members that C# may override, and update(). */
+%rename(UpdateCallback) osg::DrawableUpdateCallback;
+%feature("director") osg::DrawableUpdateCallback;
+%typemap(cstype) const osg::DrawableUpdateCallback& "UpdateCallback"
+%typemap(csin) const osg::DrawableUpdateCallback& "UpdateCallback.getCPtr($csinput)"
+%feature("nodirector") osg::DrawableUpdateCallback::asNode;
+%feature("nodirector") osg::DrawableUpdateCallback::asNodeVisitor;
+%feature("nodirector") osg::DrawableUpdateCallback::asStateSet;
+%feature("nodirector") osg::DrawableUpdateCallback::asStateAttribute;
+%feature("nodirector") osg::DrawableUpdateCallback::asUniform;
+%feature("nodirector") osg::DrawableUpdateCallback::asCamera;
+%feature("nodirector") osg::DrawableUpdateCallback::asDrawable;
+%feature("nodirector") osg::DrawableUpdateCallback::asCallback;
+%feature("nodirector") osg::DrawableUpdateCallback::asCallbackObject;
+%feature("nodirector") osg::DrawableUpdateCallback::asUserDataContainer;
+%feature("nodirector") osg::DrawableUpdateCallback::asValueObject;
+%feature("nodirector") osg::DrawableUpdateCallback::asImage;
+namespace osg {
+class DrawableUpdateCallback : public Object {
+  public:
+    DrawableUpdateCallback();
+    DrawableUpdateCallback(const osg::DrawableUpdateCallback&, const CopyOp&);
+    META_Object(osg, DrawableUpdateCallback)
+    virtual void update(osg::NodeVisitor*, osg::Drawable*);
+};
+}
 %include "osg/RenderInfo"
 %include "osg/State"
 %include "osg/Stats"
@@ -387,6 +445,7 @@ OSG_ARRAY(Vec4dArray, Array, osg::Vec4d, const osg::Vec4d*)
 %include "osg/Camera"
 %include "osg/CameraView"
 %ignore osg::GraphicsContext::Traits::Traits(DisplaySettings *);
+%ignore osg::GraphicsContext::Traits::sharedContext;
 %include "osg/OperationThread"
 %include "osg/GraphicsContext"
 %include "osg/GraphicsThread"
@@ -421,6 +480,8 @@ OSG_ARRAY(Vec4dArray, Array, osg::Vec4d, const osg::Vec4d*)
   osg::ProxyNode* asProxyNode() { return dynamic_cast<osg::ProxyNode*>($self); }
 }
 %extend osg::Image {
+  /* 3.6.5 made data's column unsigned. */
+  unsigned char* data__SWIG_4(int column) { return $self->data(column); }
   void readPixels(int x, int y, int width, int height, GLenum pixelFormat, GLenum type) {
     $self->readPixels(x, y, width, height, pixelFormat, type);
   }
@@ -453,6 +514,9 @@ OSG_ARRAY(Vec4dArray, Array, osg::Vec4d, const osg::Vec4d*)
 }
 %extend osg::GraphicsContext::Traits {
   Traits() { return new osg::GraphicsContext::Traits(); }
+  /* 3.6.5 observes the shared context instead of pointing at it: its accessors, as the member's. */
+  void sharedContext_set(osg::GraphicsContext* value) { $self->sharedContext = value; }
+  osg::GraphicsContext* sharedContext_get() { return $self->sharedContext.get(); }
 }
 /* Destructors that 3.6.5 made protected: releasing the proxy's reference stands for them. */
 %inline %{
@@ -506,6 +570,21 @@ void delete_GLBufferObjectManager(osg::GLBufferObjectManager* self) { self->unre
   }
 }
 %extend osg::ProxyNode {
+  void setCenter(const osg::Vec3f& center) { $self->setCenter(center); }
   void setRadius(BoundingSphere__value_type radius) { $self->setRadius(radius); }
   BoundingSphere__value_type getRadius() { return $self->getRadius(); }
+}
+%extend osg::Node {
+  void setUpdateCallback(osg::NodeCallback* nc) { $self->setUpdateCallback(nc); }
+  void addUpdateCallback(osg::NodeCallback* nc) { $self->addUpdateCallback(nc); }
+  void removeUpdateCallback(osg::NodeCallback* nc) { $self->removeUpdateCallback(nc); }
+  osg::NodeCallback* getUpdateCallback__SWIG_0() { return dynamic_cast<osg::NodeCallback*>($self->getUpdateCallback()); }
+  void setEventCallback(osg::NodeCallback* nc) { $self->setEventCallback(nc); }
+  void addEventCallback(osg::NodeCallback* nc) { $self->addEventCallback(nc); }
+  void removeEventCallback(osg::NodeCallback* nc) { $self->removeEventCallback(nc); }
+  osg::NodeCallback* getEventCallback__SWIG_0() { return dynamic_cast<osg::NodeCallback*>($self->getEventCallback()); }
+  void setCullCallback(osg::NodeCallback* nc) { $self->setCullCallback(nc); }
+  void addCullCallback(osg::NodeCallback* nc) { $self->addCullCallback(nc); }
+  void removeCullCallback(osg::NodeCallback* nc) { $self->removeCullCallback(nc); }
+  osg::NodeCallback* getCullCallback__SWIG_0() { return dynamic_cast<osg::NodeCallback*>($self->getCullCallback()); }
 }

@@ -7,11 +7,11 @@ using System;
 /// &lt;module&gt;PINVOKE registers these same delegates with its own library, and an exception raised in
 /// native code waits here until the proxy that made the call checks SWIGPendingException.
 /// </summary>
-internal static class SWIGCallbacks {
+internal delegate void ExceptionDelegate(string message);
+internal delegate void ExceptionArgumentDelegate(string message, string paramName);
+internal delegate string SWIGStringDelegate(string message);
 
-  public delegate void ExceptionDelegate(string message);
-  public delegate void ExceptionArgumentDelegate(string message, string paramName);
-  public delegate string SWIGStringDelegate(string message);
+internal static class SWIGCallbacks {
 
   public static readonly ExceptionDelegate application = new ExceptionDelegate(SetPendingApplicationException);
   public static readonly ExceptionDelegate arithmetic = new ExceptionDelegate(SetPendingArithmeticException);

@@ -9,23 +9,23 @@ internal partial class osgAnimationPINVOKE {
 
     [DllImport("osgAnimation", EntryPoint="SWIGRegisterExceptionCallbacks_osgAnimation")]
     public static extern void SWIGRegisterExceptionCallbacks_osgAnimation(
-                                SWIGCallbacks.ExceptionDelegate applicationDelegate,
-                                SWIGCallbacks.ExceptionDelegate arithmeticDelegate,
-                                SWIGCallbacks.ExceptionDelegate divideByZeroDelegate,
-                                SWIGCallbacks.ExceptionDelegate indexOutOfRangeDelegate,
-                                SWIGCallbacks.ExceptionDelegate invalidCastDelegate,
-                                SWIGCallbacks.ExceptionDelegate invalidOperationDelegate,
-                                SWIGCallbacks.ExceptionDelegate ioDelegate,
-                                SWIGCallbacks.ExceptionDelegate nullReferenceDelegate,
-                                SWIGCallbacks.ExceptionDelegate outOfMemoryDelegate,
-                                SWIGCallbacks.ExceptionDelegate overflowDelegate,
-                                SWIGCallbacks.ExceptionDelegate systemExceptionDelegate);
+                                ExceptionDelegate applicationDelegate,
+                                ExceptionDelegate arithmeticDelegate,
+                                ExceptionDelegate divideByZeroDelegate,
+                                ExceptionDelegate indexOutOfRangeDelegate,
+                                ExceptionDelegate invalidCastDelegate,
+                                ExceptionDelegate invalidOperationDelegate,
+                                ExceptionDelegate ioDelegate,
+                                ExceptionDelegate nullReferenceDelegate,
+                                ExceptionDelegate outOfMemoryDelegate,
+                                ExceptionDelegate overflowDelegate,
+                                ExceptionDelegate systemExceptionDelegate);
 
     [DllImport("osgAnimation", EntryPoint="SWIGRegisterExceptionArgumentCallbacks_osgAnimation")]
     public static extern void SWIGRegisterExceptionCallbacksArgument_osgAnimation(
-                                SWIGCallbacks.ExceptionArgumentDelegate argumentDelegate,
-                                SWIGCallbacks.ExceptionArgumentDelegate argumentNullDelegate,
-                                SWIGCallbacks.ExceptionArgumentDelegate argumentOutOfRangeDelegate);
+                                ExceptionArgumentDelegate argumentDelegate,
+                                ExceptionArgumentDelegate argumentNullDelegate,
+                                ExceptionArgumentDelegate argumentOutOfRangeDelegate);
 
     static SWIGExceptionHelper() {
       SWIGRegisterExceptionCallbacks_osgAnimation(SWIGCallbacks.application, SWIGCallbacks.arithmetic,
@@ -43,7 +43,7 @@ internal partial class osgAnimationPINVOKE {
   protected class SWIGStringHelper {
 
     [DllImport("osgAnimation", EntryPoint="SWIGRegisterStringCallback_osgAnimation")]
-    public static extern void SWIGRegisterStringCallback_osgAnimation(SWIGCallbacks.SWIGStringDelegate stringDelegate);
+    public static extern void SWIGRegisterStringCallback_osgAnimation(SWIGStringDelegate stringDelegate);
 
     static SWIGStringHelper() {
       SWIGRegisterStringCallback_osgAnimation(SWIGCallbacks.createString);

@@ -9,23 +9,23 @@ internal partial class osgFXPINVOKE {
 
     [DllImport("osgFX", EntryPoint="SWIGRegisterExceptionCallbacks_osgFX")]
     public static extern void SWIGRegisterExceptionCallbacks_osgFX(
-                                SWIGCallbacks.ExceptionDelegate applicationDelegate,
-                                SWIGCallbacks.ExceptionDelegate arithmeticDelegate,
-                                SWIGCallbacks.ExceptionDelegate divideByZeroDelegate,
-                                SWIGCallbacks.ExceptionDelegate indexOutOfRangeDelegate,
-                                SWIGCallbacks.ExceptionDelegate invalidCastDelegate,
-                                SWIGCallbacks.ExceptionDelegate invalidOperationDelegate,
-                                SWIGCallbacks.ExceptionDelegate ioDelegate,
-                                SWIGCallbacks.ExceptionDelegate nullReferenceDelegate,
-                                SWIGCallbacks.ExceptionDelegate outOfMemoryDelegate,
-                                SWIGCallbacks.ExceptionDelegate overflowDelegate,
-                                SWIGCallbacks.ExceptionDelegate systemExceptionDelegate);
+                                ExceptionDelegate applicationDelegate,
+                                ExceptionDelegate arithmeticDelegate,
+                                ExceptionDelegate divideByZeroDelegate,
+                                ExceptionDelegate indexOutOfRangeDelegate,
+                                ExceptionDelegate invalidCastDelegate,
+                                ExceptionDelegate invalidOperationDelegate,
+                                ExceptionDelegate ioDelegate,
+                                ExceptionDelegate nullReferenceDelegate,
+                                ExceptionDelegate outOfMemoryDelegate,
+                                ExceptionDelegate overflowDelegate,
+                                ExceptionDelegate systemExceptionDelegate);
 
     [DllImport("osgFX", EntryPoint="SWIGRegisterExceptionArgumentCallbacks_osgFX")]
     public static extern void SWIGRegisterExceptionCallbacksArgument_osgFX(
-                                SWIGCallbacks.ExceptionArgumentDelegate argumentDelegate,
-                                SWIGCallbacks.ExceptionArgumentDelegate argumentNullDelegate,
-                                SWIGCallbacks.ExceptionArgumentDelegate argumentOutOfRangeDelegate);
+                                ExceptionArgumentDelegate argumentDelegate,
+                                ExceptionArgumentDelegate argumentNullDelegate,
+                                ExceptionArgumentDelegate argumentOutOfRangeDelegate);
 
     static SWIGExceptionHelper() {
       SWIGRegisterExceptionCallbacks_osgFX(SWIGCallbacks.application, SWIGCallbacks.arithmetic,
@@ -43,7 +43,7 @@ internal partial class osgFXPINVOKE {
   protected class SWIGStringHelper {
 
     [DllImport("osgFX", EntryPoint="SWIGRegisterStringCallback_osgFX")]
-    public static extern void SWIGRegisterStringCallback_osgFX(SWIGCallbacks.SWIGStringDelegate stringDelegate);
+    public static extern void SWIGRegisterStringCallback_osgFX(SWIGStringDelegate stringDelegate);
 
     static SWIGStringHelper() {
       SWIGRegisterStringCallback_osgFX(SWIGCallbacks.createString);

@@ -9,23 +9,23 @@ internal partial class osgGAPINVOKE {
 
     [DllImport("osgGA", EntryPoint="SWIGRegisterExceptionCallbacks_osgGA")]
     public static extern void SWIGRegisterExceptionCallbacks_osgGA(
-                                SWIGCallbacks.ExceptionDelegate applicationDelegate,
-                                SWIGCallbacks.ExceptionDelegate arithmeticDelegate,
-                                SWIGCallbacks.ExceptionDelegate divideByZeroDelegate,
-                                SWIGCallbacks.ExceptionDelegate indexOutOfRangeDelegate,
-                                SWIGCallbacks.ExceptionDelegate invalidCastDelegate,
-                                SWIGCallbacks.ExceptionDelegate invalidOperationDelegate,
-                                SWIGCallbacks.ExceptionDelegate ioDelegate,
-                                SWIGCallbacks.ExceptionDelegate nullReferenceDelegate,
-                                SWIGCallbacks.ExceptionDelegate outOfMemoryDelegate,
-                                SWIGCallbacks.ExceptionDelegate overflowDelegate,
-                                SWIGCallbacks.ExceptionDelegate systemExceptionDelegate);
+                                ExceptionDelegate applicationDelegate,
+                                ExceptionDelegate arithmeticDelegate,
+                                ExceptionDelegate divideByZeroDelegate,
+                                ExceptionDelegate indexOutOfRangeDelegate,
+                                ExceptionDelegate invalidCastDelegate,
+                                ExceptionDelegate invalidOperationDelegate,
+                                ExceptionDelegate ioDelegate,
+                                ExceptionDelegate nullReferenceDelegate,
+                                ExceptionDelegate outOfMemoryDelegate,
+                                ExceptionDelegate overflowDelegate,
+                                ExceptionDelegate systemExceptionDelegate);
 
     [DllImport("osgGA", EntryPoint="SWIGRegisterExceptionArgumentCallbacks_osgGA")]
     public static extern void SWIGRegisterExceptionCallbacksArgument_osgGA(
-                                SWIGCallbacks.ExceptionArgumentDelegate argumentDelegate,
-                                SWIGCallbacks.ExceptionArgumentDelegate argumentNullDelegate,
-                                SWIGCallbacks.ExceptionArgumentDelegate argumentOutOfRangeDelegate);
+                                ExceptionArgumentDelegate argumentDelegate,
+                                ExceptionArgumentDelegate argumentNullDelegate,
+                                ExceptionArgumentDelegate argumentOutOfRangeDelegate);
 
     static SWIGExceptionHelper() {
       SWIGRegisterExceptionCallbacks_osgGA(SWIGCallbacks.application, SWIGCallbacks.arithmetic,
@@ -43,7 +43,7 @@ internal partial class osgGAPINVOKE {
   protected class SWIGStringHelper {
 
     [DllImport("osgGA", EntryPoint="SWIGRegisterStringCallback_osgGA")]
-    public static extern void SWIGRegisterStringCallback_osgGA(SWIGCallbacks.SWIGStringDelegate stringDelegate);
+    public static extern void SWIGRegisterStringCallback_osgGA(SWIGStringDelegate stringDelegate);
 
     static SWIGStringHelper() {
       SWIGRegisterStringCallback_osgGA(SWIGCallbacks.createString);

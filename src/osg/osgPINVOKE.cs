@@ -9,23 +9,23 @@ internal partial class osgPINVOKE {
 
     [DllImport("osg", EntryPoint="SWIGRegisterExceptionCallbacks_osg")]
     public static extern void SWIGRegisterExceptionCallbacks_osg(
-                                SWIGCallbacks.ExceptionDelegate applicationDelegate,
-                                SWIGCallbacks.ExceptionDelegate arithmeticDelegate,
-                                SWIGCallbacks.ExceptionDelegate divideByZeroDelegate,
-                                SWIGCallbacks.ExceptionDelegate indexOutOfRangeDelegate,
-                                SWIGCallbacks.ExceptionDelegate invalidCastDelegate,
-                                SWIGCallbacks.ExceptionDelegate invalidOperationDelegate,
-                                SWIGCallbacks.ExceptionDelegate ioDelegate,
-                                SWIGCallbacks.ExceptionDelegate nullReferenceDelegate,
-                                SWIGCallbacks.ExceptionDelegate outOfMemoryDelegate,
-                                SWIGCallbacks.ExceptionDelegate overflowDelegate,
-                                SWIGCallbacks.ExceptionDelegate systemExceptionDelegate);
+                                ExceptionDelegate applicationDelegate,
+                                ExceptionDelegate arithmeticDelegate,
+                                ExceptionDelegate divideByZeroDelegate,
+                                ExceptionDelegate indexOutOfRangeDelegate,
+                                ExceptionDelegate invalidCastDelegate,
+                                ExceptionDelegate invalidOperationDelegate,
+                                ExceptionDelegate ioDelegate,
+                                ExceptionDelegate nullReferenceDelegate,
+                                ExceptionDelegate outOfMemoryDelegate,
+                                ExceptionDelegate overflowDelegate,
+                                ExceptionDelegate systemExceptionDelegate);
 
     [DllImport("osg", EntryPoint="SWIGRegisterExceptionArgumentCallbacks_osg")]
     public static extern void SWIGRegisterExceptionCallbacksArgument_osg(
-                                SWIGCallbacks.ExceptionArgumentDelegate argumentDelegate,
-                                SWIGCallbacks.ExceptionArgumentDelegate argumentNullDelegate,
-                                SWIGCallbacks.ExceptionArgumentDelegate argumentOutOfRangeDelegate);
+                                ExceptionArgumentDelegate argumentDelegate,
+                                ExceptionArgumentDelegate argumentNullDelegate,
+                                ExceptionArgumentDelegate argumentOutOfRangeDelegate);
 
     static SWIGExceptionHelper() {
       SWIGRegisterExceptionCallbacks_osg(SWIGCallbacks.application, SWIGCallbacks.arithmetic,
@@ -43,7 +43,7 @@ internal partial class osgPINVOKE {
   protected class SWIGStringHelper {
 
     [DllImport("osg", EntryPoint="SWIGRegisterStringCallback_osg")]
-    public static extern void SWIGRegisterStringCallback_osg(SWIGCallbacks.SWIGStringDelegate stringDelegate);
+    public static extern void SWIGRegisterStringCallback_osg(SWIGStringDelegate stringDelegate);
 
     static SWIGStringHelper() {
       SWIGRegisterStringCallback_osg(SWIGCallbacks.createString);
@@ -413,8 +413,20 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_Object_setThreadSafeRefUnref")]
   public static extern void Object_setThreadSafeRefUnref(HandleRef jarg1, bool jarg2);
 
+  [DllImport("osg", EntryPoint="CSharp_Object_setName__SWIG_0")]
+  public static extern void Object_setName__SWIG_0(HandleRef jarg1, string jarg2);
+
   [DllImport("osg", EntryPoint="CSharp_Object_getName")]
   public static extern string Object_getName(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_Object_computeDataVariance")]
+  public static extern void Object_computeDataVariance(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_Object_setUserData")]
+  public static extern void Object_setUserData(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_Object_getUserData__SWIG_0")]
+  public static extern IntPtr Object_getUserData__SWIG_0(HandleRef jarg1);
 
   [DllImport("osg", EntryPoint="CSharp_Object_resizeGLObjectBuffers")]
   public static extern void Object_resizeGLObjectBuffers(HandleRef jarg1, uint jarg2);
@@ -2178,22 +2190,16 @@ internal partial class osgPINVOKE {
   public static extern int Image_compare(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("osg", EntryPoint="CSharp_Image_setImage__SWIG_0")]
-  public static extern void Image_setImage__SWIG_0(HandleRef jarg1, int jarg2, int jarg3, int jarg4, int jarg5, uint jarg6, uint jarg7, HandleRef jarg8, int jarg9, int jarg10, int jarg11);
+  public static extern void Image_setImage__SWIG_0(HandleRef jarg1, int jarg2, int jarg3, int jarg4, int jarg5, uint jarg6, uint jarg7, HandleRef jarg8, int jarg9, int jarg10);
 
   [DllImport("osg", EntryPoint="CSharp_Image_setImage__SWIG_1")]
-  public static extern void Image_setImage__SWIG_1(HandleRef jarg1, int jarg2, int jarg3, int jarg4, int jarg5, uint jarg6, uint jarg7, HandleRef jarg8, int jarg9, int jarg10);
-
-  [DllImport("osg", EntryPoint="CSharp_Image_setImage__SWIG_2")]
-  public static extern void Image_setImage__SWIG_2(HandleRef jarg1, int jarg2, int jarg3, int jarg4, int jarg5, uint jarg6, uint jarg7, HandleRef jarg8, int jarg9);
+  public static extern void Image_setImage__SWIG_1(HandleRef jarg1, int jarg2, int jarg3, int jarg4, int jarg5, uint jarg6, uint jarg7, HandleRef jarg8, int jarg9);
 
   [DllImport("osg", EntryPoint="CSharp_Image_requiresUpdateCall")]
   public static extern bool Image_requiresUpdateCall(HandleRef jarg1);
 
   [DllImport("osg", EntryPoint="CSharp_Image_update")]
   public static extern void Image_update(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_delete_UpdateCallback")]
-  public static extern void delete_UpdateCallback(HandleRef jarg1);
 
   [DllImport("osg", EntryPoint="CSharp_new_ImageStream__SWIG_0")]
   public static extern IntPtr new_ImageStream__SWIG_0();
@@ -2648,6 +2654,54 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_Geometry_drawImplementation")]
   public static extern void Geometry_drawImplementation(HandleRef jarg1, HandleRef jarg2);
 
+  [DllImport("osg", EntryPoint="CSharp_new_UpdateCallback__SWIG_0")]
+  public static extern IntPtr new_UpdateCallback__SWIG_0();
+
+  [DllImport("osg", EntryPoint="CSharp_new_UpdateCallback__SWIG_1")]
+  public static extern IntPtr new_UpdateCallback__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_cloneType")]
+  public static extern IntPtr UpdateCallback_cloneType(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_cloneTypeSwigExplicitUpdateCallback")]
+  public static extern IntPtr UpdateCallback_cloneTypeSwigExplicitUpdateCallback(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_clone")]
+  public static extern IntPtr UpdateCallback_clone(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_cloneSwigExplicitUpdateCallback")]
+  public static extern IntPtr UpdateCallback_cloneSwigExplicitUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_isSameKindAs")]
+  public static extern bool UpdateCallback_isSameKindAs(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_isSameKindAsSwigExplicitUpdateCallback")]
+  public static extern bool UpdateCallback_isSameKindAsSwigExplicitUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_libraryName")]
+  public static extern string UpdateCallback_libraryName(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_libraryNameSwigExplicitUpdateCallback")]
+  public static extern string UpdateCallback_libraryNameSwigExplicitUpdateCallback(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_className")]
+  public static extern string UpdateCallback_className(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_classNameSwigExplicitUpdateCallback")]
+  public static extern string UpdateCallback_classNameSwigExplicitUpdateCallback(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_update")]
+  public static extern void UpdateCallback_update(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_updateSwigExplicitUpdateCallback")]
+  public static extern void UpdateCallback_updateSwigExplicitUpdateCallback(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("osg", EntryPoint="CSharp_delete_UpdateCallback")]
+  public static extern void delete_UpdateCallback(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_director_connect")]
+  public static extern void UpdateCallback_director_connect(HandleRef jarg1, UpdateCallback.SwigDelegateUpdateCallback_0 delegate0, UpdateCallback.SwigDelegateUpdateCallback_1 delegate1, UpdateCallback.SwigDelegateUpdateCallback_2 delegate2, UpdateCallback.SwigDelegateUpdateCallback_3 delegate3, UpdateCallback.SwigDelegateUpdateCallback_4 delegate4, UpdateCallback.SwigDelegateUpdateCallback_5 delegate5, UpdateCallback.SwigDelegateUpdateCallback_6 delegate6, UpdateCallback.SwigDelegateUpdateCallback_7 delegate7, UpdateCallback.SwigDelegateUpdateCallback_8 delegate8, UpdateCallback.SwigDelegateUpdateCallback_9 delegate9, UpdateCallback.SwigDelegateUpdateCallback_10 delegate10, UpdateCallback.SwigDelegateUpdateCallback_11 delegate11, UpdateCallback.SwigDelegateUpdateCallback_12 delegate12, UpdateCallback.SwigDelegateUpdateCallback_13 delegate13, UpdateCallback.SwigDelegateUpdateCallback_14 delegate14);
+
   [DllImport("osg", EntryPoint="CSharp_new_RenderInfo__SWIG_0")]
   public static extern IntPtr new_RenderInfo__SWIG_0();
 
@@ -2903,12 +2957,6 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_Traits_useCursor_get")]
   public static extern bool Traits_useCursor_get(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_Traits_sharedContext_set")]
-  public static extern void Traits_sharedContext_set(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_Traits_sharedContext_get")]
-  public static extern IntPtr Traits_sharedContext_get(HandleRef jarg1);
-
   [DllImport("osg", EntryPoint="CSharp_Traits_inheritedWindowData_set")]
   public static extern void Traits_inheritedWindowData_set(HandleRef jarg1, HandleRef jarg2);
 
@@ -2920,6 +2968,12 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_Traits_setInheritedWindowPixelFormat_get")]
   public static extern bool Traits_setInheritedWindowPixelFormat_get(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_Traits_sharedContext_set")]
+  public static extern void Traits_sharedContext_set(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_Traits_sharedContext_get")]
+  public static extern IntPtr Traits_sharedContext_get(HandleRef jarg1);
 
   [DllImport("osg", EntryPoint="CSharp_delete_Traits")]
   public static extern void delete_Traits(HandleRef jarg1);
@@ -3140,47 +3194,11 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_GroupRef_getWorldMatrices__SWIG_1")]
   public static extern IntPtr GroupRef_getWorldMatrices__SWIG_1(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_GroupRef_setUpdateCallback")]
-  public static extern void GroupRef_setUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_GroupRef_getUpdateCallback__SWIG_0")]
-  public static extern IntPtr GroupRef_getUpdateCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_GroupRef_addUpdateCallback")]
-  public static extern void GroupRef_addUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_GroupRef_removeUpdateCallback")]
-  public static extern void GroupRef_removeUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("osg", EntryPoint="CSharp_GroupRef_getNumChildrenRequiringUpdateTraversal")]
   public static extern uint GroupRef_getNumChildrenRequiringUpdateTraversal(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_GroupRef_setEventCallback")]
-  public static extern void GroupRef_setEventCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_GroupRef_getEventCallback__SWIG_0")]
-  public static extern IntPtr GroupRef_getEventCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_GroupRef_addEventCallback")]
-  public static extern void GroupRef_addEventCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_GroupRef_removeEventCallback")]
-  public static extern void GroupRef_removeEventCallback(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("osg", EntryPoint="CSharp_GroupRef_getNumChildrenRequiringEventTraversal")]
   public static extern uint GroupRef_getNumChildrenRequiringEventTraversal(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_GroupRef_setCullCallback")]
-  public static extern void GroupRef_setCullCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_GroupRef_getCullCallback__SWIG_0")]
-  public static extern IntPtr GroupRef_getCullCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_GroupRef_addCullCallback")]
-  public static extern void GroupRef_addCullCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_GroupRef_removeCullCallback")]
-  public static extern void GroupRef_removeCullCallback(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("osg", EntryPoint="CSharp_GroupRef_setCullingActive")]
   public static extern void GroupRef_setCullingActive(HandleRef jarg1, bool jarg2);
@@ -3244,6 +3262,42 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_GroupRef_asProxyNode")]
   public static extern IntPtr GroupRef_asProxyNode(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_GroupRef_setUpdateCallback")]
+  public static extern void GroupRef_setUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_GroupRef_addUpdateCallback")]
+  public static extern void GroupRef_addUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_GroupRef_removeUpdateCallback")]
+  public static extern void GroupRef_removeUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_GroupRef_getUpdateCallback__SWIG_0")]
+  public static extern IntPtr GroupRef_getUpdateCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_GroupRef_setEventCallback")]
+  public static extern void GroupRef_setEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_GroupRef_addEventCallback")]
+  public static extern void GroupRef_addEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_GroupRef_removeEventCallback")]
+  public static extern void GroupRef_removeEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_GroupRef_getEventCallback__SWIG_0")]
+  public static extern IntPtr GroupRef_getEventCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_GroupRef_setCullCallback")]
+  public static extern void GroupRef_setCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_GroupRef_addCullCallback")]
+  public static extern void GroupRef_addCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_GroupRef_removeCullCallback")]
+  public static extern void GroupRef_removeCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_GroupRef_getCullCallback__SWIG_0")]
+  public static extern IntPtr GroupRef_getCullCallback__SWIG_0(HandleRef jarg1);
 
   [DllImport("osg", EntryPoint="CSharp_GroupRef_setName__SWIG_0")]
   public static extern void GroupRef_setName__SWIG_0(HandleRef jarg1, string jarg2);
@@ -3467,47 +3521,11 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_GeodeRef_getWorldMatrices__SWIG_1")]
   public static extern IntPtr GeodeRef_getWorldMatrices__SWIG_1(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_GeodeRef_setUpdateCallback")]
-  public static extern void GeodeRef_setUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_GeodeRef_getUpdateCallback__SWIG_0")]
-  public static extern IntPtr GeodeRef_getUpdateCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_GeodeRef_addUpdateCallback")]
-  public static extern void GeodeRef_addUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_GeodeRef_removeUpdateCallback")]
-  public static extern void GeodeRef_removeUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("osg", EntryPoint="CSharp_GeodeRef_getNumChildrenRequiringUpdateTraversal")]
   public static extern uint GeodeRef_getNumChildrenRequiringUpdateTraversal(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_GeodeRef_setEventCallback")]
-  public static extern void GeodeRef_setEventCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_GeodeRef_getEventCallback__SWIG_0")]
-  public static extern IntPtr GeodeRef_getEventCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_GeodeRef_addEventCallback")]
-  public static extern void GeodeRef_addEventCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_GeodeRef_removeEventCallback")]
-  public static extern void GeodeRef_removeEventCallback(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("osg", EntryPoint="CSharp_GeodeRef_getNumChildrenRequiringEventTraversal")]
   public static extern uint GeodeRef_getNumChildrenRequiringEventTraversal(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_GeodeRef_setCullCallback")]
-  public static extern void GeodeRef_setCullCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_GeodeRef_getCullCallback__SWIG_0")]
-  public static extern IntPtr GeodeRef_getCullCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_GeodeRef_addCullCallback")]
-  public static extern void GeodeRef_addCullCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_GeodeRef_removeCullCallback")]
-  public static extern void GeodeRef_removeCullCallback(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("osg", EntryPoint="CSharp_GeodeRef_setCullingActive")]
   public static extern void GeodeRef_setCullingActive(HandleRef jarg1, bool jarg2);
@@ -3568,6 +3586,42 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_GeodeRef_getBound")]
   public static extern IntPtr GeodeRef_getBound(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_GeodeRef_setUpdateCallback")]
+  public static extern void GeodeRef_setUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_GeodeRef_addUpdateCallback")]
+  public static extern void GeodeRef_addUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_GeodeRef_removeUpdateCallback")]
+  public static extern void GeodeRef_removeUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_GeodeRef_getUpdateCallback__SWIG_0")]
+  public static extern IntPtr GeodeRef_getUpdateCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_GeodeRef_setEventCallback")]
+  public static extern void GeodeRef_setEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_GeodeRef_addEventCallback")]
+  public static extern void GeodeRef_addEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_GeodeRef_removeEventCallback")]
+  public static extern void GeodeRef_removeEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_GeodeRef_getEventCallback__SWIG_0")]
+  public static extern IntPtr GeodeRef_getEventCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_GeodeRef_setCullCallback")]
+  public static extern void GeodeRef_setCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_GeodeRef_addCullCallback")]
+  public static extern void GeodeRef_addCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_GeodeRef_removeCullCallback")]
+  public static extern void GeodeRef_removeCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_GeodeRef_getCullCallback__SWIG_0")]
+  public static extern IntPtr GeodeRef_getCullCallback__SWIG_0(HandleRef jarg1);
 
   [DllImport("osg", EntryPoint="CSharp_GeodeRef_setName__SWIG_0")]
   public static extern void GeodeRef_setName__SWIG_0(HandleRef jarg1, string jarg2);
@@ -3737,47 +3791,11 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_NodeRef_getWorldMatrices__SWIG_1")]
   public static extern IntPtr NodeRef_getWorldMatrices__SWIG_1(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_NodeRef_setUpdateCallback")]
-  public static extern void NodeRef_setUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_NodeRef_getUpdateCallback__SWIG_0")]
-  public static extern IntPtr NodeRef_getUpdateCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_NodeRef_addUpdateCallback")]
-  public static extern void NodeRef_addUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_NodeRef_removeUpdateCallback")]
-  public static extern void NodeRef_removeUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("osg", EntryPoint="CSharp_NodeRef_getNumChildrenRequiringUpdateTraversal")]
   public static extern uint NodeRef_getNumChildrenRequiringUpdateTraversal(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_NodeRef_setEventCallback")]
-  public static extern void NodeRef_setEventCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_NodeRef_getEventCallback__SWIG_0")]
-  public static extern IntPtr NodeRef_getEventCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_NodeRef_addEventCallback")]
-  public static extern void NodeRef_addEventCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_NodeRef_removeEventCallback")]
-  public static extern void NodeRef_removeEventCallback(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("osg", EntryPoint="CSharp_NodeRef_getNumChildrenRequiringEventTraversal")]
   public static extern uint NodeRef_getNumChildrenRequiringEventTraversal(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_NodeRef_setCullCallback")]
-  public static extern void NodeRef_setCullCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_NodeRef_getCullCallback__SWIG_0")]
-  public static extern IntPtr NodeRef_getCullCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_NodeRef_addCullCallback")]
-  public static extern void NodeRef_addCullCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_NodeRef_removeCullCallback")]
-  public static extern void NodeRef_removeCullCallback(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("osg", EntryPoint="CSharp_NodeRef_setCullingActive")]
   public static extern void NodeRef_setCullingActive(HandleRef jarg1, bool jarg2);
@@ -3853,6 +3871,42 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_NodeRef_releaseGLObjects__SWIG_1")]
   public static extern void NodeRef_releaseGLObjects__SWIG_1(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_NodeRef_setUpdateCallback")]
+  public static extern void NodeRef_setUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_NodeRef_addUpdateCallback")]
+  public static extern void NodeRef_addUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_NodeRef_removeUpdateCallback")]
+  public static extern void NodeRef_removeUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_NodeRef_getUpdateCallback__SWIG_0")]
+  public static extern IntPtr NodeRef_getUpdateCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_NodeRef_setEventCallback")]
+  public static extern void NodeRef_setEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_NodeRef_addEventCallback")]
+  public static extern void NodeRef_addEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_NodeRef_removeEventCallback")]
+  public static extern void NodeRef_removeEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_NodeRef_getEventCallback__SWIG_0")]
+  public static extern IntPtr NodeRef_getEventCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_NodeRef_setCullCallback")]
+  public static extern void NodeRef_setCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_NodeRef_addCullCallback")]
+  public static extern void NodeRef_addCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_NodeRef_removeCullCallback")]
+  public static extern void NodeRef_removeCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_NodeRef_getCullCallback__SWIG_0")]
+  public static extern IntPtr NodeRef_getCullCallback__SWIG_0(HandleRef jarg1);
 
   [DllImport("osg", EntryPoint="CSharp_NodeRef_setName__SWIG_0")]
   public static extern void NodeRef_setName__SWIG_0(HandleRef jarg1, string jarg2);
@@ -4091,47 +4145,11 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_TransformRef_getWorldMatrices__SWIG_1")]
   public static extern IntPtr TransformRef_getWorldMatrices__SWIG_1(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_TransformRef_setUpdateCallback")]
-  public static extern void TransformRef_setUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_TransformRef_getUpdateCallback__SWIG_0")]
-  public static extern IntPtr TransformRef_getUpdateCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_TransformRef_addUpdateCallback")]
-  public static extern void TransformRef_addUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_TransformRef_removeUpdateCallback")]
-  public static extern void TransformRef_removeUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("osg", EntryPoint="CSharp_TransformRef_getNumChildrenRequiringUpdateTraversal")]
   public static extern uint TransformRef_getNumChildrenRequiringUpdateTraversal(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_TransformRef_setEventCallback")]
-  public static extern void TransformRef_setEventCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_TransformRef_getEventCallback__SWIG_0")]
-  public static extern IntPtr TransformRef_getEventCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_TransformRef_addEventCallback")]
-  public static extern void TransformRef_addEventCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_TransformRef_removeEventCallback")]
-  public static extern void TransformRef_removeEventCallback(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("osg", EntryPoint="CSharp_TransformRef_getNumChildrenRequiringEventTraversal")]
   public static extern uint TransformRef_getNumChildrenRequiringEventTraversal(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_TransformRef_setCullCallback")]
-  public static extern void TransformRef_setCullCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_TransformRef_getCullCallback__SWIG_0")]
-  public static extern IntPtr TransformRef_getCullCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_TransformRef_addCullCallback")]
-  public static extern void TransformRef_addCullCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_TransformRef_removeCullCallback")]
-  public static extern void TransformRef_removeCullCallback(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("osg", EntryPoint="CSharp_TransformRef_setCullingActive")]
   public static extern void TransformRef_setCullingActive(HandleRef jarg1, bool jarg2);
@@ -4195,6 +4213,42 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_TransformRef_asProxyNode")]
   public static extern IntPtr TransformRef_asProxyNode(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_TransformRef_setUpdateCallback")]
+  public static extern void TransformRef_setUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_TransformRef_addUpdateCallback")]
+  public static extern void TransformRef_addUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_TransformRef_removeUpdateCallback")]
+  public static extern void TransformRef_removeUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_TransformRef_getUpdateCallback__SWIG_0")]
+  public static extern IntPtr TransformRef_getUpdateCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_TransformRef_setEventCallback")]
+  public static extern void TransformRef_setEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_TransformRef_addEventCallback")]
+  public static extern void TransformRef_addEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_TransformRef_removeEventCallback")]
+  public static extern void TransformRef_removeEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_TransformRef_getEventCallback__SWIG_0")]
+  public static extern IntPtr TransformRef_getEventCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_TransformRef_setCullCallback")]
+  public static extern void TransformRef_setCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_TransformRef_addCullCallback")]
+  public static extern void TransformRef_addCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_TransformRef_removeCullCallback")]
+  public static extern void TransformRef_removeCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_TransformRef_getCullCallback__SWIG_0")]
+  public static extern IntPtr TransformRef_getCullCallback__SWIG_0(HandleRef jarg1);
 
   [DllImport("osg", EntryPoint="CSharp_TransformRef_setName__SWIG_0")]
   public static extern void TransformRef_setName__SWIG_0(HandleRef jarg1, string jarg2);
@@ -4448,47 +4502,11 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_getWorldMatrices__SWIG_1")]
   public static extern IntPtr MatrixTransformRef_getWorldMatrices__SWIG_1(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_setUpdateCallback")]
-  public static extern void MatrixTransformRef_setUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_getUpdateCallback__SWIG_0")]
-  public static extern IntPtr MatrixTransformRef_getUpdateCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_addUpdateCallback")]
-  public static extern void MatrixTransformRef_addUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_removeUpdateCallback")]
-  public static extern void MatrixTransformRef_removeUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_getNumChildrenRequiringUpdateTraversal")]
   public static extern uint MatrixTransformRef_getNumChildrenRequiringUpdateTraversal(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_setEventCallback")]
-  public static extern void MatrixTransformRef_setEventCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_getEventCallback__SWIG_0")]
-  public static extern IntPtr MatrixTransformRef_getEventCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_addEventCallback")]
-  public static extern void MatrixTransformRef_addEventCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_removeEventCallback")]
-  public static extern void MatrixTransformRef_removeEventCallback(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_getNumChildrenRequiringEventTraversal")]
   public static extern uint MatrixTransformRef_getNumChildrenRequiringEventTraversal(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_setCullCallback")]
-  public static extern void MatrixTransformRef_setCullCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_getCullCallback__SWIG_0")]
-  public static extern IntPtr MatrixTransformRef_getCullCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_addCullCallback")]
-  public static extern void MatrixTransformRef_addCullCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_removeCullCallback")]
-  public static extern void MatrixTransformRef_removeCullCallback(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_setCullingActive")]
   public static extern void MatrixTransformRef_setCullingActive(HandleRef jarg1, bool jarg2);
@@ -4552,6 +4570,42 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_asProxyNode")]
   public static extern IntPtr MatrixTransformRef_asProxyNode(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_setUpdateCallback")]
+  public static extern void MatrixTransformRef_setUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_addUpdateCallback")]
+  public static extern void MatrixTransformRef_addUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_removeUpdateCallback")]
+  public static extern void MatrixTransformRef_removeUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_getUpdateCallback__SWIG_0")]
+  public static extern IntPtr MatrixTransformRef_getUpdateCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_setEventCallback")]
+  public static extern void MatrixTransformRef_setEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_addEventCallback")]
+  public static extern void MatrixTransformRef_addEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_removeEventCallback")]
+  public static extern void MatrixTransformRef_removeEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_getEventCallback__SWIG_0")]
+  public static extern IntPtr MatrixTransformRef_getEventCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_setCullCallback")]
+  public static extern void MatrixTransformRef_setCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_addCullCallback")]
+  public static extern void MatrixTransformRef_addCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_removeCullCallback")]
+  public static extern void MatrixTransformRef_removeCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_getCullCallback__SWIG_0")]
+  public static extern IntPtr MatrixTransformRef_getCullCallback__SWIG_0(HandleRef jarg1);
 
   [DllImport("osg", EntryPoint="CSharp_MatrixTransformRef_setName__SWIG_0")]
   public static extern void MatrixTransformRef_setName__SWIG_0(HandleRef jarg1, string jarg2);
@@ -4811,47 +4865,11 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_SwitchRef_getWorldMatrices__SWIG_1")]
   public static extern IntPtr SwitchRef_getWorldMatrices__SWIG_1(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_SwitchRef_setUpdateCallback")]
-  public static extern void SwitchRef_setUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_SwitchRef_getUpdateCallback__SWIG_0")]
-  public static extern IntPtr SwitchRef_getUpdateCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_SwitchRef_addUpdateCallback")]
-  public static extern void SwitchRef_addUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_SwitchRef_removeUpdateCallback")]
-  public static extern void SwitchRef_removeUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("osg", EntryPoint="CSharp_SwitchRef_getNumChildrenRequiringUpdateTraversal")]
   public static extern uint SwitchRef_getNumChildrenRequiringUpdateTraversal(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_SwitchRef_setEventCallback")]
-  public static extern void SwitchRef_setEventCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_SwitchRef_getEventCallback__SWIG_0")]
-  public static extern IntPtr SwitchRef_getEventCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_SwitchRef_addEventCallback")]
-  public static extern void SwitchRef_addEventCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_SwitchRef_removeEventCallback")]
-  public static extern void SwitchRef_removeEventCallback(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("osg", EntryPoint="CSharp_SwitchRef_getNumChildrenRequiringEventTraversal")]
   public static extern uint SwitchRef_getNumChildrenRequiringEventTraversal(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_SwitchRef_setCullCallback")]
-  public static extern void SwitchRef_setCullCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_SwitchRef_getCullCallback__SWIG_0")]
-  public static extern IntPtr SwitchRef_getCullCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_SwitchRef_addCullCallback")]
-  public static extern void SwitchRef_addCullCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_SwitchRef_removeCullCallback")]
-  public static extern void SwitchRef_removeCullCallback(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("osg", EntryPoint="CSharp_SwitchRef_setCullingActive")]
   public static extern void SwitchRef_setCullingActive(HandleRef jarg1, bool jarg2);
@@ -4915,6 +4933,42 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_SwitchRef_asProxyNode")]
   public static extern IntPtr SwitchRef_asProxyNode(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_SwitchRef_setUpdateCallback")]
+  public static extern void SwitchRef_setUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_SwitchRef_addUpdateCallback")]
+  public static extern void SwitchRef_addUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_SwitchRef_removeUpdateCallback")]
+  public static extern void SwitchRef_removeUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_SwitchRef_getUpdateCallback__SWIG_0")]
+  public static extern IntPtr SwitchRef_getUpdateCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_SwitchRef_setEventCallback")]
+  public static extern void SwitchRef_setEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_SwitchRef_addEventCallback")]
+  public static extern void SwitchRef_addEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_SwitchRef_removeEventCallback")]
+  public static extern void SwitchRef_removeEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_SwitchRef_getEventCallback__SWIG_0")]
+  public static extern IntPtr SwitchRef_getEventCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_SwitchRef_setCullCallback")]
+  public static extern void SwitchRef_setCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_SwitchRef_addCullCallback")]
+  public static extern void SwitchRef_addCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_SwitchRef_removeCullCallback")]
+  public static extern void SwitchRef_removeCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_SwitchRef_getCullCallback__SWIG_0")]
+  public static extern IntPtr SwitchRef_getCullCallback__SWIG_0(HandleRef jarg1);
 
   [DllImport("osg", EntryPoint="CSharp_SwitchRef_setName__SWIG_0")]
   public static extern void SwitchRef_setName__SWIG_0(HandleRef jarg1, string jarg2);
@@ -5156,14 +5210,14 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_getLoadingExternalReferenceMode")]
   public static extern int ProxyNodeRef_getLoadingExternalReferenceMode(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_setCenter")]
-  public static extern void ProxyNodeRef_setCenter(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_getCenter")]
   public static extern IntPtr ProxyNodeRef_getCenter(HandleRef jarg1);
 
   [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_computeBound")]
   public static extern IntPtr ProxyNodeRef_computeBound(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_setCenter")]
+  public static extern void ProxyNodeRef_setCenter(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_setRadius")]
   public static extern void ProxyNodeRef_setRadius(HandleRef jarg1, HandleRef jarg2);
@@ -5252,47 +5306,11 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_getWorldMatrices__SWIG_1")]
   public static extern IntPtr ProxyNodeRef_getWorldMatrices__SWIG_1(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_setUpdateCallback")]
-  public static extern void ProxyNodeRef_setUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_getUpdateCallback__SWIG_0")]
-  public static extern IntPtr ProxyNodeRef_getUpdateCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_addUpdateCallback")]
-  public static extern void ProxyNodeRef_addUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_removeUpdateCallback")]
-  public static extern void ProxyNodeRef_removeUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_getNumChildrenRequiringUpdateTraversal")]
   public static extern uint ProxyNodeRef_getNumChildrenRequiringUpdateTraversal(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_setEventCallback")]
-  public static extern void ProxyNodeRef_setEventCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_getEventCallback__SWIG_0")]
-  public static extern IntPtr ProxyNodeRef_getEventCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_addEventCallback")]
-  public static extern void ProxyNodeRef_addEventCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_removeEventCallback")]
-  public static extern void ProxyNodeRef_removeEventCallback(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_getNumChildrenRequiringEventTraversal")]
   public static extern uint ProxyNodeRef_getNumChildrenRequiringEventTraversal(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_setCullCallback")]
-  public static extern void ProxyNodeRef_setCullCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_getCullCallback__SWIG_0")]
-  public static extern IntPtr ProxyNodeRef_getCullCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_addCullCallback")]
-  public static extern void ProxyNodeRef_addCullCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_removeCullCallback")]
-  public static extern void ProxyNodeRef_removeCullCallback(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_setCullingActive")]
   public static extern void ProxyNodeRef_setCullingActive(HandleRef jarg1, bool jarg2);
@@ -5356,6 +5374,42 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_asProxyNode")]
   public static extern IntPtr ProxyNodeRef_asProxyNode(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_setUpdateCallback")]
+  public static extern void ProxyNodeRef_setUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_addUpdateCallback")]
+  public static extern void ProxyNodeRef_addUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_removeUpdateCallback")]
+  public static extern void ProxyNodeRef_removeUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_getUpdateCallback__SWIG_0")]
+  public static extern IntPtr ProxyNodeRef_getUpdateCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_setEventCallback")]
+  public static extern void ProxyNodeRef_setEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_addEventCallback")]
+  public static extern void ProxyNodeRef_addEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_removeEventCallback")]
+  public static extern void ProxyNodeRef_removeEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_getEventCallback__SWIG_0")]
+  public static extern IntPtr ProxyNodeRef_getEventCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_setCullCallback")]
+  public static extern void ProxyNodeRef_setCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_addCullCallback")]
+  public static extern void ProxyNodeRef_addCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_removeCullCallback")]
+  public static extern void ProxyNodeRef_removeCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_getCullCallback__SWIG_0")]
+  public static extern IntPtr ProxyNodeRef_getCullCallback__SWIG_0(HandleRef jarg1);
 
   [DllImport("osg", EntryPoint="CSharp_ProxyNodeRef_setName__SWIG_0")]
   public static extern void ProxyNodeRef_setName__SWIG_0(HandleRef jarg1, string jarg2);
@@ -5615,47 +5669,11 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_BillboardRef_getWorldMatrices__SWIG_1")]
   public static extern IntPtr BillboardRef_getWorldMatrices__SWIG_1(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_BillboardRef_setUpdateCallback")]
-  public static extern void BillboardRef_setUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_BillboardRef_getUpdateCallback__SWIG_0")]
-  public static extern IntPtr BillboardRef_getUpdateCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_BillboardRef_addUpdateCallback")]
-  public static extern void BillboardRef_addUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_BillboardRef_removeUpdateCallback")]
-  public static extern void BillboardRef_removeUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("osg", EntryPoint="CSharp_BillboardRef_getNumChildrenRequiringUpdateTraversal")]
   public static extern uint BillboardRef_getNumChildrenRequiringUpdateTraversal(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_BillboardRef_setEventCallback")]
-  public static extern void BillboardRef_setEventCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_BillboardRef_getEventCallback__SWIG_0")]
-  public static extern IntPtr BillboardRef_getEventCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_BillboardRef_addEventCallback")]
-  public static extern void BillboardRef_addEventCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_BillboardRef_removeEventCallback")]
-  public static extern void BillboardRef_removeEventCallback(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("osg", EntryPoint="CSharp_BillboardRef_getNumChildrenRequiringEventTraversal")]
   public static extern uint BillboardRef_getNumChildrenRequiringEventTraversal(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_BillboardRef_setCullCallback")]
-  public static extern void BillboardRef_setCullCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_BillboardRef_getCullCallback__SWIG_0")]
-  public static extern IntPtr BillboardRef_getCullCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_BillboardRef_addCullCallback")]
-  public static extern void BillboardRef_addCullCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_BillboardRef_removeCullCallback")]
-  public static extern void BillboardRef_removeCullCallback(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("osg", EntryPoint="CSharp_BillboardRef_setCullingActive")]
   public static extern void BillboardRef_setCullingActive(HandleRef jarg1, bool jarg2);
@@ -5716,6 +5734,42 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_BillboardRef_getBound")]
   public static extern IntPtr BillboardRef_getBound(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_BillboardRef_setUpdateCallback")]
+  public static extern void BillboardRef_setUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_BillboardRef_addUpdateCallback")]
+  public static extern void BillboardRef_addUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_BillboardRef_removeUpdateCallback")]
+  public static extern void BillboardRef_removeUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_BillboardRef_getUpdateCallback__SWIG_0")]
+  public static extern IntPtr BillboardRef_getUpdateCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_BillboardRef_setEventCallback")]
+  public static extern void BillboardRef_setEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_BillboardRef_addEventCallback")]
+  public static extern void BillboardRef_addEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_BillboardRef_removeEventCallback")]
+  public static extern void BillboardRef_removeEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_BillboardRef_getEventCallback__SWIG_0")]
+  public static extern IntPtr BillboardRef_getEventCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_BillboardRef_setCullCallback")]
+  public static extern void BillboardRef_setCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_BillboardRef_addCullCallback")]
+  public static extern void BillboardRef_addCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_BillboardRef_removeCullCallback")]
+  public static extern void BillboardRef_removeCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_BillboardRef_getCullCallback__SWIG_0")]
+  public static extern IntPtr BillboardRef_getCullCallback__SWIG_0(HandleRef jarg1);
 
   [DllImport("osg", EntryPoint="CSharp_BillboardRef_setName__SWIG_0")]
   public static extern void BillboardRef_setName__SWIG_0(HandleRef jarg1, string jarg2);
@@ -6032,47 +6086,11 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_getWorldMatrices__SWIG_1")]
   public static extern IntPtr AutoTransformRef_getWorldMatrices__SWIG_1(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_setUpdateCallback")]
-  public static extern void AutoTransformRef_setUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_getUpdateCallback__SWIG_0")]
-  public static extern IntPtr AutoTransformRef_getUpdateCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_addUpdateCallback")]
-  public static extern void AutoTransformRef_addUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_removeUpdateCallback")]
-  public static extern void AutoTransformRef_removeUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_getNumChildrenRequiringUpdateTraversal")]
   public static extern uint AutoTransformRef_getNumChildrenRequiringUpdateTraversal(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_setEventCallback")]
-  public static extern void AutoTransformRef_setEventCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_getEventCallback__SWIG_0")]
-  public static extern IntPtr AutoTransformRef_getEventCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_addEventCallback")]
-  public static extern void AutoTransformRef_addEventCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_removeEventCallback")]
-  public static extern void AutoTransformRef_removeEventCallback(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_getNumChildrenRequiringEventTraversal")]
   public static extern uint AutoTransformRef_getNumChildrenRequiringEventTraversal(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_setCullCallback")]
-  public static extern void AutoTransformRef_setCullCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_getCullCallback__SWIG_0")]
-  public static extern IntPtr AutoTransformRef_getCullCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_addCullCallback")]
-  public static extern void AutoTransformRef_addCullCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_removeCullCallback")]
-  public static extern void AutoTransformRef_removeCullCallback(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_setCullingActive")]
   public static extern void AutoTransformRef_setCullingActive(HandleRef jarg1, bool jarg2);
@@ -6136,6 +6154,42 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_asProxyNode")]
   public static extern IntPtr AutoTransformRef_asProxyNode(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_setUpdateCallback")]
+  public static extern void AutoTransformRef_setUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_addUpdateCallback")]
+  public static extern void AutoTransformRef_addUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_removeUpdateCallback")]
+  public static extern void AutoTransformRef_removeUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_getUpdateCallback__SWIG_0")]
+  public static extern IntPtr AutoTransformRef_getUpdateCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_setEventCallback")]
+  public static extern void AutoTransformRef_setEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_addEventCallback")]
+  public static extern void AutoTransformRef_addEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_removeEventCallback")]
+  public static extern void AutoTransformRef_removeEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_getEventCallback__SWIG_0")]
+  public static extern IntPtr AutoTransformRef_getEventCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_setCullCallback")]
+  public static extern void AutoTransformRef_setCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_addCullCallback")]
+  public static extern void AutoTransformRef_addCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_removeCullCallback")]
+  public static extern void AutoTransformRef_removeCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_getCullCallback__SWIG_0")]
+  public static extern IntPtr AutoTransformRef_getCullCallback__SWIG_0(HandleRef jarg1);
 
   [DllImport("osg", EntryPoint="CSharp_AutoTransformRef_setName__SWIG_0")]
   public static extern void AutoTransformRef_setName__SWIG_0(HandleRef jarg1, string jarg2);
@@ -6368,47 +6422,11 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_ProjectionRef_getWorldMatrices__SWIG_1")]
   public static extern IntPtr ProjectionRef_getWorldMatrices__SWIG_1(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_ProjectionRef_setUpdateCallback")]
-  public static extern void ProjectionRef_setUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_ProjectionRef_getUpdateCallback__SWIG_0")]
-  public static extern IntPtr ProjectionRef_getUpdateCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_ProjectionRef_addUpdateCallback")]
-  public static extern void ProjectionRef_addUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_ProjectionRef_removeUpdateCallback")]
-  public static extern void ProjectionRef_removeUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("osg", EntryPoint="CSharp_ProjectionRef_getNumChildrenRequiringUpdateTraversal")]
   public static extern uint ProjectionRef_getNumChildrenRequiringUpdateTraversal(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_ProjectionRef_setEventCallback")]
-  public static extern void ProjectionRef_setEventCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_ProjectionRef_getEventCallback__SWIG_0")]
-  public static extern IntPtr ProjectionRef_getEventCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_ProjectionRef_addEventCallback")]
-  public static extern void ProjectionRef_addEventCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_ProjectionRef_removeEventCallback")]
-  public static extern void ProjectionRef_removeEventCallback(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("osg", EntryPoint="CSharp_ProjectionRef_getNumChildrenRequiringEventTraversal")]
   public static extern uint ProjectionRef_getNumChildrenRequiringEventTraversal(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_ProjectionRef_setCullCallback")]
-  public static extern void ProjectionRef_setCullCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_ProjectionRef_getCullCallback__SWIG_0")]
-  public static extern IntPtr ProjectionRef_getCullCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_ProjectionRef_addCullCallback")]
-  public static extern void ProjectionRef_addCullCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_ProjectionRef_removeCullCallback")]
-  public static extern void ProjectionRef_removeCullCallback(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("osg", EntryPoint="CSharp_ProjectionRef_setCullingActive")]
   public static extern void ProjectionRef_setCullingActive(HandleRef jarg1, bool jarg2);
@@ -6472,6 +6490,42 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_ProjectionRef_asProxyNode")]
   public static extern IntPtr ProjectionRef_asProxyNode(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_ProjectionRef_setUpdateCallback")]
+  public static extern void ProjectionRef_setUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_ProjectionRef_addUpdateCallback")]
+  public static extern void ProjectionRef_addUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_ProjectionRef_removeUpdateCallback")]
+  public static extern void ProjectionRef_removeUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_ProjectionRef_getUpdateCallback__SWIG_0")]
+  public static extern IntPtr ProjectionRef_getUpdateCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_ProjectionRef_setEventCallback")]
+  public static extern void ProjectionRef_setEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_ProjectionRef_addEventCallback")]
+  public static extern void ProjectionRef_addEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_ProjectionRef_removeEventCallback")]
+  public static extern void ProjectionRef_removeEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_ProjectionRef_getEventCallback__SWIG_0")]
+  public static extern IntPtr ProjectionRef_getEventCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_ProjectionRef_setCullCallback")]
+  public static extern void ProjectionRef_setCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_ProjectionRef_addCullCallback")]
+  public static extern void ProjectionRef_addCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_ProjectionRef_removeCullCallback")]
+  public static extern void ProjectionRef_removeCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_ProjectionRef_getCullCallback__SWIG_0")]
+  public static extern IntPtr ProjectionRef_getCullCallback__SWIG_0(HandleRef jarg1);
 
   [DllImport("osg", EntryPoint="CSharp_ProjectionRef_setName__SWIG_0")]
   public static extern void ProjectionRef_setName__SWIG_0(HandleRef jarg1, string jarg2);
@@ -7004,47 +7058,11 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_CameraRef_getWorldMatrices__SWIG_1")]
   public static extern IntPtr CameraRef_getWorldMatrices__SWIG_1(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_CameraRef_setUpdateCallback")]
-  public static extern void CameraRef_setUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_CameraRef_getUpdateCallback__SWIG_0")]
-  public static extern IntPtr CameraRef_getUpdateCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_CameraRef_addUpdateCallback")]
-  public static extern void CameraRef_addUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_CameraRef_removeUpdateCallback")]
-  public static extern void CameraRef_removeUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("osg", EntryPoint="CSharp_CameraRef_getNumChildrenRequiringUpdateTraversal")]
   public static extern uint CameraRef_getNumChildrenRequiringUpdateTraversal(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_CameraRef_setEventCallback")]
-  public static extern void CameraRef_setEventCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_CameraRef_getEventCallback__SWIG_0")]
-  public static extern IntPtr CameraRef_getEventCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_CameraRef_addEventCallback")]
-  public static extern void CameraRef_addEventCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_CameraRef_removeEventCallback")]
-  public static extern void CameraRef_removeEventCallback(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("osg", EntryPoint="CSharp_CameraRef_getNumChildrenRequiringEventTraversal")]
   public static extern uint CameraRef_getNumChildrenRequiringEventTraversal(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_CameraRef_setCullCallback")]
-  public static extern void CameraRef_setCullCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_CameraRef_getCullCallback__SWIG_0")]
-  public static extern IntPtr CameraRef_getCullCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_CameraRef_addCullCallback")]
-  public static extern void CameraRef_addCullCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_CameraRef_removeCullCallback")]
-  public static extern void CameraRef_removeCullCallback(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("osg", EntryPoint="CSharp_CameraRef_setCullingActive")]
   public static extern void CameraRef_setCullingActive(HandleRef jarg1, bool jarg2);
@@ -7108,6 +7126,42 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_CameraRef_asProxyNode")]
   public static extern IntPtr CameraRef_asProxyNode(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_CameraRef_setUpdateCallback")]
+  public static extern void CameraRef_setUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_CameraRef_addUpdateCallback")]
+  public static extern void CameraRef_addUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_CameraRef_removeUpdateCallback")]
+  public static extern void CameraRef_removeUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_CameraRef_getUpdateCallback__SWIG_0")]
+  public static extern IntPtr CameraRef_getUpdateCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_CameraRef_setEventCallback")]
+  public static extern void CameraRef_setEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_CameraRef_addEventCallback")]
+  public static extern void CameraRef_addEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_CameraRef_removeEventCallback")]
+  public static extern void CameraRef_removeEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_CameraRef_getEventCallback__SWIG_0")]
+  public static extern IntPtr CameraRef_getEventCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_CameraRef_setCullCallback")]
+  public static extern void CameraRef_setCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_CameraRef_addCullCallback")]
+  public static extern void CameraRef_addCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_CameraRef_removeCullCallback")]
+  public static extern void CameraRef_removeCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_CameraRef_getCullCallback__SWIG_0")]
+  public static extern IntPtr CameraRef_getCullCallback__SWIG_0(HandleRef jarg1);
 
   [DllImport("osg", EntryPoint="CSharp_CameraRef_setName__SWIG_0")]
   public static extern void CameraRef_setName__SWIG_0(HandleRef jarg1, string jarg2);
@@ -7478,47 +7532,11 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_CameraViewRef_getWorldMatrices__SWIG_1")]
   public static extern IntPtr CameraViewRef_getWorldMatrices__SWIG_1(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_CameraViewRef_setUpdateCallback")]
-  public static extern void CameraViewRef_setUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_CameraViewRef_getUpdateCallback__SWIG_0")]
-  public static extern IntPtr CameraViewRef_getUpdateCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_CameraViewRef_addUpdateCallback")]
-  public static extern void CameraViewRef_addUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_CameraViewRef_removeUpdateCallback")]
-  public static extern void CameraViewRef_removeUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("osg", EntryPoint="CSharp_CameraViewRef_getNumChildrenRequiringUpdateTraversal")]
   public static extern uint CameraViewRef_getNumChildrenRequiringUpdateTraversal(HandleRef jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_CameraViewRef_setEventCallback")]
-  public static extern void CameraViewRef_setEventCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_CameraViewRef_getEventCallback__SWIG_0")]
-  public static extern IntPtr CameraViewRef_getEventCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_CameraViewRef_addEventCallback")]
-  public static extern void CameraViewRef_addEventCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_CameraViewRef_removeEventCallback")]
-  public static extern void CameraViewRef_removeEventCallback(HandleRef jarg1, HandleRef jarg2);
-
   [DllImport("osg", EntryPoint="CSharp_CameraViewRef_getNumChildrenRequiringEventTraversal")]
   public static extern uint CameraViewRef_getNumChildrenRequiringEventTraversal(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_CameraViewRef_setCullCallback")]
-  public static extern void CameraViewRef_setCullCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_CameraViewRef_getCullCallback__SWIG_0")]
-  public static extern IntPtr CameraViewRef_getCullCallback__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_CameraViewRef_addCullCallback")]
-  public static extern void CameraViewRef_addCullCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_CameraViewRef_removeCullCallback")]
-  public static extern void CameraViewRef_removeCullCallback(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("osg", EntryPoint="CSharp_CameraViewRef_setCullingActive")]
   public static extern void CameraViewRef_setCullingActive(HandleRef jarg1, bool jarg2);
@@ -7582,6 +7600,42 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_CameraViewRef_asProxyNode")]
   public static extern IntPtr CameraViewRef_asProxyNode(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_CameraViewRef_setUpdateCallback")]
+  public static extern void CameraViewRef_setUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_CameraViewRef_addUpdateCallback")]
+  public static extern void CameraViewRef_addUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_CameraViewRef_removeUpdateCallback")]
+  public static extern void CameraViewRef_removeUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_CameraViewRef_getUpdateCallback__SWIG_0")]
+  public static extern IntPtr CameraViewRef_getUpdateCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_CameraViewRef_setEventCallback")]
+  public static extern void CameraViewRef_setEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_CameraViewRef_addEventCallback")]
+  public static extern void CameraViewRef_addEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_CameraViewRef_removeEventCallback")]
+  public static extern void CameraViewRef_removeEventCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_CameraViewRef_getEventCallback__SWIG_0")]
+  public static extern IntPtr CameraViewRef_getEventCallback__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_CameraViewRef_setCullCallback")]
+  public static extern void CameraViewRef_setCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_CameraViewRef_addCullCallback")]
+  public static extern void CameraViewRef_addCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_CameraViewRef_removeCullCallback")]
+  public static extern void CameraViewRef_removeCullCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_CameraViewRef_getCullCallback__SWIG_0")]
+  public static extern IntPtr CameraViewRef_getCullCallback__SWIG_0(HandleRef jarg1);
 
   [DllImport("osg", EntryPoint="CSharp_CameraViewRef_setName__SWIG_0")]
   public static extern void CameraViewRef_setName__SWIG_0(HandleRef jarg1, string jarg2);
@@ -7986,19 +8040,19 @@ internal partial class osgPINVOKE {
   public static extern void ImageRef_allocateImage__SWIG_1(HandleRef jarg1, int jarg2, int jarg3, int jarg4, uint jarg5, uint jarg6);
 
   [DllImport("osg", EntryPoint="CSharp_ImageRef_setImage__SWIG_0")]
-  public static extern void ImageRef_setImage__SWIG_0(HandleRef jarg1, int jarg2, int jarg3, int jarg4, int jarg5, uint jarg6, uint jarg7, HandleRef jarg8, int jarg9, int jarg10, int jarg11);
+  public static extern void ImageRef_setImage__SWIG_0(HandleRef jarg1, int jarg2, int jarg3, int jarg4, int jarg5, uint jarg6, uint jarg7, HandleRef jarg8, int jarg9, int jarg10);
 
   [DllImport("osg", EntryPoint="CSharp_ImageRef_setImage__SWIG_1")]
-  public static extern void ImageRef_setImage__SWIG_1(HandleRef jarg1, int jarg2, int jarg3, int jarg4, int jarg5, uint jarg6, uint jarg7, HandleRef jarg8, int jarg9, int jarg10);
+  public static extern void ImageRef_setImage__SWIG_1(HandleRef jarg1, int jarg2, int jarg3, int jarg4, int jarg5, uint jarg6, uint jarg7, HandleRef jarg8, int jarg9);
 
   [DllImport("osg", EntryPoint="CSharp_ImageRef_readPixels")]
   public static extern void ImageRef_readPixels(HandleRef jarg1, int jarg2, int jarg3, int jarg4, int jarg5, uint jarg6, uint jarg7);
 
   [DllImport("osg", EntryPoint="CSharp_ImageRef_readImageFromCurrentTexture__SWIG_0")]
-  public static extern void ImageRef_readImageFromCurrentTexture__SWIG_0(HandleRef jarg1, uint jarg2, bool jarg3, uint jarg4, uint jarg5);
+  public static extern void ImageRef_readImageFromCurrentTexture__SWIG_0(HandleRef jarg1, uint jarg2, bool jarg3, uint jarg4);
 
   [DllImport("osg", EntryPoint="CSharp_ImageRef_readImageFromCurrentTexture__SWIG_1")]
-  public static extern void ImageRef_readImageFromCurrentTexture__SWIG_1(HandleRef jarg1, uint jarg2, bool jarg3, uint jarg4);
+  public static extern void ImageRef_readImageFromCurrentTexture__SWIG_1(HandleRef jarg1, uint jarg2, bool jarg3);
 
   [DllImport("osg", EntryPoint="CSharp_ImageRef_scaleImage__SWIG_0")]
   public static extern void ImageRef_scaleImage__SWIG_0(HandleRef jarg1, int jarg2, int jarg3, int jarg4);
@@ -8074,9 +8128,6 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_ImageRef_data__SWIG_0")]
   public static extern IntPtr ImageRef_data__SWIG_0(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_ImageRef_data__SWIG_4")]
-  public static extern IntPtr ImageRef_data__SWIG_4(HandleRef jarg1, uint jarg2);
 
   [DllImport("osg", EntryPoint="CSharp_ImageRef_getColor__SWIG_0")]
   public static extern IntPtr ImageRef_getColor__SWIG_0(HandleRef jarg1, uint jarg2, uint jarg3, uint jarg4);
@@ -8179,6 +8230,9 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_ImageRef_setFrameLastRendered")]
   public static extern void ImageRef_setFrameLastRendered(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_ImageRef_data__SWIG_4")]
+  public static extern IntPtr ImageRef_data__SWIG_4(HandleRef jarg1, int jarg2);
 
   [DllImport("osg", EntryPoint="CSharp_ImageRef_setBufferObject")]
   public static extern void ImageRef_setBufferObject(HandleRef jarg1, HandleRef jarg2);
@@ -9029,9 +9083,6 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_Image_SWIGUpcast")]
   public static extern IntPtr Image_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_SWIGUpcast")]
-  public static extern IntPtr UpdateCallback_SWIGUpcast(IntPtr jarg1);
-
   [DllImport("osg", EntryPoint="CSharp_ImageStream_SWIGUpcast")]
   public static extern IntPtr ImageStream_SWIGUpcast(IntPtr jarg1);
 
@@ -9082,6 +9133,9 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_Geometry_SWIGUpcast")]
   public static extern IntPtr Geometry_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_SWIGUpcast")]
+  public static extern IntPtr UpdateCallback_SWIGUpcast(IntPtr jarg1);
 
   [DllImport("osg", EntryPoint="CSharp_State_SWIGUpcast")]
   public static extern IntPtr State_SWIGUpcast(IntPtr jarg1);

@@ -9,23 +9,23 @@ internal partial class osgUtilPINVOKE {
 
     [DllImport("osgUtil", EntryPoint="SWIGRegisterExceptionCallbacks_osgUtil")]
     public static extern void SWIGRegisterExceptionCallbacks_osgUtil(
-                                SWIGCallbacks.ExceptionDelegate applicationDelegate,
-                                SWIGCallbacks.ExceptionDelegate arithmeticDelegate,
-                                SWIGCallbacks.ExceptionDelegate divideByZeroDelegate,
-                                SWIGCallbacks.ExceptionDelegate indexOutOfRangeDelegate,
-                                SWIGCallbacks.ExceptionDelegate invalidCastDelegate,
-                                SWIGCallbacks.ExceptionDelegate invalidOperationDelegate,
-                                SWIGCallbacks.ExceptionDelegate ioDelegate,
-                                SWIGCallbacks.ExceptionDelegate nullReferenceDelegate,
-                                SWIGCallbacks.ExceptionDelegate outOfMemoryDelegate,
-                                SWIGCallbacks.ExceptionDelegate overflowDelegate,
-                                SWIGCallbacks.ExceptionDelegate systemExceptionDelegate);
+                                ExceptionDelegate applicationDelegate,
+                                ExceptionDelegate arithmeticDelegate,
+                                ExceptionDelegate divideByZeroDelegate,
+                                ExceptionDelegate indexOutOfRangeDelegate,
+                                ExceptionDelegate invalidCastDelegate,
+                                ExceptionDelegate invalidOperationDelegate,
+                                ExceptionDelegate ioDelegate,
+                                ExceptionDelegate nullReferenceDelegate,
+                                ExceptionDelegate outOfMemoryDelegate,
+                                ExceptionDelegate overflowDelegate,
+                                ExceptionDelegate systemExceptionDelegate);
 
     [DllImport("osgUtil", EntryPoint="SWIGRegisterExceptionArgumentCallbacks_osgUtil")]
     public static extern void SWIGRegisterExceptionCallbacksArgument_osgUtil(
-                                SWIGCallbacks.ExceptionArgumentDelegate argumentDelegate,
-                                SWIGCallbacks.ExceptionArgumentDelegate argumentNullDelegate,
-                                SWIGCallbacks.ExceptionArgumentDelegate argumentOutOfRangeDelegate);
+                                ExceptionArgumentDelegate argumentDelegate,
+                                ExceptionArgumentDelegate argumentNullDelegate,
+                                ExceptionArgumentDelegate argumentOutOfRangeDelegate);
 
     static SWIGExceptionHelper() {
       SWIGRegisterExceptionCallbacks_osgUtil(SWIGCallbacks.application, SWIGCallbacks.arithmetic,
@@ -43,7 +43,7 @@ internal partial class osgUtilPINVOKE {
   protected class SWIGStringHelper {
 
     [DllImport("osgUtil", EntryPoint="SWIGRegisterStringCallback_osgUtil")]
-    public static extern void SWIGRegisterStringCallback_osgUtil(SWIGCallbacks.SWIGStringDelegate stringDelegate);
+    public static extern void SWIGRegisterStringCallback_osgUtil(SWIGStringDelegate stringDelegate);
 
     static SWIGStringHelper() {
       SWIGRegisterStringCallback_osgUtil(SWIGCallbacks.createString);

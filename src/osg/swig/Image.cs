@@ -37,16 +37,12 @@ public class Image : BufferData {
     return ret;
   }
 
-  public virtual void setImage(int s, int t, int r, int internalTextureformat, uint pixelFormat, uint type, SWIGTYPE_p_unsigned_char data, Image.AllocationMode mode, int packing, int rowLength) {
-    osgPINVOKE.Image_setImage__SWIG_0(swigCPtr, s, t, r, internalTextureformat, pixelFormat, type, SWIGTYPE_p_unsigned_char.getCPtr(data), (int)mode, packing, rowLength);
-  }
-
   public virtual void setImage(int s, int t, int r, int internalTextureformat, uint pixelFormat, uint type, SWIGTYPE_p_unsigned_char data, Image.AllocationMode mode, int packing) {
-    osgPINVOKE.Image_setImage__SWIG_1(swigCPtr, s, t, r, internalTextureformat, pixelFormat, type, SWIGTYPE_p_unsigned_char.getCPtr(data), (int)mode, packing);
+    osgPINVOKE.Image_setImage__SWIG_0(swigCPtr, s, t, r, internalTextureformat, pixelFormat, type, SWIGTYPE_p_unsigned_char.getCPtr(data), (int)mode, packing);
   }
 
   public virtual void setImage(int s, int t, int r, int internalTextureformat, uint pixelFormat, uint type, SWIGTYPE_p_unsigned_char data, Image.AllocationMode mode) {
-    osgPINVOKE.Image_setImage__SWIG_2(swigCPtr, s, t, r, internalTextureformat, pixelFormat, type, SWIGTYPE_p_unsigned_char.getCPtr(data), (int)mode);
+    osgPINVOKE.Image_setImage__SWIG_1(swigCPtr, s, t, r, internalTextureformat, pixelFormat, type, SWIGTYPE_p_unsigned_char.getCPtr(data), (int)mode);
   }
 
   public virtual bool requiresUpdateCall() {

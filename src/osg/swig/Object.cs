@@ -60,8 +60,27 @@ public class Object : Referenced {
     osgPINVOKE.Object_setThreadSafeRefUnref(swigCPtr, threadSafe);
   }
 
+  public virtual void setName(string name) {
+    osgPINVOKE.Object_setName__SWIG_0(swigCPtr, name);
+    if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
+  }
+
   public string getName() {
     string ret = osgPINVOKE.Object_getName(swigCPtr);
+    return ret;
+  }
+
+  public virtual void computeDataVariance() {
+    osgPINVOKE.Object_computeDataVariance(swigCPtr);
+  }
+
+  public virtual void setUserData(Referenced obj) {
+    osgPINVOKE.Object_setUserData(swigCPtr, Referenced.getCPtr(obj));
+  }
+
+  public virtual Referenced getUserData() {
+    IntPtr cPtr = osgPINVOKE.Object_getUserData__SWIG_0(swigCPtr);
+    Referenced ret = (cPtr == IntPtr.Zero) ? null : new Referenced(cPtr, false);
     return ret;
   }
 
