@@ -2357,6 +2357,15 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_new_Texture2D__SWIG_0")]
   public static extern IntPtr new_Texture2D__SWIG_0();
 
+  [DllImport("osg", EntryPoint="CSharp_new_Texture2D__SWIG_1")]
+  public static extern IntPtr new_Texture2D__SWIG_1(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_new_Texture2D__SWIG_3")]
+  public static extern IntPtr new_Texture2D__SWIG_3(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_new_Texture2D__SWIG_4")]
+  public static extern IntPtr new_Texture2D__SWIG_4(HandleRef jarg1);
+
   [DllImport("osg", EntryPoint="CSharp_new_TextureCubeMap__SWIG_0")]
   public static extern IntPtr new_TextureCubeMap__SWIG_0();
 
@@ -2402,8 +2411,26 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_delete_ShaderBinary")]
   public static extern void delete_ShaderBinary(HandleRef jarg1);
 
+  [DllImport("osg", EntryPoint="CSharp_new_Shader__SWIG_0")]
+  public static extern IntPtr new_Shader__SWIG_0(int jarg1);
+
   [DllImport("osg", EntryPoint="CSharp_new_Shader__SWIG_1")]
   public static extern IntPtr new_Shader__SWIG_1();
+
+  [DllImport("osg", EntryPoint="CSharp_new_Shader__SWIG_2")]
+  public static extern IntPtr new_Shader__SWIG_2(int jarg1, string jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_new_Shader__SWIG_3")]
+  public static extern IntPtr new_Shader__SWIG_3(int jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_new_Shader__SWIG_4")]
+  public static extern IntPtr new_Shader__SWIG_4(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_new_Shader__SWIG_5")]
+  public static extern IntPtr new_Shader__SWIG_5(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_Shader_getType")]
+  public static extern int Shader_getType(HandleRef jarg1);
 
   [DllImport("osg", EntryPoint="CSharp_new_ShaderComponent__SWIG_0")]
   public static extern IntPtr new_ShaderComponent__SWIG_0();
@@ -2650,6 +2677,9 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_Geometry_libraryName")]
   public static extern string Geometry_libraryName(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_Geometry_setVertexArray")]
+  public static extern void Geometry_setVertexArray(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("osg", EntryPoint="CSharp_Geometry_drawImplementation")]
   public static extern void Geometry_drawImplementation(HandleRef jarg1, HandleRef jarg2);

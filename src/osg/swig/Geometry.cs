@@ -59,6 +59,10 @@ public class Geometry : Drawable {
     return ret;
   }
 
+  public void setVertexArray(Array array) {
+    osgPINVOKE.Geometry_setVertexArray(swigCPtr, Array.getCPtr(array));
+  }
+
   public override void drawImplementation(RenderInfo renderInfo) {
     osgPINVOKE.Geometry_drawImplementation(swigCPtr, RenderInfo.getCPtr(renderInfo));
     if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();

@@ -28,7 +28,30 @@ public class Shader : Object {
     }
   }
 
+  public Shader(Shader.Type type) : this(osgPINVOKE.new_Shader__SWIG_0((int)type), true) {
+  }
+
   public Shader() : this(osgPINVOKE.new_Shader__SWIG_1(), true) {
+  }
+
+  public Shader(Shader.Type type, string source) : this(osgPINVOKE.new_Shader__SWIG_2((int)type, source), true) {
+    if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public Shader(Shader.Type type, ShaderBinary shaderBinary) : this(osgPINVOKE.new_Shader__SWIG_3((int)type, ShaderBinary.getCPtr(shaderBinary)), true) {
+  }
+
+  public Shader(Shader rhs, CopyOp copyop) : this(osgPINVOKE.new_Shader__SWIG_4(Shader.getCPtr(rhs), CopyOp.getCPtr(copyop)), true) {
+    if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public Shader(Shader rhs) : this(osgPINVOKE.new_Shader__SWIG_5(Shader.getCPtr(rhs)), true) {
+    if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public Shader.Type getType() {
+    Shader.Type ret = (Shader.Type)osgPINVOKE.Shader_getType(swigCPtr);
+    return ret;
   }
 
   public enum Type {

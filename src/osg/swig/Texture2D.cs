@@ -30,6 +30,17 @@ public class Texture2D : Texture {
 
   public Texture2D() : this(osgPINVOKE.new_Texture2D__SWIG_0(), true) {
   }
+
+  public Texture2D(Image image) : this(osgPINVOKE.new_Texture2D__SWIG_1(Image.getCPtr(image)), true) {
+  }
+
+  public Texture2D(Texture2D text, CopyOp copyop) : this(osgPINVOKE.new_Texture2D__SWIG_3(Texture2D.getCPtr(text), CopyOp.getCPtr(copyop)), true) {
+    if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public Texture2D(Texture2D text) : this(osgPINVOKE.new_Texture2D__SWIG_4(Texture2D.getCPtr(text)), true) {
+    if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
+  }
 }
 
 }

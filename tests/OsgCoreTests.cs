@@ -1,0 +1,109 @@
+using osg;
+using Xunit;
+
+public class OsgCoreTests {
+  const uint GL_RGBA = 0x1908, GL_UNSIGNED_BYTE = 0x1401;
+
+  static ImageRef NewImage(int s, int t) {
+    var image = new ImageRef(new Image());
+    image.allocateImage(s, t, 1, GL_RGBA, GL_UNSIGNED_BYTE);
+    return image;
+  }
+
+  [Fact]
+  public void ImageAllocatesFlipsAndScales() {
+    var image = NewImage(4, 2);
+    Assert.Equal(4, image.s());
+    Assert.Equal(2, image.t());
+    Assert.Equal(GL_RGBA, image.getPixelFormat());
+    Assert.Equal(32u, image.getTotalSizeInBytes());
+    image.flipVertical();
+    Assert.Equal(2, image.t());
+    image.scaleImage(8, 4, 1);
+    Assert.Equal(8, image.s());
+    Assert.Equal(128u, image.getTotalSizeInBytes());
+  }
+
+  [Fact]
+  public void ImageSequenceCountsItsImagesAndKeepsItsMode() {
+    var sequence = new ImageSequence();
+    sequence.addImage(NewImage(2, 2).get());
+    sequence.addImage(NewImage(2, 2).get());
+    sequence.setMode(ImageSequence.Mode.PAGE_AND_RETAIN_IMAGES);
+    Assert.Equal(2u, sequence.getNumImages());
+    Assert.Equal(ImageSequence.Mode.PAGE_AND_RETAIN_IMAGES, sequence.getMode());
+  }
+
+  [Fact]
+  public void TextureHoldsItsImageWrapAndFilter() {
+    var image = NewImage(4, 2);
+    var texture = new TextureRef(new Texture2D(image.get()));
+    Assert.Equal(1u, texture.getNumImages());
+    Assert.Equal(4, new ImageRef(texture.getImage(0)).s());
+    texture.setWrap(Texture.WrapParameter.WRAP_S, Texture.WrapMode.REPEAT);
+    texture.setFilter(Texture.FilterParameter.MAG_FILTER, Texture.FilterMode.NEAREST);
+    Assert.Equal(Texture.WrapMode.REPEAT, texture.getWrap(Texture.WrapParameter.WRAP_S));
+    Assert.Equal(Texture.FilterMode.NEAREST, texture.getFilter(Texture.FilterParameter.MAG_FILTER));
+  }
+
+  [Fact]
+  public void ShaderComponentHoldsItsShaders() {
+    var component = new ShaderComponent();
+    component.addShader(new Shader(Shader.Type.VERTEX, "void main() {}"));
+    component.addShader(new Shader(Shader.Type.FRAGMENT, "void main() {}"));
+    Assert.Equal(2u, component.getNumShaders());
+    Assert.Equal(Shader.Type.FRAGMENT, component.getShader(1).getType());
+    component.removeShader(0);
+    Assert.Equal(1u, component.getNumShaders());
+  }
+
+  [Fact]
+  public void ShaderBinaryAndVertexAttribAliasKeepWhatIsGiven() {
+    var binary = new ShaderBinary();
+    binary.allocate(16);
+    Assert.Equal(16u, binary.getSize());
+    var alias = new VertexAttribAlias(3, "gl_Normal", "osg_Normal", "vec3 ");
+    Assert.Equal(3u, alias._location);
+    Assert.Equal("osg_Normal", alias._osgName);
+    Assert.Equal("gl_Normal", new VertexAttribAlias(alias)._glName);
+  }
+
+  [Fact]
+  public void BufferObjectProfilesCompareByTheirFields() {
+    var a = new BufferObjectProfile(0x8892, 0x88E4, 64);
+    var b = new BufferObjectProfile(0x8892, 0x88E4, 64);
+    Assert.Equal(64u, a._size);
+    b.setProfile(0x8892, 0x88E4, 128);
+    Assert.Equal(128u, b._size);
+    Assert.Equal(0x8892u, b._target);
+  }
+
+  class VertexCounter : AttributeFunctor {
+    public uint Count;
+    public float FirstX;
+    public override void apply(uint type, uint count, Vec3f first) {
+      Count = count;
+      FirstX = first.x();
+    }
+  }
+
+  [Fact]
+  public void AttributeFunctorSubclassReceivesTheVertexArray() {
+    var vertices = new Vec3Array();
+    vertices.push_back(new Vec3f(5, 0, 0));
+    vertices.push_back(new Vec3f(6, 0, 0));
+    var geometry = new Geometry();
+    geometry.setVertexArray(vertices);
+    var counter = new VertexCounter();
+    geometry.accept(counter);
+    Assert.Equal(2u, counter.Count);
+    Assert.Equal(5f, counter.FirstX);
+  }
+
+  [Fact]
+  public void ElapsedTimeMeasuresAPositiveTime() {
+    var elapsed = new ElapsedTime();
+    System.Threading.Thread.Sleep(5);
+    Assert.True(elapsed.elapsedTime_m() > 0);
+  }
+}
