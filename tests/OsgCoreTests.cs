@@ -106,4 +106,46 @@ public class OsgCoreTests {
     System.Threading.Thread.Sleep(5);
     Assert.True(elapsed.elapsedTime_m() > 0);
   }
+
+  [Fact]
+  public void RefStateAttributeHoldsAStateAttribute() {
+    var held = new refStateAttribute(new Light());
+    Assert.True(held.valid());
+    Assert.Equal("Light", held.className());
+    Assert.Equal(StateAttribute.Type.LIGHT, held.getType());
+    Assert.False(held.isTextureAttribute());
+    Assert.False(new refStateAttribute().valid());
+  }
+
+  [Fact]
+  public void UniformBufferObjectIsTheBufferObjectTheProgramCallsIt() {
+    var ubo = new UniformBufferObject();
+    Assert.Equal("UniformBufferObject", ubo.className());
+    Assert.True(ubo.isSameKindAs(new UniformBufferObject()));
+  }
+
+  [Fact]
+  public void TraitsKeepTheirFields() {
+    var traits = new Traits();
+    traits.width = 320;
+    traits.height = 240;
+    traits.windowName = "scene";
+    traits.doubleBuffer = false;
+    Assert.Equal(320, traits.width);
+    Assert.Equal(240, traits.height);
+    Assert.Equal("scene", traits.windowName);
+    Assert.False(traits.doubleBuffer);
+  }
+
+  [Fact]
+  public void WindowingSystemOfTheXDisplayHasOneScreen() {
+    // The X11 windowing system registers itself with osgViewer's library.
+    using (new GraphicsWindowEmbedded(0, 0, 32, 32)) {
+      var wsi = GraphicsContext.getWindowingSystemInterface();
+      Assert.NotNull(wsi);
+      var screen = new ScreenIdentifier();
+      screen.readDISPLAY();
+      Assert.Equal(1u, wsi.getNumScreens(screen));
+    }
+  }
 }

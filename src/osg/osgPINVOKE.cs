@@ -2786,6 +2786,12 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_OperationThread_run")]
   public static extern void OperationThread_run(HandleRef jarg1);
 
+  [DllImport("osg", EntryPoint="CSharp_GraphicsContext_getWindowingSystemInterface__SWIG_0")]
+  public static extern IntPtr GraphicsContext_getWindowingSystemInterface__SWIG_0(string jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_GraphicsContext_getWindowingSystemInterface__SWIG_1")]
+  public static extern IntPtr GraphicsContext_getWindowingSystemInterface__SWIG_1();
+
   [DllImport("osg", EntryPoint="CSharp_GraphicsContext_valid")]
   public static extern bool GraphicsContext_valid(HandleRef jarg1);
 
@@ -2824,6 +2830,9 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_new_ScreenIdentifier__SWIG_0")]
   public static extern IntPtr new_ScreenIdentifier__SWIG_0();
+
+  [DllImport("osg", EntryPoint="CSharp_ScreenIdentifier_readDISPLAY")]
+  public static extern void ScreenIdentifier_readDISPLAY(HandleRef jarg1);
 
   [DllImport("osg", EntryPoint="CSharp_delete_ScreenIdentifier")]
   public static extern void delete_ScreenIdentifier(HandleRef jarg1);

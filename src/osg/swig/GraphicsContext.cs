@@ -28,6 +28,19 @@ public class GraphicsContext : Object {
     }
   }
 
+  public static WindowingSystemInterface getWindowingSystemInterface(string name) {
+    IntPtr cPtr = osgPINVOKE.GraphicsContext_getWindowingSystemInterface__SWIG_0(name);
+    WindowingSystemInterface ret = (cPtr == IntPtr.Zero) ? null : new WindowingSystemInterface(cPtr, false);
+    if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public static WindowingSystemInterface getWindowingSystemInterface() {
+    IntPtr cPtr = osgPINVOKE.GraphicsContext_getWindowingSystemInterface__SWIG_1();
+    WindowingSystemInterface ret = (cPtr == IntPtr.Zero) ? null : new WindowingSystemInterface(cPtr, false);
+    return ret;
+  }
+
   public virtual bool valid() {
     bool ret = osgPINVOKE.GraphicsContext_valid(swigCPtr);
     return ret;

@@ -35,6 +35,10 @@ public class ScreenIdentifier : IDisposable {
 
   public ScreenIdentifier() : this(osgPINVOKE.new_ScreenIdentifier__SWIG_0(), true) {
   }
+
+  public void readDISPLAY() {
+    osgPINVOKE.ScreenIdentifier_readDISPLAY(swigCPtr);
+  }
 }
 
 }
