@@ -219,6 +219,35 @@ OSG_FLOAT_BOUND(BoundingBox, BoundingBoxd)
 %ignore osg::PushPopValue;
 %ignore osg::PushPopObject;
 %include "osg/NodeVisitor"
+/* Drawable::UpdateCallback as the binding shows it: a director over 3.6.5's DrawableUpdateCallback
+   with the Object members that C# may override, and update(); declared before osg/Callback, whose
+   own declaration SWIG then passes over. */
+%rename(UpdateCallback) osg::DrawableUpdateCallback;
+%feature("director") osg::DrawableUpdateCallback;
+%typemap(cstype) const osg::DrawableUpdateCallback&, osg::DrawableUpdateCallback* "UpdateCallback"
+%typemap(csin) const osg::DrawableUpdateCallback&, osg::DrawableUpdateCallback* "UpdateCallback.getCPtr($csinput)"
+%feature("nodirector") osg::DrawableUpdateCallback::asNode;
+%feature("nodirector") osg::DrawableUpdateCallback::asNodeVisitor;
+%feature("nodirector") osg::DrawableUpdateCallback::asStateSet;
+%feature("nodirector") osg::DrawableUpdateCallback::asStateAttribute;
+%feature("nodirector") osg::DrawableUpdateCallback::asUniform;
+%feature("nodirector") osg::DrawableUpdateCallback::asCamera;
+%feature("nodirector") osg::DrawableUpdateCallback::asDrawable;
+%feature("nodirector") osg::DrawableUpdateCallback::asCallback;
+%feature("nodirector") osg::DrawableUpdateCallback::asCallbackObject;
+%feature("nodirector") osg::DrawableUpdateCallback::asUserDataContainer;
+%feature("nodirector") osg::DrawableUpdateCallback::asValueObject;
+%feature("nodirector") osg::DrawableUpdateCallback::asImage;
+namespace osg {
+class Drawable;
+class DrawableUpdateCallback : public Object {
+  public:
+    DrawableUpdateCallback();
+    DrawableUpdateCallback(const osg::DrawableUpdateCallback&, const CopyOp&);
+    META_Object(osg, DrawableUpdateCallback)
+    virtual void update(osg::NodeVisitor*, osg::Drawable*);
+};
+}
 %include "osg/Callback"
 %include "osg/CullSettings"
 /* Node: 3.6.5's const getParents() and the ref_ptr template forms would shift the numbering. */
@@ -406,33 +435,6 @@ OSG_ARRAY(Vec4dArray, Array, osg::Vec4d, const osg::Vec4d*)
 %include "osg/Drawable"
 %include "osg/Geometry"
 
-/* Drawable::UpdateCallback as the binding shows it: a director over 3.6.5's DrawableUpdateCallback
-   with the Object members that C# may override, and update(). */
-%rename(UpdateCallback) osg::DrawableUpdateCallback;
-%feature("director") osg::DrawableUpdateCallback;
-%typemap(cstype) const osg::DrawableUpdateCallback& "UpdateCallback"
-%typemap(csin) const osg::DrawableUpdateCallback& "UpdateCallback.getCPtr($csinput)"
-%feature("nodirector") osg::DrawableUpdateCallback::asNode;
-%feature("nodirector") osg::DrawableUpdateCallback::asNodeVisitor;
-%feature("nodirector") osg::DrawableUpdateCallback::asStateSet;
-%feature("nodirector") osg::DrawableUpdateCallback::asStateAttribute;
-%feature("nodirector") osg::DrawableUpdateCallback::asUniform;
-%feature("nodirector") osg::DrawableUpdateCallback::asCamera;
-%feature("nodirector") osg::DrawableUpdateCallback::asDrawable;
-%feature("nodirector") osg::DrawableUpdateCallback::asCallback;
-%feature("nodirector") osg::DrawableUpdateCallback::asCallbackObject;
-%feature("nodirector") osg::DrawableUpdateCallback::asUserDataContainer;
-%feature("nodirector") osg::DrawableUpdateCallback::asValueObject;
-%feature("nodirector") osg::DrawableUpdateCallback::asImage;
-namespace osg {
-class DrawableUpdateCallback : public Object {
-  public:
-    DrawableUpdateCallback();
-    DrawableUpdateCallback(const osg::DrawableUpdateCallback&, const CopyOp&);
-    META_Object(osg, DrawableUpdateCallback)
-    virtual void update(osg::NodeVisitor*, osg::Drawable*);
-};
-}
 %include "osg/RenderInfo"
 %include "osg/State"
 %include "osg/Stats"
@@ -587,4 +589,8 @@ void delete_GLBufferObjectManager(osg::GLBufferObjectManager* self) { self->unre
   void addCullCallback(osg::NodeCallback* nc) { $self->addCullCallback(nc); }
   void removeCullCallback(osg::NodeCallback* nc) { $self->removeCullCallback(nc); }
   osg::NodeCallback* getCullCallback__SWIG_0() { return dynamic_cast<osg::NodeCallback*>($self->getCullCallback()); }
+}
+%extend osg::Drawable {
+  /* A drawable's update callback is its Drawable::UpdateCallback. */
+  void setUpdateCallback(osg::DrawableUpdateCallback* cb) { $self->setUpdateCallback(cb); }
 }

@@ -100,6 +100,25 @@ public class OsgCoreTests {
     Assert.Equal(5f, counter.FirstX);
   }
 
+  class UpdateCounter : UpdateCallback {
+    public int Updates;
+    public override void update(NodeVisitor nv, Drawable drawable) {
+      Updates++;
+    }
+  }
+
+  [Fact]
+  public void UpdateCallbackSubclassIsCalledByTheUpdateTraversal() {
+    var geometry = new Geometry();
+    var counter = new UpdateCounter();
+    geometry.setUpdateCallback(counter);
+    var geode = new GeodeRef(new Geode());
+    geode.addDrawable(geometry);
+    geode.accept(new UpdateVisitor());
+    geode.accept(new UpdateVisitor());
+    Assert.Equal(2, counter.Updates);
+  }
+
   [Fact]
   public void ElapsedTimeMeasuresAPositiveTime() {
     var elapsed = new ElapsedTime();

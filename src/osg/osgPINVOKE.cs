@@ -1028,6 +1028,54 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_NodeVisitor_apply__SWIG_24")]
   public static extern void NodeVisitor_apply__SWIG_24(HandleRef jarg1, HandleRef jarg2);
 
+  [DllImport("osg", EntryPoint="CSharp_new_UpdateCallback__SWIG_0")]
+  public static extern IntPtr new_UpdateCallback__SWIG_0();
+
+  [DllImport("osg", EntryPoint="CSharp_new_UpdateCallback__SWIG_1")]
+  public static extern IntPtr new_UpdateCallback__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_cloneType")]
+  public static extern IntPtr UpdateCallback_cloneType(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_cloneTypeSwigExplicitUpdateCallback")]
+  public static extern IntPtr UpdateCallback_cloneTypeSwigExplicitUpdateCallback(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_clone")]
+  public static extern IntPtr UpdateCallback_clone(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_cloneSwigExplicitUpdateCallback")]
+  public static extern IntPtr UpdateCallback_cloneSwigExplicitUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_isSameKindAs")]
+  public static extern bool UpdateCallback_isSameKindAs(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_isSameKindAsSwigExplicitUpdateCallback")]
+  public static extern bool UpdateCallback_isSameKindAsSwigExplicitUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_libraryName")]
+  public static extern string UpdateCallback_libraryName(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_libraryNameSwigExplicitUpdateCallback")]
+  public static extern string UpdateCallback_libraryNameSwigExplicitUpdateCallback(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_className")]
+  public static extern string UpdateCallback_className(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_classNameSwigExplicitUpdateCallback")]
+  public static extern string UpdateCallback_classNameSwigExplicitUpdateCallback(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_update")]
+  public static extern void UpdateCallback_update(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_updateSwigExplicitUpdateCallback")]
+  public static extern void UpdateCallback_updateSwigExplicitUpdateCallback(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("osg", EntryPoint="CSharp_delete_UpdateCallback")]
+  public static extern void delete_UpdateCallback(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_director_connect")]
+  public static extern void UpdateCallback_director_connect(HandleRef jarg1, UpdateCallback.SwigDelegateUpdateCallback_0 delegate0, UpdateCallback.SwigDelegateUpdateCallback_1 delegate1, UpdateCallback.SwigDelegateUpdateCallback_2 delegate2, UpdateCallback.SwigDelegateUpdateCallback_3 delegate3, UpdateCallback.SwigDelegateUpdateCallback_4 delegate4, UpdateCallback.SwigDelegateUpdateCallback_5 delegate5, UpdateCallback.SwigDelegateUpdateCallback_6 delegate6, UpdateCallback.SwigDelegateUpdateCallback_7 delegate7, UpdateCallback.SwigDelegateUpdateCallback_8 delegate8, UpdateCallback.SwigDelegateUpdateCallback_9 delegate9, UpdateCallback.SwigDelegateUpdateCallback_10 delegate10, UpdateCallback.SwigDelegateUpdateCallback_11 delegate11, UpdateCallback.SwigDelegateUpdateCallback_12 delegate12, UpdateCallback.SwigDelegateUpdateCallback_13 delegate13, UpdateCallback.SwigDelegateUpdateCallback_14 delegate14);
+
   [DllImport("osg", EntryPoint="CSharp_new_Callback__SWIG_0")]
   public static extern IntPtr new_Callback__SWIG_0();
 
@@ -2555,6 +2603,9 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_Drawable_accept__SWIG_4")]
   public static extern void Drawable_accept__SWIG_4(HandleRef jarg1, HandleRef jarg2);
 
+  [DllImport("osg", EntryPoint="CSharp_Drawable_setUpdateCallback")]
+  public static extern void Drawable_setUpdateCallback(HandleRef jarg1, HandleRef jarg2);
+
   [DllImport("osg", EntryPoint="CSharp_delete_AttributeFunctor")]
   public static extern void delete_AttributeFunctor(HandleRef jarg1);
 
@@ -2683,54 +2734,6 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_Geometry_drawImplementation")]
   public static extern void Geometry_drawImplementation(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_new_UpdateCallback__SWIG_0")]
-  public static extern IntPtr new_UpdateCallback__SWIG_0();
-
-  [DllImport("osg", EntryPoint="CSharp_new_UpdateCallback__SWIG_1")]
-  public static extern IntPtr new_UpdateCallback__SWIG_1(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_cloneType")]
-  public static extern IntPtr UpdateCallback_cloneType(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_cloneTypeSwigExplicitUpdateCallback")]
-  public static extern IntPtr UpdateCallback_cloneTypeSwigExplicitUpdateCallback(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_clone")]
-  public static extern IntPtr UpdateCallback_clone(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_cloneSwigExplicitUpdateCallback")]
-  public static extern IntPtr UpdateCallback_cloneSwigExplicitUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_isSameKindAs")]
-  public static extern bool UpdateCallback_isSameKindAs(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_isSameKindAsSwigExplicitUpdateCallback")]
-  public static extern bool UpdateCallback_isSameKindAsSwigExplicitUpdateCallback(HandleRef jarg1, HandleRef jarg2);
-
-  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_libraryName")]
-  public static extern string UpdateCallback_libraryName(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_libraryNameSwigExplicitUpdateCallback")]
-  public static extern string UpdateCallback_libraryNameSwigExplicitUpdateCallback(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_className")]
-  public static extern string UpdateCallback_className(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_classNameSwigExplicitUpdateCallback")]
-  public static extern string UpdateCallback_classNameSwigExplicitUpdateCallback(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_update")]
-  public static extern void UpdateCallback_update(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
-
-  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_updateSwigExplicitUpdateCallback")]
-  public static extern void UpdateCallback_updateSwigExplicitUpdateCallback(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
-
-  [DllImport("osg", EntryPoint="CSharp_delete_UpdateCallback")]
-  public static extern void delete_UpdateCallback(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_director_connect")]
-  public static extern void UpdateCallback_director_connect(HandleRef jarg1, UpdateCallback.SwigDelegateUpdateCallback_0 delegate0, UpdateCallback.SwigDelegateUpdateCallback_1 delegate1, UpdateCallback.SwigDelegateUpdateCallback_2 delegate2, UpdateCallback.SwigDelegateUpdateCallback_3 delegate3, UpdateCallback.SwigDelegateUpdateCallback_4 delegate4, UpdateCallback.SwigDelegateUpdateCallback_5 delegate5, UpdateCallback.SwigDelegateUpdateCallback_6 delegate6, UpdateCallback.SwigDelegateUpdateCallback_7 delegate7, UpdateCallback.SwigDelegateUpdateCallback_8 delegate8, UpdateCallback.SwigDelegateUpdateCallback_9 delegate9, UpdateCallback.SwigDelegateUpdateCallback_10 delegate10, UpdateCallback.SwigDelegateUpdateCallback_11 delegate11, UpdateCallback.SwigDelegateUpdateCallback_12 delegate12, UpdateCallback.SwigDelegateUpdateCallback_13 delegate13, UpdateCallback.SwigDelegateUpdateCallback_14 delegate14);
 
   [DllImport("osg", EntryPoint="CSharp_new_RenderInfo__SWIG_0")]
   public static extern IntPtr new_RenderInfo__SWIG_0();
@@ -9008,6 +9011,9 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_NodeVisitor_SWIGUpcast")]
   public static extern IntPtr NodeVisitor_SWIGUpcast(IntPtr jarg1);
 
+  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_SWIGUpcast")]
+  public static extern IntPtr UpdateCallback_SWIGUpcast(IntPtr jarg1);
+
   [DllImport("osg", EntryPoint="CSharp_Callback_SWIGUpcast")]
   public static extern IntPtr Callback_SWIGUpcast(IntPtr jarg1);
 
@@ -9172,9 +9178,6 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_Geometry_SWIGUpcast")]
   public static extern IntPtr Geometry_SWIGUpcast(IntPtr jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_UpdateCallback_SWIGUpcast")]
-  public static extern IntPtr UpdateCallback_SWIGUpcast(IntPtr jarg1);
 
   [DllImport("osg", EntryPoint="CSharp_State_SWIGUpcast")]
   public static extern IntPtr State_SWIGUpcast(IntPtr jarg1);
