@@ -2501,6 +2501,9 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_Drawable_computeBound")]
   public static extern IntPtr Drawable_computeBound(HandleRef jarg1);
 
+  [DllImport("osg", EntryPoint="CSharp_Drawable_computeBoundingBox")]
+  public static extern IntPtr Drawable_computeBoundingBox(HandleRef jarg1);
+
   [DllImport("osg", EntryPoint="CSharp_Drawable_setThreadSafeRefUnref")]
   public static extern void Drawable_setThreadSafeRefUnref(HandleRef jarg1, bool jarg2);
 

@@ -1315,6 +1315,27 @@ internal partial class osgSimPINVOKE {
 
   [DllImport("osgSim", EntryPoint="CSharp_VisibilityGroup_SWIGUpcast")]
   public static extern IntPtr VisibilityGroup_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("osgSim", EntryPoint="CSharp_Impostor_getImpostorThreshold")]
+  public static extern float Impostor_getImpostorThreshold(HandleRef jarg1);
+
+  [DllImport("osgSim", EntryPoint="CSharp_LightPointSystem_SWIGUpcast")]
+  public static extern IntPtr LightPointSystem_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("osgSim", EntryPoint="CSharp_LightPointSystem_getIntensity")]
+  public static extern float LightPointSystem_getIntensity(HandleRef jarg1);
+
+  [DllImport("osgSim", EntryPoint="CSharp_LightPointSystem_setIntensity")]
+  public static extern void LightPointSystem_setIntensity(HandleRef jarg1, float jarg2);
+
+  [DllImport("osgSim", EntryPoint="CSharp_delete_Impostor")]
+  public static extern void delete_Impostor(HandleRef jarg1);
+
+  [DllImport("osgSim", EntryPoint="CSharp_new_Impostor__SWIG_0")]
+  public static extern IntPtr new_Impostor__SWIG_0();
+
+  [DllImport("osgSim", EntryPoint="CSharp_new_LightPointSystem__SWIG_0")]
+  public static extern IntPtr new_LightPointSystem__SWIG_0();
 }
 
 }
