@@ -74,6 +74,28 @@ using namespace osgSim;
 %feature("ref") osgSim::Impostor "$this->ref();"
 %feature("unref") osgSim::Impostor "$this->unref();"
 
+/* A null scene is a harmless mistake that OSG does not check (it would crash). The members that
+   compute into their object then compute nothing; the static forms, whose callers check for a
+   pending exception, raise ArgumentNullException. The helper tells them apart by the wrapper's
+   first argument: the scene itself in a static form, the object in a member. */
+%{
+static void osgSim_nullScene(osg::Node*) {
+  SWIG_CSharpSetPendingExceptionArgument(SWIG_CSharpArgumentNullException, "null scene", "scene");
+}
+template<class T> static void osgSim_nullScene(T*) {}
+%}
+%typemap(check) osg::Node* scene %{
+  if (!$1) {
+    osgSim_nullScene(arg1);
+    return $null;
+  }
+%}
+/* A sphere segment cut against nothing gives no subgraph. */
+%exception osgSim::SphereSegment::computeIntersectionSubgraph {
+  if (!arg3) return $null;
+  $action
+}
+
 /* ---- BlinkSequence, SequenceGroup ---- */
 %include "osgSim/BlinkSequence"
 

@@ -175,8 +175,15 @@ public class OsgSimTests {
   public void MissingFileAndNullSceneGiveNothing() {
     var cache = new DatabaseCacheReadCallback();
     Assert.Null(cache.readNodeFile(Path.Combine(Path.GetTempPath(), "no-such-terrain.obj")));
+
     var los = new LineOfSight();
-    los.addLOS(new Vec3d(0, 0, 1), new Vec3d(0, 0, -1));
-    Assert.Equal(0, los.getIntersections(0).Count);
+    uint i = los.addLOS(new Vec3d(0, 0, 1), new Vec3d(0, 0, -1));
+    los.computeIntersections(null);
+    Assert.Equal(0, los.getIntersections(i).Count);
+    Assert.Throws<ArgumentNullException>(() => HeightAboveTerrain.computeHeightAboveTerrain(null, new Vec3d(0, 0, 1)));
+    Assert.Throws<ArgumentNullException>(() => ElevationSlice.computeElevationSlice(null, new Vec3d(0, 0, 1), new Vec3d(1, 0, 1)));
+
+    var segment = new SphereSegment(new Vec3f(0, 0, 0), 1.0f, 0.0f, 1.0f, 0.0f, 1.0f, 4);
+    Assert.Null(segment.computeIntersectionSubgraph(new Matrixd(), (Node)null));
   }
 }
