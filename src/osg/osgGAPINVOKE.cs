@@ -1514,6 +1514,27 @@ internal partial class osgGAPINVOKE {
   [DllImport("osgGA", EntryPoint="CSharp_OSGGA_ANIMATION_PATH_MANIPULATOR_get")]
   public static extern int OSGGA_ANIMATION_PATH_MANIPULATOR_get();
 
+  [DllImport("osgGA", EntryPoint="CSharp_new_AnimationPathManipulator__SWIG_2")]
+  public static extern IntPtr new_AnimationPathManipulator__SWIG_2(string jarg1);
+
+  [DllImport("osgGA", EntryPoint="CSharp_AnimationPathManipulator_getMatrix")]
+  public static extern IntPtr AnimationPathManipulator_getMatrix(HandleRef jarg1);
+
+  [DllImport("osgGA", EntryPoint="CSharp_AnimationPathManipulator_getInverseMatrix")]
+  public static extern IntPtr AnimationPathManipulator_getInverseMatrix(HandleRef jarg1);
+
+  [DllImport("osgGA", EntryPoint="CSharp_AnimationPathManipulator_valid")]
+  public static extern bool AnimationPathManipulator_valid(HandleRef jarg1);
+
+  [DllImport("osgGA", EntryPoint="CSharp_AnimationPathManipulator_home__SWIG_1")]
+  public static extern void AnimationPathManipulator_home__SWIG_1(HandleRef jarg1, double jarg2);
+
+  [DllImport("osgGA", EntryPoint="CSharp_AnimationPathManipulator_handle")]
+  public static extern bool AnimationPathManipulator_handle(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
+  [DllImport("osgGA", EntryPoint="CSharp_delete_AnimationPathManipulator")]
+  public static extern void delete_AnimationPathManipulator(HandleRef jarg1);
+
   [DllImport("osgGA", EntryPoint="CSharp_AnimationCompletedCallback_completed")]
   public static extern void AnimationCompletedCallback_completed(HandleRef jarg1, HandleRef jarg2);
 
@@ -1573,6 +1594,9 @@ internal partial class osgGAPINVOKE {
 
   [DllImport("osgGA", EntryPoint="CSharp_AnimationCompletedCallback_SWIGUpcast")]
   public static extern IntPtr AnimationCompletedCallback_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("osgGA", EntryPoint="CSharp_AnimationPathManipulator_SWIGUpcast")]
+  public static extern IntPtr AnimationPathManipulator_SWIGUpcast(IntPtr jarg1);
 }
 
 }
