@@ -9190,6 +9190,24 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_RunOperations_SWIGUpcast")]
   public static extern IntPtr RunOperations_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_StateSet_getMode")]
+  public static extern uint StateSet_getMode(HandleRef jarg1, uint jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_StateSet_getTextureMode")]
+  public static extern uint StateSet_getTextureMode(HandleRef jarg1, uint jarg2, uint jarg3);
+
+  [DllImport("osg", EntryPoint="CSharp_Matrixd_compare")]
+  public static extern int Matrixd_compare(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_Matrixd_getLookAt__SWIG_2")]
+  public static extern void Matrixd_getLookAt__SWIG_2(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4, double jarg5);
+
+  [DllImport("osg", EntryPoint="CSharp_Matrixd_getTrans")]
+  public static extern IntPtr Matrixd_getTrans(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_CameraView_setPosition")]
+  public static extern void CameraView_setPosition(HandleRef jarg1, HandleRef jarg2);
 }
 
 }

@@ -31,6 +31,11 @@ public class CameraView : Transform {
   public CameraView() : this(osgPINVOKE.new_CameraView__SWIG_0(), true) {
   }
 
+  public void setPosition(Vec3d pos) {
+    osgPINVOKE.CameraView_setPosition(swigCPtr, Vec3d.getCPtr(pos));
+    if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
+  }
+
   public enum FieldOfViewMode {
     UNCONSTRAINED,
     HORIZONTAL,

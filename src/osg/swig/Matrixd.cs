@@ -52,6 +52,22 @@ public class Matrixd : IDisposable {
     Matrixd ret = new Matrixd(osgPINVOKE.Matrixd_translate__SWIG_2(x, y, z), true);
     return ret;
   }
+
+  public int compare(Matrixd m) {
+    int ret = osgPINVOKE.Matrixd_compare(swigCPtr, Matrixd.getCPtr(m));
+    if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public void getLookAt(Vec3d eye, Vec3d center, Vec3d up, double lookDistance) {
+    osgPINVOKE.Matrixd_getLookAt__SWIG_2(swigCPtr, Vec3d.getCPtr(eye), Vec3d.getCPtr(center), Vec3d.getCPtr(up), lookDistance);
+    if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public Vec3d getTrans() {
+    Vec3d ret = new Vec3d(osgPINVOKE.Matrixd_getTrans(swigCPtr), true);
+    return ret;
+  }
 }
 
 }

@@ -30,6 +30,16 @@ public class StateSet : Object {
 
   public StateSet() : this(osgPINVOKE.new_StateSet__SWIG_0(), true) {
   }
+
+  public uint getMode(uint mode) {
+    uint ret = osgPINVOKE.StateSet_getMode(swigCPtr, mode);
+    return ret;
+  }
+
+  public uint getTextureMode(uint unit, uint mode) {
+    uint ret = osgPINVOKE.StateSet_getTextureMode(swigCPtr, unit, mode);
+    return ret;
+  }
 }
 
 }

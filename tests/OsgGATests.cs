@@ -1,0 +1,188 @@
+using System;
+using System.IO;
+using osg;
+using Xunit;
+
+public class OsgGATests {
+  const uint GL_LIGHTING = 0x0B50, GL_CULL_FACE = 0x0B44, GL_TEXTURE_2D = 0x0DE1;
+  const uint ON = 1;
+
+  // A node bounded by the unit sphere at the origin.
+  static GroupRef UnitSphere() {
+    var g = new GroupRef(new Group());
+    g.setInitialBound(new BoundingSphered(new Vec3d(0, 0, 0), 1));
+    return g;
+  }
+
+  static GUIEventAdapter Event(GUIEventAdapter.EventType type, double time) {
+    var ea = new GUIEventAdapter();
+    ea.setEventType(type);
+    ea.setTime(time);
+    return ea;
+  }
+
+  static GUIEventAdapter Key(int key) {
+    var ea = Event(GUIEventAdapter.EventType.KEYDOWN, 0);
+    ea.setKey(key);
+    return ea;
+  }
+
+  static GUIEventAdapter Mouse(GUIEventAdapter.EventType type, float x, float y, double time) {
+    var ea = Event(type, time);
+    ea.setInputRange(-1, -1, 1, 1);
+    ea.setX(x);
+    ea.setY(y);
+    ea.setButtonMask((int)GUIEventAdapter.MouseButtonMask.LEFT_MOUSE_BUTTON);
+    return ea;
+  }
+
+  static Vec3d Diff(Vec3d a, Vec3d b) => new Vec3d(a.x() - b.x(), a.y() - b.y(), a.z() - b.z());
+
+  static double Length(Vec3d v) => Math.Sqrt(v.x() * v.x() + v.y() * v.y() + v.z() * v.z());
+
+  [Fact]
+  public void ManipulatorsGoHomeOutsideTheSphereLookingAtItsCentre() {
+    var scene = UnitSphere();
+    CameraManipulator[] manipulators = {
+      new TrackballManipulator(), new OrbitManipulator(), new TerrainManipulator(),
+      new SphericalManipulator(), new FirstPersonManipulator(),
+    };
+    foreach (var m in manipulators) {
+      m.setNode(scene.get());
+      m.home(0);
+      Vec3d eye = m.getMatrix().getTrans();
+      double distance = Length(eye);
+      Assert.True(distance > 1, m.className() + " eye inside the sphere");
+      Vec3d e = new Vec3d(), centre = new Vec3d(), up = new Vec3d();
+      m.getInverseMatrix().getLookAt(e, centre, up, distance);
+      Assert.True(Length(centre) < 1e-6, m.className() + " does not look at the centre");
+
+      var copy = new TrackballManipulator();
+      copy.setByMatrix(m.getMatrix());
+      Vec3d e2 = new Vec3d(), centre2 = new Vec3d(), up2 = new Vec3d();
+      copy.getInverseMatrix().getLookAt(e2, centre2, up2, distance);
+      Assert.True(Length(Diff(e, e2)) < 1e-6 && Length(Diff(centre, centre2)) < 1e-6 && Length(Diff(up, up2)) < 1e-6,
+                  m.className() + " matrix not given back");
+    }
+  }
+
+  [Fact]
+  public void HomeUsesTheHomePositionSet() {
+    var m = new TrackballManipulator();
+    m.setNode(UnitSphere().get());
+    m.setHomePosition(new Vec3d(0, -10, 0), new Vec3d(0, 0, 0), new Vec3d(0, 0, 1), false);
+    m.home(0);
+    Vec3d eye = m.getMatrix().getTrans();
+    Assert.Equal(0, eye.x(), 6);
+    Assert.Equal(-10, eye.y(), 6);
+    Assert.Equal(0, eye.z(), 6);
+  }
+
+  [Fact]
+  public void KeySwitchSelectsByIndexAndByKey() {
+    var aa = new GUIActionAdapterStandIn();
+    var sw = new KeySwitchMatrixManipulator();
+    sw.addMatrixManipulator('1', "Trackball", new TrackballManipulator());
+    sw.addMatrixManipulator('2', "Terrain", new TerrainManipulator());
+    Assert.Equal(2u, sw.getNumMatrixManipulators());
+    sw.selectMatrixManipulator(1);
+    Assert.Equal("TerrainManipulator", sw.getCurrentMatrixManipulator().className());
+    sw.handle(Key('1'), aa);
+    Assert.Equal("TrackballManipulator", sw.getCurrentMatrixManipulator().className());
+    Assert.Null(sw.getMatrixManipulatorWithIndex(5));
+  }
+
+  [Fact]
+  public void CameraViewSwitchStepsThroughTheViews() {
+    var aa = new GUIActionAdapterStandIn();
+    var root = new GroupRef(new Group());
+    var a = new CameraView(); a.setPosition(new Vec3d(1, 0, 0));
+    var b = new CameraView(); b.setPosition(new Vec3d(0, 2, 0));
+    root.addChild(a);
+    root.addChild(b);
+    var m = new CameraViewSwitchManipulator();
+    m.setNode(root.get());
+    Assert.Equal(1, m.getMatrix().getTrans().x(), 6);
+    m.handle(Key(']'), aa);
+    Assert.Equal(2, m.getMatrix().getTrans().y(), 6);
+  }
+
+  [Fact]
+  public void AnimationPathManipulatorFollowsThePath() {
+    string dir = Path.Combine(Path.GetTempPath(), "osgga-" + Guid.NewGuid().ToString("N"));
+    Directory.CreateDirectory(dir);
+    try {
+      string file = Path.Combine(dir, "path.txt");
+      File.WriteAllText(file, "0 0 0 0 0 0 0 1\n10 10 0 0 0 0 0 1\n");
+      var m = new AnimationPathManipulator(file);
+      Assert.True(m.valid());
+      m.home(0);
+      m.handle(Event(GUIEventAdapter.EventType.FRAME, 5), new GUIActionAdapterStandIn());
+      Assert.Equal(5, m.getMatrix().getTrans().x(), 6);
+    } finally {
+      Directory.Delete(dir, true);
+    }
+  }
+
+  [Fact]
+  public void AnimationPathManipulatorWithoutItsFileStaysPut() {
+    var m = new AnimationPathManipulator(Path.Combine(Path.GetTempPath(), "no-such-path-" + Guid.NewGuid().ToString("N")));
+    m.home(0);
+    Assert.False(m.handle(Event(GUIEventAdapter.EventType.FRAME, 1), new GUIActionAdapterStandIn()));
+    Assert.Equal(0, Length(m.getMatrix().getTrans()));
+  }
+
+  [Fact]
+  public void DragTurnsTheTrackballAndAnUnusedKeyDoesNot() {
+    var aa = new GUIActionAdapterStandIn();
+    var m = new TrackballManipulator();
+    m.setNode(UnitSphere().get());
+    m.home(0);
+    var before = m.getMatrix();
+    Assert.False(m.handle(Key('z'), aa));
+    Assert.Equal(0, m.getMatrix().compare(before));
+    m.handle(Mouse(GUIEventAdapter.EventType.PUSH, 0, 0, 0.00), aa);
+    m.handle(Mouse(GUIEventAdapter.EventType.DRAG, 0.3f, 0.1f, 0.05), aa);
+    m.handle(Mouse(GUIEventAdapter.EventType.RELEASE, 0.3f, 0.1f, 0.10), aa);
+    Assert.NotEqual(0, m.getMatrix().compare(before));
+    Assert.True(aa.getNumRedrawRequests() > 0);
+  }
+
+  [Fact]
+  public void StateSetManipulatorTogglesTheStateSetByKey() {
+    var aa = new GUIActionAdapterStandIn();
+    var node = new GroupRef(new Group());
+    node.setStateSet(new StateSet());
+    var m = new StateSetManipulator(node.getStateSet());
+    var mode = m.getPolygonMode();
+    uint lighting = node.getStateSet().getMode(GL_LIGHTING), culling = node.getStateSet().getMode(GL_CULL_FACE);
+    uint texturing = node.getStateSet().getTextureMode(0, GL_TEXTURE_2D);
+    Assert.True(m.handle(Key('l'), aa));
+    Assert.True(m.handle(Key('b'), aa));
+    Assert.True(m.handle(Key('t'), aa));
+    Assert.True(m.handle(Key('w'), aa));
+    StateSet ss = node.getStateSet();
+    Assert.NotEqual(lighting, ss.getMode(GL_LIGHTING));
+    Assert.NotEqual(culling, ss.getMode(GL_CULL_FACE));
+    Assert.NotEqual(texturing, ss.getTextureMode(0, GL_TEXTURE_2D));
+    Assert.Equal(m.getLightingEnabled(), (ss.getMode(GL_LIGHTING) & ON) != 0);
+    Assert.Equal(m.getBackfaceEnabled(), (ss.getMode(GL_CULL_FACE) & ON) != 0);
+    Assert.Equal(m.getTextureEnabled(), (ss.getTextureMode(0, GL_TEXTURE_2D) & ON) != 0);
+    Assert.NotEqual(mode, m.getPolygonMode());
+    Assert.False(m.handle(Key('z'), aa));
+  }
+
+  [Fact]
+  public void EventQueueEventsReachANodesEventCallbackThroughAnEventVisitor() {
+    var node = new GroupRef(new Group());
+    node.setStateSet(new StateSet());
+    node.setEventCallback(new StateSetManipulator(node.getStateSet()));
+    var queue = new EventQueue();
+    queue.keyPress('l');
+    var visitor = new EventVisitor();
+    visitor.setActionAdapter(new GUIActionAdapterStandIn());
+    Assert.True(queue.takeEvents(visitor.getEvents()));
+    node.accept(visitor);
+    Assert.Equal(ON, node.getStateSet().getMode(GL_LIGHTING) & ON);
+  }
+}
