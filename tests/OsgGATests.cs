@@ -67,6 +67,20 @@ public class OsgGATests {
   }
 
   [Fact]
+  public void DriveGivesItsMatrixBack() {
+    var scene = UnitSphere();
+    CameraManipulator[] manipulators = { new DriveManipulator() };
+    foreach (var m in manipulators) {
+      m.setNode(scene.get());
+      m.home(0);
+      Matrixd view = Matrixd.translate(0, -5, 0);
+      m.setByMatrix(view);
+      Vec3d eye = m.getMatrix().getTrans();
+      Assert.True(Length(Diff(eye, new Vec3d(0, -5, 0))) < 1e-6, m.className() + " matrix not given back");
+    }
+  }
+
+  [Fact]
   public void HomeUsesTheHomePositionSet() {
     var m = new TrackballManipulator();
     m.setNode(UnitSphere().get());
