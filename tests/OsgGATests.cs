@@ -207,7 +207,7 @@ public class OsgGATests {
   }
 
   [Fact]
-  public void EventQueueDragReachesATrackballInOrderAndKeepsTheWindowAndPointerState() {
+  public void EventQueueDragAndScrollReachATrackballAndTheQueueKeepsWindowAndPointer() {
     var scene = UnitSphere();
     var trackball = new TrackballManipulator();
     trackball.setNode(scene.get());
@@ -232,5 +232,13 @@ public class OsgGATests {
     scene.accept(visitor);
     Assert.NotEqual(0, trackball.getMatrix().compare(before));
     Assert.False(queue.takeEvents(visitor.getEvents()));
+
+    double distance = Length(trackball.getMatrix().getTrans());
+    queue.mouseScroll(GUIEventAdapter.ScrollingMotion.SCROLL_UP, 0.2);
+    var scrolls = new EventVisitor();
+    scrolls.setActionAdapter(new GUIActionAdapterStandIn());
+    Assert.True(queue.takeEvents(scrolls.getEvents()));
+    scene.accept(scrolls);
+    Assert.NotEqual(distance, Length(trackball.getMatrix().getTrans()), 6);
   }
 }
