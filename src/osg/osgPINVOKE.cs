@@ -9190,6 +9190,9 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_RunOperations_SWIGUpcast")]
   public static extern IntPtr RunOperations_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_Drawable_computeBoundingBox")]
+  public static extern IntPtr Drawable_computeBoundingBox(HandleRef jarg1);
 }
 
 }

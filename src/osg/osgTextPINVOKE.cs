@@ -871,6 +871,45 @@ internal partial class osgTextPINVOKE {
 
   [DllImport("osgText", EntryPoint="CSharp_FadeText_SWIGUpcast")]
   public static extern IntPtr FadeText_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("osgText", EntryPoint="CSharp_Bevel_SWIGUpcast")]
+  public static extern IntPtr Bevel_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("osgText", EntryPoint="CSharp_Bevel_flatBevel__SWIG_0")]
+  public static extern void Bevel_flatBevel__SWIG_0(HandleRef jarg1, float jarg2);
+
+  [DllImport("osgText", EntryPoint="CSharp_Bevel_flatBevel__SWIG_1")]
+  public static extern void Bevel_flatBevel__SWIG_1(HandleRef jarg1);
+
+  [DllImport("osgText", EntryPoint="CSharp_Bevel_getBevelThickness")]
+  public static extern float Bevel_getBevelThickness(HandleRef jarg1);
+
+  [DllImport("osgText", EntryPoint="CSharp_Bevel_roundedBevel__SWIG_0")]
+  public static extern void Bevel_roundedBevel__SWIG_0(HandleRef jarg1, float jarg2, uint jarg3);
+
+  [DllImport("osgText", EntryPoint="CSharp_Bevel_roundedBevel__SWIG_1")]
+  public static extern void Bevel_roundedBevel__SWIG_1(HandleRef jarg1, float jarg2);
+
+  [DllImport("osgText", EntryPoint="CSharp_Bevel_roundedBevel__SWIG_2")]
+  public static extern void Bevel_roundedBevel__SWIG_2(HandleRef jarg1);
+
+  [DllImport("osgText", EntryPoint="CSharp_Bevel_setBevelThickness")]
+  public static extern void Bevel_setBevelThickness(HandleRef jarg1, float jarg2);
+
+  [DllImport("osgText", EntryPoint="CSharp_GlyphTexture_SWIGUpcast")]
+  public static extern IntPtr GlyphTexture_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("osgText", EntryPoint="CSharp_delete_Bevel")]
+  public static extern void delete_Bevel(HandleRef jarg1);
+
+  [DllImport("osgText", EntryPoint="CSharp_delete_VectorUInt")]
+  public static extern void delete_VectorUInt(HandleRef jarg1);
+
+  [DllImport("osgText", EntryPoint="CSharp_new_Bevel__SWIG_0")]
+  public static extern IntPtr new_Bevel__SWIG_0();
+
+  [DllImport("osgText", EntryPoint="CSharp_new_GlyphTexture")]
+  public static extern IntPtr new_GlyphTexture();
 }
 
 }

@@ -64,8 +64,10 @@ public class Drawable : Node {
     if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
   }
 
-  public override BoundingSphered computeBound() {
-    BoundingSphered ret = new BoundingSphered(osgPINVOKE.Drawable_computeBound(swigCPtr), true);
+  // As in OpenSceneGraph 3.0/3.2, where a Drawable was no Node, its computeBound gives its bounding box
+  // (3.6.5's computeBoundingBox); the node's bounding sphere stays reachable through Node.
+  public new virtual BoundingBoxd computeBound() {
+    BoundingBoxd ret = new BoundingBoxd(osgPINVOKE.Drawable_computeBoundingBox(swigCPtr), true);
     return ret;
   }
 
@@ -97,6 +99,11 @@ public class Drawable : Node {
 
   public virtual void accept(ConstAttributeFunctor arg0) {
     osgPINVOKE.Drawable_accept__SWIG_2(swigCPtr, ConstAttributeFunctor.getCPtr(arg0));
+    if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public virtual void accept(SWIGTYPE_p_osg__Drawable__ConstAttributeFunctor arg0) {
+    osgPINVOKE.Drawable_accept__SWIG_2(swigCPtr, SWIGTYPE_p_osg__Drawable__ConstAttributeFunctor.getCPtr(arg0));
     if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
   }
 
