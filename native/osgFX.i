@@ -24,6 +24,11 @@
 /* Registry::EffectMap (std::map<std::string, osg::ref_ptr<const Effect> >) is not instantiated: it
    stays the opaque SWIGTYPE_p_std__mapT_std__string_osg__ref_ptrT_osgFX__Effect_const_t_t. */
 
+/* Registry::registerEffect reads the effect's name: a null effect is a harmless mistake, left out. */
+%typemap(check) const osgFX::Effect* effect %{
+  if (!$1) return $null;
+%}
+
 %include "osgFX/Export"
 %include "osgFX/Technique"
 %include "osgFX/Effect"
