@@ -67,4 +67,51 @@ public class OsgTextTests {
     bevel.flatBevel(0.1f);
     Assert.Equal(0.15f, text.getStyle().getBevel().getBevelThickness());
   }
+
+  [Fact]
+  public void FontsGiveGlyphsOutlinesAndKerning() {
+    var plain = MakeText("A");
+    var defaultFont = plain.getFont();
+    Assert.NotNull(defaultFont);
+    Assert.Null(defaultFont.getGlyph3D('A'));
+
+    var text = new Text();
+    text.setFont(SansFont);
+    var font = text.getFont();
+    Assert.NotNull(font);
+    var glyph3D = font.getGlyph3D('A');
+    Assert.NotNull(glyph3D);
+    Assert.Equal((uint)'A', glyph3D.getGlyphCode());
+    Assert.True(glyph3D.getWidth() > 0 && glyph3D.getHeight() > 0);
+    Assert.True(glyph3D.getHorizontalAdvance() >= glyph3D.getWidth());
+    var style = new Style();
+    var geometry = glyph3D.getGlyphGeometry(style);
+    Assert.NotNull(geometry);
+    Assert.True(geometry.match(style));
+    var outline = geometry.getGeometry().computeBound();
+    Assert.True(outline.valid() && Width(outline) > 0);
+
+    var kerned = new Text();
+    kerned.setFont(SansFont);
+    kerned.setText("AVAV");
+    var unkerned = new Text();
+    unkerned.setFont(SansFont);
+    unkerned.setKerningType(KerningType.KERNING_NONE);
+    unkerned.setText("AVAV");
+    Assert.Equal(KerningType.KERNING_NONE, unkerned.getKerningType());
+    Assert.True(Width(kerned.computeBound()) < Width(unkerned.computeBound()));
+
+    var glyph = new Glyph(font, 'B');
+    Assert.Null(glyph.getTexture());
+    glyph.setTexture(new GlyphTexture());
+    glyph.setTexturePosition(4, 8);
+    Assert.NotNull(glyph.getTexture());
+    Assert.Equal(8, glyph.getTexturePositionY());
+    glyph.subload();
+
+    var none = new Text();
+    none.setFont("/no/such/font.ttf");
+    none.setText("AV");
+    Assert.True(none.computeBound().valid());
+  }
 }
