@@ -9252,6 +9252,7 @@ internal partial class osgPINVOKE {
   public static extern IntPtr Matrixd_getTrans(HandleRef jarg1);
 
   [DllImport("osg", EntryPoint="CSharp_CameraView_setPosition")]
-  public static extern void CameraView_setPosition(HandleRef jarg1, HandleRef jarg2);}
+  public static extern void CameraView_setPosition(HandleRef jarg1, HandleRef jarg2);
+}
 
 }
