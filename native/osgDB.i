@@ -80,6 +80,24 @@ using namespace osgDB;
     bool getThreadSafeReferenceCounting() { return true; }
 }
 
+/* FieldReaderIterator reads from a std::istream, which C# cannot make: attachFile opens the named file
+   (the stream is kept per iterator until it is attached again); false when the file cannot be opened. */
+%{
+#include <fstream>
+#include <map>
+#include <memory>
+static std::map<osgDB::FieldReaderIterator*, std::shared_ptr<std::ifstream> > s_fieldReaderStreams;
+%}
+%extend osgDB::FieldReaderIterator {
+    bool attachFile(const std::string& fileName) {
+        std::shared_ptr<std::ifstream> in(new std::ifstream(fileName.c_str()));
+        if (!in->is_open()) return false;
+        $self->attach(in.get());
+        s_fieldReaderStreams[$self] = in;
+        return true;
+    }
+}
+
 /* osgDB::FilePathList */
 %template(stdFilePathList) std::deque<std::string>;
 /* osg::NodePath (DatabasePager::requestNodeFile). It belongs to module osg: while osg.i lacks it, it is

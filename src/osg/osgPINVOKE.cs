@@ -419,6 +419,9 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_Object_getName")]
   public static extern string Object_getName(HandleRef jarg1);
 
+  [DllImport("osg", EntryPoint="CSharp_Object_setDataVariance")]
+  public static extern void Object_setDataVariance(HandleRef jarg1, int jarg2);
+
   [DllImport("osg", EntryPoint="CSharp_Object_computeDataVariance")]
   public static extern void Object_computeDataVariance(HandleRef jarg1);
 
@@ -520,6 +523,15 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_new_HeightField__SWIG_0")]
   public static extern IntPtr new_HeightField__SWIG_0();
+
+  [DllImport("osg", EntryPoint="CSharp_HeightField_allocate")]
+  public static extern void HeightField_allocate(HandleRef jarg1, uint jarg2, uint jarg3);
+
+  [DllImport("osg", EntryPoint="CSharp_HeightField_getNumColumns")]
+  public static extern uint HeightField_getNumColumns(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_HeightField_getNumRows")]
+  public static extern uint HeightField_getNumRows(HandleRef jarg1);
 
   [DllImport("osg", EntryPoint="CSharp_new_BufferObjectProfile__SWIG_0")]
   public static extern IntPtr new_BufferObjectProfile__SWIG_0();
@@ -2404,6 +2416,15 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_new_Shader__SWIG_1")]
   public static extern IntPtr new_Shader__SWIG_1();
+
+  [DllImport("osg", EntryPoint="CSharp_new_Shader__SWIG_2")]
+  public static extern IntPtr new_Shader__SWIG_2(int jarg1, string jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_Shader_setShaderSource")]
+  public static extern void Shader_setShaderSource(HandleRef jarg1, string jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_Shader_getShaderSource")]
+  public static extern string Shader_getShaderSource(HandleRef jarg1);
 
   [DllImport("osg", EntryPoint="CSharp_new_ShaderComponent__SWIG_0")]
   public static extern IntPtr new_ShaderComponent__SWIG_0();

@@ -30,6 +30,20 @@ public class HeightField : Shape {
 
   public HeightField() : this(osgPINVOKE.new_HeightField__SWIG_0(), true) {
   }
+
+  public void allocate(uint numColumns, uint numRows) {
+    osgPINVOKE.HeightField_allocate(swigCPtr, numColumns, numRows);
+  }
+
+  public uint getNumColumns() {
+    uint ret = osgPINVOKE.HeightField_getNumColumns(swigCPtr);
+    return ret;
+  }
+
+  public uint getNumRows() {
+    uint ret = osgPINVOKE.HeightField_getNumRows(swigCPtr);
+    return ret;
+  }
 }
 
 }

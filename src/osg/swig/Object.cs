@@ -74,6 +74,10 @@ public class Object : Referenced {
     osgPINVOKE.Object_computeDataVariance(swigCPtr);
   }
 
+  public void setDataVariance(Object.DataVariance dv) {
+    osgPINVOKE.Object_setDataVariance(swigCPtr, (int)dv);
+  }
+
   public virtual void setUserData(Referenced obj) {
     osgPINVOKE.Object_setUserData(swigCPtr, Referenced.getCPtr(obj));
   }

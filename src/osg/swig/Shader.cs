@@ -31,6 +31,20 @@ public class Shader : Object {
   public Shader() : this(osgPINVOKE.new_Shader__SWIG_1(), true) {
   }
 
+  public Shader(Shader.Type type, string source) : this(osgPINVOKE.new_Shader__SWIG_2((int)type, source), true) {
+    if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public void setShaderSource(string sourceText) {
+    osgPINVOKE.Shader_setShaderSource(swigCPtr, sourceText);
+    if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public string getShaderSource() {
+    string ret = osgPINVOKE.Shader_getShaderSource(swigCPtr);
+    return ret;
+  }
+
   public enum Type {
     VERTEX = 0x8B31,
     TESSCONTROL = 0x8E88,

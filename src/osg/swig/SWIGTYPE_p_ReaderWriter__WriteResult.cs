@@ -6,18 +6,18 @@ namespace osg {
 using System;
 using System.Runtime.InteropServices;
 
-public class SWIGTYPE_p_osg__LOD {
+public class SWIGTYPE_p_ReaderWriter__WriteResult {
   private HandleRef swigCPtr;
 
-  internal SWIGTYPE_p_osg__LOD(IntPtr cPtr, bool futureUse) {
+  internal SWIGTYPE_p_ReaderWriter__WriteResult(IntPtr cPtr, bool futureUse) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  protected SWIGTYPE_p_osg__LOD() {
+  protected SWIGTYPE_p_ReaderWriter__WriteResult() {
     swigCPtr = new HandleRef(null, IntPtr.Zero);
   }
 
-  internal static HandleRef getCPtr(SWIGTYPE_p_osg__LOD obj) {
+  internal static HandleRef getCPtr(SWIGTYPE_p_ReaderWriter__WriteResult obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 }

@@ -1,0 +1,263 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using osg;
+using Xunit;
+
+public class OsgDBTests : IDisposable {
+  readonly string dir = Path.Combine(Path.GetTempPath(), "osgdbtests-" + Guid.NewGuid().ToString("N"));
+
+  public OsgDBTests() { Directory.CreateDirectory(dir); }
+  public void Dispose() { try { Directory.Delete(dir, true); } catch (IOException) { } }
+
+  string P(string name) { return Path.Combine(dir, name); }
+
+  static GroupRef NamedGroup(string name) {
+    var g = new GroupRef(new Group());
+    g.setName(name);
+    return g;
+  }
+
+  static GroupRef Graph() {
+    var root = NamedGroup("root");
+    var inner = NamedGroup("inner");
+    var geode = new GeodeRef(new Geode());
+    geode.setName("leaf");
+    inner.addChild(geode.get());
+    root.addChild(inner.get());
+    return root;
+  }
+
+  // An image's pixel bytes, as a user reaches them through the opaque data pointer.
+  static IntPtr Pixels(ImageRef image) {
+    var p = image.getDataPointer();
+    var getCPtr = p.GetType().GetMethod("getCPtr", BindingFlags.NonPublic | BindingFlags.Static);
+    return ((HandleRef)getCPtr.Invoke(null, new object[] { p })).Handle;
+  }
+
+  [Fact]
+  public void FilesWrittenThroughThePluginsReadBack() {
+    // Node graph through .osgt, in the raw and the ref form.
+    Assert.True(osgDB.writeNodeFile(Graph().get(), P("graph.osgt")));
+    Assert.NotNull(osgDB.readNodeFile(P("graph.osgt")));
+    var back = new GroupRef(osgDB.readRefNodeFile(P("graph.osgt")).asGroup());
+    Assert.Equal("root", back.getName());
+    Assert.Equal(1u, back.getNumChildren());
+    var inner = new GroupRef(new NodeRef(back.getChild(0)).asGroup());
+    Assert.Equal("inner", inner.getName());
+    Assert.Equal(1u, inner.getNumChildren());
+    Assert.Equal("leaf", new NodeRef(inner.getChild(0)).getName());
+    Assert.Equal("root", osgDB.readRefNodeFile(P("graph.osgt")).getName());
+
+    // A 4x4 RGB image through .png.
+    var image = new ImageRef(new Image());
+    image.allocateImage(4, 4, 1, 0x1907 /* GL_RGB */, 0x1401 /* GL_UNSIGNED_BYTE */);
+    var bytes = new byte[48];
+    for (int i = 0; i < bytes.Length; i++) bytes[i] = (byte)(i * 5);
+    Marshal.Copy(bytes, 0, Pixels(image), bytes.Length);
+    Assert.True(osgDB.writeImageFile(image.get(), P("img.png")));
+    var read = osgDB.readRefImageFile(P("img.png"));
+    Assert.Equal(4, read.s());
+    Assert.Equal(4, read.t());
+    var readBytes = new byte[48];
+    Marshal.Copy(Pixels(read), readBytes, 0, readBytes.Length);
+    Assert.Equal(bytes, readBytes);
+
+    // A StateSet as an object.
+    var stateSet = new StateSet();
+    stateSet.setName("shared-state");
+    Assert.True(osgDB.writeObjectFile(stateSet, P("state.osgt")));
+    var obj = osgDB.readObjectFile(P("state.osgt"));
+    Assert.Equal("StateSet", obj.className());
+    Assert.Equal("shared-state", obj.getName());
+
+    // A vertex shader's source.
+    const string source = "void main() { gl_Position = ftransform(); }\n";
+    Assert.True(osgDB.writeShaderFile(new Shader(Shader.Type.VERTEX, source), P("s.vert")));
+    var shader = osgDB.readShaderFile(Shader.Type.VERTEX, P("s.vert"));
+    Assert.Equal(source, shader.getShaderSource());
+
+    // A HeightField through the serializer plugin, as an object.
+    var hf = new HeightField();
+    hf.allocate(3, 2);
+    Assert.True(osgDB.writeObjectFile(hf, P("hf.osgt")));
+    Assert.Equal("HeightField", osgDB.readObjectFile(P("hf.osgt")).className());
+  }
+
+  [Fact]
+  public void OptionsDatabasePathReachesTheRead() {
+    Assert.True(osgDB.writeNodeFile(Graph().get(), P("paths.osgt")));
+    var options = new OptionsRef(new Options("noTexturesInIVEFile"));
+    options.getDatabasePathList().push_back(dir);
+    options.setObjectCacheHint(Options.CacheHintOptions.CACHE_NONE);
+    Assert.Equal("noTexturesInIVEFile", options.getOptionString());
+    Assert.Equal("root", osgDB.readRefNodeFile("paths.osgt", options.get()).getName());
+    Assert.False(osgDB.readRefNodeFile("paths.osgt").valid());
+  }
+
+  [Fact]
+  public void MissingOrEmptyFilesGiveNullNotACrash() {
+    Assert.Null(osgDB.readNodeFile(P("missing.osgt")));
+    Assert.Null(osgDB.readImageFile(P("missing.png")));
+    Assert.Null(osgDB.readObjectFile(""));
+    Assert.False(osgDB.readRefNodeFile(P("missing.osgt")).valid());
+    Assert.False(osgDB.writeNodeFile(Graph().get(), P("x.unknownextension")));
+  }
+
+  [Fact]
+  public void FileAndPathUtilities() {
+    Assert.Equal("osgt", osgDB.getFileExtension("/a/b/c.d.OSGT".ToLower()));
+    Assert.Equal("png", osgDB.getLowerCaseFileExtension("x/Y.PNG"));
+    Assert.Equal("/a/b/c.d", osgDB.getNameLessExtension("/a/b/c.d.osgt"));
+    Assert.Equal("/a/b/c", osgDB.getNameLessAllExtensions("/a/b/c.d.osgt"));
+    Assert.Equal("c.d.osgt", osgDB.getSimpleFileName("/a/b/c.d.osgt"));
+    Assert.Equal("c.d", osgDB.getStrippedName("/a/b/c.d.osgt"));
+    Assert.Equal("/a/b", osgDB.getFilePath("/a/b/c.osgt"));
+    Assert.Equal("a/b", osgDB.concatPaths("a", "b"));
+    // OpenSceneGraph 3.6.5 keeps the separator that follows the common part.
+    Assert.Equal("/../c/d.osgt", osgDB.getPathRelative("/x/a/", "/x/c/d.osgt"));
+    Assert.True(osgDB.isAbsolutePath("/x"));
+    Assert.False(osgDB.isAbsolutePath("x"));
+    Assert.True(osgDB.containsServerAddress("http://host/a/b.osgt"));
+    Assert.Equal("http", osgDB.getServerProtocol("http://host/a/b.osgt"));
+    Assert.Equal("host", osgDB.getServerAddress("http://host/a/b.osgt"));
+    Assert.Equal("a/b.osgt", osgDB.getServerFileName("http://host/a/b.osgt"));
+    Assert.Equal("a\\b", osgDB.convertFileNameToWindowsStyle("a/b"));
+    Assert.Equal("a/b", osgDB.convertFileNameToUnixStyle("a\\b"));
+    Assert.True(osgDB.equalCaseInsensitive("ABC", "abc"));
+    Assert.Equal("", osgDB.getFileExtension(""));
+    Assert.Equal("", osgDB.getFilePath(""));
+
+    var sub = P("sub/deeper");
+    Assert.True(osgDB.makeDirectory(sub));
+    Assert.Equal(FileType.DIRECTORY, osgDB.fileType(sub));
+    Assert.True(osgDB.makeDirectoryForFile(P("other/f.txt")));
+    Assert.True(osgDB.fileExists(P("other")));
+    File.WriteAllText(P("sub/a.txt"), "hello");
+    Assert.Equal(FileType.REGULAR_FILE, osgDB.fileType(P("sub/a.txt")));
+    Assert.Equal(FileType.FILE_NOT_FOUND, osgDB.fileType(P("nothing")));
+    Assert.Equal(Value.OK, osgDB.copyFile(P("sub/a.txt"), P("sub/b.txt")));
+    Assert.Equal("hello", File.ReadAllText(P("sub/b.txt")));
+    Assert.Equal(Value.SOURCE_MISSING, osgDB.copyFile(P("sub/none.txt"), P("sub/c.txt")));
+    Assert.Equal(P("sub/a.txt"), osgDB.getRealPath(P("sub/a.txt")));
+    Assert.Equal(P("sub/b.txt"), osgDB.findFileInDirectory("b.txt", P("sub")));
+    Assert.Equal("", osgDB.findFileInDirectory("none.txt", P("sub")));
+
+    var saved = new stdFilePathList(osgDB.getDataFilePathList());
+    try {
+      var paths = new stdFilePathList();
+      paths.push_back(P("sub"));
+      osgDB.setDataFilePathList(paths);
+      Assert.Equal(P("sub/a.txt"), osgDB.findDataFile("a.txt"));
+      Assert.Equal("", osgDB.findDataFile("none.txt"));
+      Assert.Equal("", osgDB.findDataFile(""));
+    } finally {
+      osgDB.setDataFilePathList(saved);
+    }
+  }
+
+  [Fact]
+  public void LegacyDotOsgFieldsWrittenAndReadBack() {
+    var output = new Output(P("fields.osg"));
+    output.writeBeginObject("Group");
+    output.moveIn();
+    output.writeUniqueID("g1");
+    output.writeBeginObject("Inner");
+    output.moveIn();
+    output.writeUseID("n2");
+    output.moveOut();
+    output.writeEndObject();
+    output.moveOut();
+    output.writeEndObject();
+    output.Dispose();
+    var text = File.ReadAllText(P("fields.osg"));
+    Assert.Contains("Group {\n  UniqueID g1\n  Inner {\n    Use n2\n  }\n}", text);
+
+    var input = new Input();
+    Assert.False(input.attachFile(P("none.osg")));
+    Assert.True(input.attachFile(P("fields.osg")));
+    Assert.True(input.matchSequence("Group {"));
+    Assert.Equal("Group", input.field(0).getStr());
+    Assert.True(input.field(1).isOpenBracket());
+    Assert.True(input.field(2).matchWord("UniqueID"));
+    Assert.Equal("g1", input.field(3).getStr());
+    Assert.True(input.matchSequence("Group { UniqueID %w Inner {"));
+    Assert.False(input.eof());
+    // First the name, then its whole block.
+    input.advanceOverCurrentFieldOrBlock();
+    Assert.True(input.field(0).isOpenBracket());
+    input.advanceOverCurrentFieldOrBlock();
+    // Nothing is left: the next field is not valid, and the reader is at its end.
+    Assert.False(input.field(0).isValid());
+    Assert.True(input.eof());
+
+  }
+
+  [Fact]
+  public void LegacyDotOsgWrapperFoundByName() {
+    // Reading a .osg file loads the deprecated osg plugin, which registers its wrappers by class name;
+    // Input then finds the Group's wrapper by the name in the file.
+    File.WriteAllText(P("node.osg"), "Group {\n  name \"legacy\"\n  num_children 0\n}\n");
+    Assert.Equal("legacy", osgDB.readRefNodeFile(P("node.osg")).getName());
+    var input = new Input();
+    Assert.True(input.attachFile(P("node.osg")));
+    var read = input.readNode();
+    Assert.NotNull(read);
+    var node = new NodeRef(read);
+    Assert.Equal("legacy", node.getName());
+    Assert.Equal("Group", node.className());
+    Assert.Null(input.readNode());
+  }
+
+  [Fact]
+  public void FileCacheArchiveSharedStateAndAuthentication() {
+    // FileCache: only remote names are cached; a node written into the cache reads back.
+    var cache = new FileCache(P("cache"));
+    Assert.False(cache.isFileAppropriateForFileCache(P("local.osgt")));
+    Assert.True(cache.isFileAppropriateForFileCache("http://host/a/b.osgt"));
+    var cacheName = cache.createCacheFileName("http://host/a/b.osgt");
+    Assert.StartsWith(P("cache"), cacheName);
+    Assert.False(cache.existsInCache("http://host/a/b.osgt"));
+    cache.writeNode(Graph().get(), "http://host/a/b.osgt", null);
+    Assert.True(cache.existsInCache("http://host/a/b.osgt"));
+    Assert.Equal("root", osgDB.readRefNodeFile(cacheName).getName());
+
+    // Archive: a node written into a new .osga reads back by name.
+    // Not kept in the registry's archive cache, so that the read below opens the written file afresh.
+    var noCache = new Options();
+    noCache.setObjectCacheHint(Options.CacheHintOptions.CACHE_NONE);
+    var archive = osgDB.openArchive(P("a.osga"), ReaderWriter.ArchiveStatus.CREATE, 4096, noCache);
+    Assert.NotNull(archive);
+    archive.writeNode(Graph().get(), "inside.osgt");
+    archive.close();
+    var reread = osgDB.openArchive(P("a.osga"), ReaderWriter.ArchiveStatus.READ, 4096, noCache);
+    Assert.True(reread.fileExists("inside.osgt"));
+    Assert.False(reread.fileExists("other.osgt"));
+    Assert.Null(osgDB.openArchive(P("none.osga"), ReaderWriter.ArchiveStatus.READ));
+    Assert.Equal("root", osgDB.readRefNodeFile(P("a.osga/inside.osgt")).getName());
+
+    // SharedStateManager: two equal StateSets of a graph become one.
+    var root = NamedGroup("root");
+    var a = NamedGroup("a");
+    var b = NamedGroup("b");
+    root.addChild(a.get());
+    root.addChild(b.get());
+    a.getOrCreateStateSet().setName("same");
+    b.getOrCreateStateSet().setName("same");
+    a.getStateSet().setDataVariance(osg.Object.DataVariance.STATIC);
+    b.getStateSet().setDataVariance(osg.Object.DataVariance.STATIC);
+    new SharedStateManager().share(root.get());
+    a.getStateSet().setName("renamed");
+    Assert.Equal("renamed", b.getStateSet().getName());
+
+    // ImageOptions keeps its fields; AuthenticationMap keeps a server's details.
+    var imageOptions = new ImageOptions();
+    imageOptions._destinationPixelFormat = 0x1908;
+    Assert.Equal(0x1908u, imageOptions._destinationPixelFormat);
+    var auth = new AuthenticationMap();
+    auth.addAuthenticationDetails("http://host", new AuthenticationDetails("user", "secret"));
+    Assert.Equal("user", auth.getAuthenticationDetails("http://host/a/b.osgt").username);
+    Assert.Null(auth.getAuthenticationDetails("http://elsewhere/"));
+  }
+}
