@@ -52,6 +52,10 @@ using namespace osgDB;
 
 /* DatabasePager overrides requestNodeFile without the base's default argument. */
 %feature("notabstract") osgDB::DatabasePager;
+/* Its databaseRequest handle is in/out: C# has no way to make one, so a null one stands for a fresh,
+   empty request that the pager keeps in its own queues. */
+%typemap(in) osg::ref_ptr<osg::Referenced>& databaseRequest (osg::ref_ptr<osg::Referenced> temp)
+%{ $1 = $input ? (osg::ref_ptr<osg::Referenced>*)$input : &temp; %}
 
 /* Options: only the const getPluginStringData (by value). */
 %ignore osgDB::Options::getPluginStringData(const std::string&);

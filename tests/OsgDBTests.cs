@@ -211,6 +211,30 @@ public class OsgDBTests : IDisposable {
   }
 
   [Fact]
+  public void DatabasePagerLoadsARequestedFileUnderItsParent() {
+    Assert.True(osgDB.writeNodeFile(Graph().get(), P("paged.osgt")));
+    var pager = DatabasePager.create();
+    try {
+      // An empty node path has nowhere to attach the file: the request is dropped.
+      pager.requestNodeFile(P("paged.osgt"), new vectorNode(), 1f, null, null, null);
+      Assert.Equal(0u, pager.getFileRequestListSize());
+
+      var parent = NamedGroup("parent");
+      var path = new vectorNode();
+      path.Add(parent.get());
+      pager.requestNodeFile(P("paged.osgt"), path, 1f, null, null, null);
+      var until = DateTime.Now.AddSeconds(20);
+      while (!pager.requiresUpdateSceneGraph() && DateTime.Now < until) System.Threading.Thread.Sleep(20);
+      Assert.True(pager.requiresUpdateSceneGraph());
+      pager.updateSceneGraph(new FrameStamp());
+      Assert.Equal(1u, parent.getNumChildren());
+      Assert.Equal("root", new NodeRef(parent.getChild(0)).getName());
+    } finally {
+      pager.cancel();
+    }
+  }
+
+  [Fact]
   public void FileCacheArchiveSharedStateAndAuthentication() {
     // FileCache: only remote names are cached; a node written into the cache reads back.
     var cache = new FileCache(P("cache"));

@@ -1094,6 +1094,9 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_Node_computeBound")]
   public static extern IntPtr Node_computeBound(HandleRef jarg1);
 
+  [DllImport("osg", EntryPoint="CSharp_vectorNode_Add")]
+  public static extern void vectorNode_Add(HandleRef jarg1, HandleRef jarg2);
+
   [DllImport("osg", EntryPoint="CSharp_new_vectorNode__SWIG_0")]
   public static extern IntPtr new_vectorNode__SWIG_0();
 
