@@ -52,6 +52,10 @@ using namespace osgDB;
 
 /* DatabasePager overrides requestNodeFile without the base's default argument. */
 %feature("notabstract") osgDB::DatabasePager;
+/* Its databaseRequest handle is in/out: C# has no way to make one, so a null one stands for a fresh,
+   empty request that the pager keeps in its own queues. */
+%typemap(in) osg::ref_ptr<osg::Referenced>& databaseRequest (osg::ref_ptr<osg::Referenced> temp)
+%{ $1 = $input ? (osg::ref_ptr<osg::Referenced>*)$input : &temp; %}
 
 /* Options: only the const getPluginStringData (by value). */
 %ignore osgDB::Options::getPluginStringData(const std::string&);
@@ -78,6 +82,24 @@ using namespace osgDB;
 %extend osg::ref_ptr<osgDB::Options> {
     void setThreadSafeReferenceCounting(bool enableThreadSafeReferenceCounting) {}
     bool getThreadSafeReferenceCounting() { return true; }
+}
+
+/* FieldReaderIterator reads from a std::istream, which C# cannot make: attachFile opens the named file
+   (the stream is kept per iterator until it is attached again); false when the file cannot be opened. */
+%{
+#include <fstream>
+#include <map>
+#include <memory>
+static std::map<osgDB::FieldReaderIterator*, std::shared_ptr<std::ifstream> > s_fieldReaderStreams;
+%}
+%extend osgDB::FieldReaderIterator {
+    bool attachFile(const std::string& fileName) {
+        std::shared_ptr<std::ifstream> in(new std::ifstream(fileName.c_str()));
+        if (!in->is_open()) return false;
+        $self->attach(in.get());
+        s_fieldReaderStreams[$self] = in;
+        return true;
+    }
 }
 
 /* osgDB::FilePathList */

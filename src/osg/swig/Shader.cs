@@ -63,6 +63,16 @@ public class Shader : Object {
     COMPUTE = 0x91B9,
     UNDEFINED = -1
   }
+
+  public void setShaderSource(string sourceText) {
+    osgPINVOKE.Shader_setShaderSource(swigCPtr, sourceText);
+    if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public string getShaderSource() {
+    string ret = osgPINVOKE.Shader_getShaderSource(swigCPtr);
+    return ret;
+  }
 }
 
 }
