@@ -1078,6 +1078,36 @@ internal partial class osgAnimationPINVOKE {
 
   [DllImport("osgAnimation", EntryPoint="CSharp_RigGeometry_SWIGUpcast")]
   public static extern IntPtr RigGeometry_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_new_Target")]
+  public static extern IntPtr new_Target();
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_delete_Target")]
+  public static extern void delete_Target(HandleRef jarg1);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_new_QuatKeyframeContainer")]
+  public static extern IntPtr new_QuatKeyframeContainer();
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_delete_QuatKeyframeContainer")]
+  public static extern void delete_QuatKeyframeContainer(HandleRef jarg1);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_new_VertexInfluenceMap__SWIG_0")]
+  public static extern IntPtr new_VertexInfluenceMap__SWIG_0();
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_delete_VertexInfluenceMap")]
+  public static extern void delete_VertexInfluenceMap(HandleRef jarg1);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_delete_VertexInfluenceSet")]
+  public static extern void delete_VertexInfluenceSet(HandleRef jarg1);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_Target_SWIGUpcast")]
+  public static extern IntPtr Target_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_QuatKeyframeContainer_SWIGUpcast")]
+  public static extern IntPtr QuatKeyframeContainer_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_VertexInfluenceMap_SWIGUpcast")]
+  public static extern IntPtr VertexInfluenceMap_SWIGUpcast(IntPtr jarg1);
 }
 
 }
