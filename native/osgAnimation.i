@@ -61,6 +61,10 @@
 %template(Vec4Keyframe) osgAnimation::TemplateKeyframe<osg::Vec4f>;
 %template(QuatKeyframe) osgAnimation::TemplateKeyframe<osg::Quat>;
 %template(MatrixKeyframe) osgAnimation::TemplateKeyframe<osg::Matrixf>;
+/* 3.6.5's keyframe containers are std::vectors; the quaternion one takes its keys by push_back. */
+%extend osgAnimation::TemplateKeyframeContainer<osg::Quat> {
+  void push_back(const osgAnimation::TemplateKeyframe<osg::Quat>& keyframe) { $self->push_back(keyframe); }
+}
 %template(QuatKeyframeContainer) osgAnimation::TemplateKeyframeContainer<osg::Quat>;
 
 /* ------------------------------------------------------------------ interpolators */
@@ -91,6 +95,16 @@
 /* ------------------------------------------------------------------ targets and channels */
 %include "osgAnimation/Target"
 
+/* The quaternion target that QuatSphericalLinearChannel writes to (3.6.5's TemplateTarget<osg::Quat>),
+ * (3.6.5's typedef QuatTarget), declared to SWIG as a class of its own, so that a channel can be given one (setTarget(Target)) and its value read. */
+namespace osgAnimation {
+  class QuatTarget : public Target {
+  public:
+    QuatTarget();
+    const osg::Quat& getValue() const;
+  };
+}
+
 /* Channel's members name osg::Object unqualified (C++ finds it through the base class). */
 namespace osgAnimation { using osg::Object; }
 %{
@@ -103,6 +117,11 @@ namespace osgAnimation { using osg::Object; }
 
 /* ------------------------------------------------------------------ ease motions */
 %include "osgAnimation/EaseMotion"
+/* A motion over one easing curve (3.6.5's MathMotionTemplate typedefs), and the float holder that
+ * the curves' getValueAt(t, result) write into. */
+%template(InQuadMotion) osgAnimation::MathMotionTemplate<osgAnimation::InQuadFunction>;
+%include "cpointer.i"
+%pointer_class(float, floatp);
 
 /* ------------------------------------------------------------------ packed vectors */
 %include "osgAnimation/Vec3Packed"

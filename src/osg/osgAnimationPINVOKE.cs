@@ -1108,6 +1108,42 @@ internal partial class osgAnimationPINVOKE {
 
   [DllImport("osgAnimation", EntryPoint="CSharp_VertexInfluenceMap_SWIGUpcast")]
   public static extern IntPtr VertexInfluenceMap_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_InQuadMotion_SWIGUpcast")]
+  public static extern IntPtr InQuadMotion_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_QuatKeyframeContainer_push_back")]
+  public static extern void QuatKeyframeContainer_push_back(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_QuatTarget_SWIGUpcast")]
+  public static extern IntPtr QuatTarget_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_QuatTarget_getValue")]
+  public static extern IntPtr QuatTarget_getValue(HandleRef jarg1);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_delete_InQuadMotion")]
+  public static extern void delete_InQuadMotion(HandleRef jarg1);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_delete_QuatTarget")]
+  public static extern void delete_QuatTarget(HandleRef jarg1);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_delete_floatp")]
+  public static extern void delete_floatp(HandleRef jarg1);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_floatp_cast")]
+  public static extern IntPtr floatp_cast(HandleRef jarg1);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_floatp_value")]
+  public static extern float floatp_value(HandleRef jarg1);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_new_InQuadMotion__SWIG_0")]
+  public static extern IntPtr new_InQuadMotion__SWIG_0(float jarg1, float jarg2, float jarg3, int jarg4);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_new_QuatTarget")]
+  public static extern IntPtr new_QuatTarget();
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_new_floatp")]
+  public static extern IntPtr new_floatp();
 }
 
 }

@@ -200,6 +200,12 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_new_Quat__SWIG_0")]
   public static extern IntPtr new_Quat__SWIG_0();
 
+  [DllImport("osg", EntryPoint="CSharp_new_Quat__SWIG_1")]
+  public static extern IntPtr new_Quat__SWIG_1(double jarg1, double jarg2, double jarg3, double jarg4);
+
+  [DllImport("osg", EntryPoint="CSharp_Quat_asVec4")]
+  public static extern IntPtr Quat_asVec4(HandleRef jarg1);
+
   [DllImport("osg", EntryPoint="CSharp_delete_Quat")]
   public static extern void delete_Quat(HandleRef jarg1);
 

@@ -35,6 +35,14 @@ public class Quat : IDisposable {
 
   public Quat() : this(osgPINVOKE.new_Quat__SWIG_0(), true) {
   }
+
+  public Quat(double x, double y, double z, double w) : this(osgPINVOKE.new_Quat__SWIG_1(x, y, z, w), true) {
+  }
+
+  public Vec4d asVec4() {
+    Vec4d ret = new Vec4d(osgPINVOKE.Quat_asVec4(swigCPtr), true);
+    return ret;
+  }
 }
 
 }

@@ -30,6 +30,11 @@ public class QuatKeyframeContainer : KeyframeContainer {
 
   public QuatKeyframeContainer() : this(osgAnimationPINVOKE.new_QuatKeyframeContainer(), true) {
   }
+
+  public void push_back(QuatKeyframe keyframe) {
+    osgAnimationPINVOKE.QuatKeyframeContainer_push_back(swigCPtr, QuatKeyframe.getCPtr(keyframe));
+    if (osgAnimationPINVOKE.SWIGPendingException.Pending) throw osgAnimationPINVOKE.SWIGPendingException.Retrieve();
+  }
 }
 
 }
