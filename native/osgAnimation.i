@@ -100,9 +100,17 @@
 namespace osgAnimation {
   class QuatTarget : public Target {
   public:
-    QuatTarget();
     const osg::Quat& getValue() const;
   };
+}
+/* SWIG does not pass osg::Referenced's ref feature on to this declaration's constructor (the
+ * header's typedef of the same name hides it): the constructor takes the proxy's reference itself. */
+%extend osgAnimation::QuatTarget {
+  QuatTarget() {
+    osgAnimation::QuatTarget* target = new osgAnimation::QuatTarget();
+    target->ref();
+    return target;
+  }
 }
 
 /* Channel's members name osg::Object unqualified (C++ finds it through the base class). */
