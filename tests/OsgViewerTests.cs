@@ -25,4 +25,37 @@ public class OsgViewerTests {
     viewer.setDone(true);
     Assert.True(viewer.done());
   }
+
+  [Fact]
+  public void CompositeViewerRunsTwoViewsWithTheirOwnScenes() {
+    var composite = new CompositeViewer();
+    for (int i = 0; i < 2; ++i) {
+      var view = new ViewerView();
+      view.setSceneData(new Group());
+      view.setUpViewInWindow(i * 100, 0, 160, 120);
+      view.setCameraManipulator(new TrackballManipulator(), true);
+      composite.addView(view);
+    }
+    Assert.Equal(2u, composite.getNumViews());
+    composite.realize();
+    composite.frame();
+    var scenes = new Scenes();
+    composite.getScenes(scenes);
+    Assert.Equal(2, scenes.Count);
+    var contexts = new Contexts();
+    composite.getContexts(contexts);
+    Assert.Equal(2, contexts.Count);
+  }
+
+  [Fact]
+  public void EmbeddedViewerGivesAWindowWithoutANativeOne() {
+    var viewer = new Viewer();
+    viewer.setSceneData(new Group());
+    var window = viewer.setUpViewerAsEmbeddedInWindow(0, 0, 320, 240);
+    Assert.NotNull(window);
+    Assert.True(window.valid());
+    var windows = new Windows();
+    viewer.getWindows(windows);
+    Assert.Equal(1, windows.Count);
+  }
 }
