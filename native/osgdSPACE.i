@@ -17,4 +17,10 @@
 %ignore OSGDSPACE_SCENEGENERATORHELPER;
 %ignore osgdSPACE::SceneGeneratorHelper::RANGE_FACTOR;
 
+/* A null list is a harmless mistake: no tree (null), as for an empty list, not an exception. */
+%typemap(in, canthrow=1) const std::vector<osg::Node*>& lodGeometries %{
+  $1 = ($1_ltype)$input;
+  if (!$1) return 0;
+%}
+
 %include "SceneGeneratorHelper.h"

@@ -1088,6 +1088,9 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_delete_vectorNode")]
   public static extern void delete_vectorNode(HandleRef jarg1);
 
+  [DllImport("osg", EntryPoint="CSharp_vectorNode_Add")]
+  public static extern void vectorNode_Add(HandleRef jarg1, HandleRef jarg2);
+
   [DllImport("osg", EntryPoint="CSharp_new_vectorGroup__SWIG_0")]
   public static extern IntPtr new_vectorGroup__SWIG_0();
 
@@ -2465,6 +2468,9 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_new_DrawArrays__SWIG_1")]
   public static extern IntPtr new_DrawArrays__SWIG_1();
 
+  [DllImport("osg", EntryPoint="CSharp_new_DrawArrays__SWIG_3")]
+  public static extern IntPtr new_DrawArrays__SWIG_3(uint jarg1, int jarg2, int jarg3);
+
   [DllImport("osg", EntryPoint="CSharp_new_DrawArrayLengths__SWIG_1")]
   public static extern IntPtr new_DrawArrayLengths__SWIG_1();
 
@@ -2635,6 +2641,12 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_new_Geometry__SWIG_0")]
   public static extern IntPtr new_Geometry__SWIG_0();
+
+  [DllImport("osg", EntryPoint="CSharp_Geometry_setVertexArray")]
+  public static extern void Geometry_setVertexArray(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_Geometry_addPrimitiveSet")]
+  public static extern bool Geometry_addPrimitiveSet(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("osg", EntryPoint="CSharp_Geometry_cloneType")]
   public static extern IntPtr Geometry_cloneType(HandleRef jarg1);

@@ -63,6 +63,15 @@ public class Geometry : Drawable {
     osgPINVOKE.Geometry_drawImplementation(swigCPtr, RenderInfo.getCPtr(renderInfo));
     if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
   }
+
+  public void setVertexArray(Array array) {
+    osgPINVOKE.Geometry_setVertexArray(swigCPtr, Array.getCPtr(array));
+  }
+
+  public bool addPrimitiveSet(PrimitiveSet primitiveset) {
+    bool ret = osgPINVOKE.Geometry_addPrimitiveSet(swigCPtr, PrimitiveSet.getCPtr(primitiveset));
+    return ret;
+  }
 }
 
 }

@@ -35,6 +35,10 @@ public class vectorNode : IDisposable {
 
   public vectorNode() : this(osgPINVOKE.new_vectorNode__SWIG_0(), true) {
   }
+
+  public void Add(Node x) {
+    osgPINVOKE.vectorNode_Add(swigCPtr, Node.getCPtr(x));
+  }
 }
 
 }
