@@ -1085,11 +1085,23 @@ internal partial class osgManipulatorPINVOKE {
   [DllImport("osgManipulator", EntryPoint="CSharp_TranslatePlaneDragger_setColor")]
   public static extern void TranslatePlaneDragger_setColor(HandleRef jarg1, HandleRef jarg2);
 
+  [DllImport("osgManipulator", EntryPoint="CSharp_TranslatePlaneDragger_getTranslate1DDragger")]
+  public static extern IntPtr TranslatePlaneDragger_getTranslate1DDragger(HandleRef jarg1);
+
+  [DllImport("osgManipulator", EntryPoint="CSharp_TranslatePlaneDragger_getTranslate2DDragger")]
+  public static extern IntPtr TranslatePlaneDragger_getTranslate2DDragger(HandleRef jarg1);
+
   [DllImport("osgManipulator", EntryPoint="CSharp_NodeToDragger")]
   public static extern IntPtr NodeToDragger(HandleRef jarg1);
 
   [DllImport("osgManipulator", EntryPoint="CSharp_NodeToSelection")]
   public static extern IntPtr NodeToSelection(HandleRef jarg1);
+
+  [DllImport("osgManipulator", EntryPoint="CSharp_Constraint_SWIGUpcast")]
+  public static extern IntPtr Constraint_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("osgManipulator", EntryPoint="CSharp_SphereProjector_SWIGUpcast")]
+  public static extern IntPtr SphereProjector_SWIGUpcast(IntPtr jarg1);
 
   [DllImport("osgManipulator", EntryPoint="CSharp_DraggerCallback_SWIGUpcast")]
   public static extern IntPtr DraggerCallback_SWIGUpcast(IntPtr jarg1);

@@ -1091,6 +1091,12 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_vectorNode_Add")]
   public static extern void vectorNode_Add(HandleRef jarg1, HandleRef jarg2);
 
+  [DllImport("osg", EntryPoint="CSharp_vectorNode_size")]
+  public static extern uint vectorNode_size(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_vectorNode_getitem")]
+  public static extern IntPtr vectorNode_getitem(HandleRef jarg1, int jarg2);
+
   [DllImport("osg", EntryPoint="CSharp_new_vectorGroup__SWIG_0")]
   public static extern IntPtr new_vectorGroup__SWIG_0();
 
@@ -9202,6 +9208,24 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_RunOperations_SWIGUpcast")]
   public static extern IntPtr RunOperations_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_new_Plane__SWIG_2")]
+  public static extern IntPtr new_Plane__SWIG_2(double jarg1, double jarg2, double jarg3, double jarg4);
+
+  [DllImport("osg", EntryPoint="CSharp_new_Sphere__SWIG_1")]
+  public static extern IntPtr new_Sphere__SWIG_1(HandleRef jarg1, float jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_new_Cylinder__SWIG_1")]
+  public static extern IntPtr new_Cylinder__SWIG_1(HandleRef jarg1, float jarg2, float jarg3);
+
+  [DllImport("osg", EntryPoint="CSharp_new_Quat__SWIG_5")]
+  public static extern IntPtr new_Quat__SWIG_5(double jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_Matrixd_preMult__SWIG_1")]
+  public static extern IntPtr Matrixd_preMult__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_Matrixd_getTrans")]
+  public static extern IntPtr Matrixd_getTrans(HandleRef jarg1);
 }
 
 }

@@ -30,6 +30,10 @@ public class Cylinder : Shape {
 
   public Cylinder() : this(osgPINVOKE.new_Cylinder__SWIG_0(), true) {
   }
+
+  public Cylinder(Vec3f center, float radius, float height) : this(osgPINVOKE.new_Cylinder__SWIG_1(Vec3f.getCPtr(center), radius, height), true) {
+    if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
+  }
 }
 
 }

@@ -52,6 +52,17 @@ public class Matrixd : IDisposable {
     Matrixd ret = new Matrixd(osgPINVOKE.Matrixd_translate__SWIG_2(x, y, z), true);
     return ret;
   }
+
+  public Vec3d preMult(Vec3d v) {
+    Vec3d ret = new Vec3d(osgPINVOKE.Matrixd_preMult__SWIG_1(swigCPtr, Vec3d.getCPtr(v)), true);
+    if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
+  }
+
+  public Vec3d getTrans() {
+    Vec3d ret = new Vec3d(osgPINVOKE.Matrixd_getTrans(swigCPtr), true);
+    return ret;
+  }
 }
 
 }

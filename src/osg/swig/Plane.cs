@@ -35,6 +35,9 @@ public class Plane : IDisposable {
 
   public Plane() : this(osgPINVOKE.new_Plane__SWIG_0(), true) {
   }
+
+  public Plane(double a, double b, double c, double d) : this(osgPINVOKE.new_Plane__SWIG_2(a, b, c, d), true) {
+  }
 }
 
 }

@@ -35,6 +35,10 @@ public class Quat : IDisposable {
 
   public Quat() : this(osgPINVOKE.new_Quat__SWIG_0(), true) {
   }
+
+  public Quat(double angle, Vec3d axis) : this(osgPINVOKE.new_Quat__SWIG_5(angle, Vec3d.getCPtr(axis)), true) {
+    if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
+  }
 }
 
 }

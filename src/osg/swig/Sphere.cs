@@ -30,6 +30,10 @@ public class Sphere : Shape {
 
   public Sphere() : this(osgPINVOKE.new_Sphere__SWIG_0(), true) {
   }
+
+  public Sphere(Vec3f center, float radius) : this(osgPINVOKE.new_Sphere__SWIG_1(Vec3f.getCPtr(center), radius), true) {
+    if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
+  }
 }
 
 }

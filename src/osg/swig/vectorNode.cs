@@ -36,8 +36,32 @@ public class vectorNode : IDisposable {
   public vectorNode() : this(osgPINVOKE.new_vectorNode__SWIG_0(), true) {
   }
 
+  public Node this[int index]  {
+    get {
+      return getitem(index);
+    }
+  }
+
+  public int Count {
+    get {
+      return (int)size();
+    }
+  }
+
   public void Add(Node x) {
     osgPINVOKE.vectorNode_Add(swigCPtr, Node.getCPtr(x));
+  }
+
+  private uint size() {
+    uint ret = osgPINVOKE.vectorNode_size(swigCPtr);
+    return ret;
+  }
+
+  private Node getitem(int index) {
+    IntPtr cPtr = osgPINVOKE.vectorNode_getitem(swigCPtr, index);
+    Node ret = (cPtr == IntPtr.Zero) ? null : new Node(cPtr, false);
+    if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
+    return ret;
   }
 }
 

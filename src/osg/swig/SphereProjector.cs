@@ -1,0 +1,32 @@
+namespace osg {
+
+using System;
+using System.Runtime.InteropServices;
+
+public class SphereProjector : Projector {
+  private HandleRef swigCPtr;
+
+  internal SphereProjector(IntPtr cPtr, bool cMemoryOwn) : base(osgManipulatorPINVOKE.SphereProjector_SWIGUpcast(cPtr), cMemoryOwn) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal static HandleRef getCPtr(SphereProjector obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  public override void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          throw new MethodAccessException("C++ destructor does not have public access");
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+      base.Dispose();
+    }
+  }
+}
+
+}
