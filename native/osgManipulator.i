@@ -70,7 +70,16 @@ namespace osgManipulator { typedef osg::MatrixTransform MatrixTransform; }
 %include "osgManipulator/Command"
 %include "osgManipulator/CommandManager"
 %include "osgManipulator/Selection"
+/* A null node, drawable or path is a harmless mistake: the helpers of Dragger's header then do
+   nothing, as OpenSceneGraph's own null checks would, instead of raising an exception. */
+%typemap(in, canthrow=1) osg::Node& node, osg::Drawable& drawable, osg::NodePath& np %{
+  $1 = ($1_ltype)$input;
+  if (!$1) return $null;
+%}
 %include "osgManipulator/Dragger"
+%clear osg::Node& node;
+%clear osg::Drawable& drawable;
+%clear osg::NodePath& np;
 %include "osgManipulator/Projector"
 %include "osgManipulator/RotateCylinderDragger"
 %include "osgManipulator/RotateSphereDragger"

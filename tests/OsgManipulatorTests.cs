@@ -44,6 +44,22 @@ public class OsgManipulatorTests {
     axis.dispatch(command);
     AssertPoint(2, 0, 0, selection.getMatrix().getTrans());
 
+    // a constraint added to the dragger snaps the next move to its grid of spacing 1; removed, it
+    // lets the move through as it is
+    var grid = new GridConstraint(selection.get(), new Vec3d(0, 0, 0), new Vec3d(1, 1, 1));
+    axis.addConstraint(grid);
+    selection.setMatrix(Matrixd.translate(0, 0, 0));
+    command.setTranslation(new Vec3f(2.3f, 0, 0));
+    command.setStage(MotionCommand.Stage.START);
+    axis.dispatch(command);
+    command.setStage(MotionCommand.Stage.MOVE);
+    axis.dispatch(command);
+    AssertPoint(2, 0, 0, selection.getMatrix().getTrans());
+    axis.removeConstraint(grid);
+    command.setTranslation(new Vec3f(2.5f, 0, 0));
+    axis.dispatch(command);
+    AssertPoint(2.5, 0, 0, selection.getMatrix().getTrans());
+
     // nodes seen as draggers and selections, and the path to the root
     Assert.NotNull(osgManipulator.NodeToDragger(axis));
     Assert.Null(osgManipulator.NodeToDragger(selection.get()));
@@ -61,6 +77,14 @@ public class OsgManipulatorTests {
     Assert.Null(geode.getStateSet());
     osgManipulator.setMaterialColor(new Vec4f(1, 0, 0, 1), geode.get());
     Assert.NotNull(geode.getStateSet());
+
+    // null nodes are harmless: no path, no colour, no crash
+    var none = new vectorNode();
+    osgManipulator.computeNodePathToRoot(null, none);
+    osgManipulator.computeNodePathToRoot(selection.get(), null);
+    osgManipulator.setMaterialColor(new Vec4f(1, 0, 0, 1), null);
+    osgManipulator.setDrawableToAlwaysCull(null);
+    Assert.Equal(0, none.Count);
   }
 
   [Fact]

@@ -1103,6 +1103,12 @@ internal partial class osgManipulatorPINVOKE {
   [DllImport("osgManipulator", EntryPoint="CSharp_SphereProjector_SWIGUpcast")]
   public static extern IntPtr SphereProjector_SWIGUpcast(IntPtr jarg1);
 
+  [DllImport("osgManipulator", EntryPoint="CSharp_GridConstraint_SWIGUpcast")]
+  public static extern IntPtr GridConstraint_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("osgManipulator", EntryPoint="CSharp_new_GridConstraint")]
+  public static extern IntPtr new_GridConstraint(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+
   [DllImport("osgManipulator", EntryPoint="CSharp_DraggerCallback_SWIGUpcast")]
   public static extern IntPtr DraggerCallback_SWIGUpcast(IntPtr jarg1);
 
