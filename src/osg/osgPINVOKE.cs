@@ -1157,6 +1157,12 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_delete_vectorNode")]
   public static extern void delete_vectorNode(HandleRef jarg1);
 
+  [DllImport("osg", EntryPoint="CSharp_vectorNode_size")]
+  public static extern uint vectorNode_size(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_vectorNode_getitem")]
+  public static extern IntPtr vectorNode_getitem(HandleRef jarg1, int jarg2);
+
   [DllImport("osg", EntryPoint="CSharp_new_vectorGroup__SWIG_0")]
   public static extern IntPtr new_vectorGroup__SWIG_0();
 
@@ -2566,6 +2572,9 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_new_DrawArrays__SWIG_1")]
   public static extern IntPtr new_DrawArrays__SWIG_1();
 
+  [DllImport("osg", EntryPoint="CSharp_new_DrawArrays__SWIG_3")]
+  public static extern IntPtr new_DrawArrays__SWIG_3(uint jarg1, int jarg2, int jarg3);
+
   [DllImport("osg", EntryPoint="CSharp_new_DrawArrayLengths__SWIG_1")]
   public static extern IntPtr new_DrawArrayLengths__SWIG_1();
 
@@ -2743,6 +2752,12 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_new_Geometry__SWIG_0")]
   public static extern IntPtr new_Geometry__SWIG_0();
 
+  [DllImport("osg", EntryPoint="CSharp_Geometry_setVertexArray")]
+  public static extern void Geometry_setVertexArray(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_Geometry_addPrimitiveSet")]
+  public static extern bool Geometry_addPrimitiveSet(HandleRef jarg1, HandleRef jarg2);
+
   [DllImport("osg", EntryPoint="CSharp_Geometry_cloneType")]
   public static extern IntPtr Geometry_cloneType(HandleRef jarg1);
 
@@ -2757,9 +2772,6 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_Geometry_libraryName")]
   public static extern string Geometry_libraryName(HandleRef jarg1);
-
-  [DllImport("osg", EntryPoint="CSharp_Geometry_setVertexArray")]
-  public static extern void Geometry_setVertexArray(HandleRef jarg1, HandleRef jarg2);
 
   [DllImport("osg", EntryPoint="CSharp_Geometry_drawImplementation")]
   public static extern void Geometry_drawImplementation(HandleRef jarg1, HandleRef jarg2);
@@ -9279,6 +9291,20 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_CameraView_setPosition")]
   public static extern void CameraView_setPosition(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("osg", EntryPoint="CSharp_new_Plane__SWIG_2")]
+  public static extern IntPtr new_Plane__SWIG_2(double jarg1, double jarg2, double jarg3, double jarg4);
+
+  [DllImport("osg", EntryPoint="CSharp_new_Sphere__SWIG_1")]
+  public static extern IntPtr new_Sphere__SWIG_1(HandleRef jarg1, float jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_new_Cylinder__SWIG_1")]
+  public static extern IntPtr new_Cylinder__SWIG_1(HandleRef jarg1, float jarg2, float jarg3);
+
+  [DllImport("osg", EntryPoint="CSharp_new_Quat__SWIG_5")]
+  public static extern IntPtr new_Quat__SWIG_5(double jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_Matrixd_preMult__SWIG_1")]
+  public static extern IntPtr Matrixd_preMult__SWIG_1(HandleRef jarg1, HandleRef jarg2);
 }
 
 }

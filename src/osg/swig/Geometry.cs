@@ -67,6 +67,11 @@ public class Geometry : Drawable {
     osgPINVOKE.Geometry_drawImplementation(swigCPtr, RenderInfo.getCPtr(renderInfo));
     if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
   }
+
+  public bool addPrimitiveSet(PrimitiveSet primitiveset) {
+    bool ret = osgPINVOKE.Geometry_addPrimitiveSet(swigCPtr, PrimitiveSet.getCPtr(primitiveset));
+    return ret;
+  }
 }
 
 }

@@ -55,6 +55,11 @@ public class Matrixd : IDisposable {
 
   public int compare(Matrixd m) {
     int ret = osgPINVOKE.Matrixd_compare(swigCPtr, Matrixd.getCPtr(m));
+    return ret;
+  }
+
+  public Vec3d preMult(Vec3d v) {
+    Vec3d ret = new Vec3d(osgPINVOKE.Matrixd_preMult__SWIG_1(swigCPtr, Vec3d.getCPtr(v)), true);
     if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
     return ret;
   }

@@ -43,6 +43,10 @@ public class Quat : IDisposable {
     Vec4d ret = new Vec4d(osgPINVOKE.Quat_asVec4(swigCPtr), true);
     return ret;
   }
+
+  public Quat(double angle, Vec3d axis) : this(osgPINVOKE.new_Quat__SWIG_5(angle, Vec3d.getCPtr(axis)), true) {
+    if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
+  }
 }
 
 }
