@@ -78,6 +78,24 @@ public class OsgCoreTests {
     Assert.Equal(0x8892u, b._target);
   }
 
+  [Fact]
+  public void BufferObjectManagerAndSetAnswerWithoutAContext() {
+    var manager = new GLBufferObjectManager(7);
+    Assert.Equal(7u, manager.getContextID());
+    manager.setMaxGLBufferObjectPoolSize(1024);
+    Assert.Equal(1024u, manager.getMaxGLBufferObjectPoolSize());
+    Assert.True(manager.hasSpace(512));
+    Assert.False(manager.hasSpace(2048));
+    var set = manager.getGLBufferObjectSet(new BufferObjectProfile(0x88EB, 0x88E0, 256));
+    Assert.Equal(256u, set.getProfile()._size);
+    Assert.Equal(7u, set.getParent().getContextID());
+    Assert.Equal(0u, set.size());
+    Assert.Equal(0u, set.getNumOrphans());
+    var pbo = new PixelDataBufferObject();
+    pbo.setDataSize(4096);
+    Assert.Equal(4096u, pbo.getDataSize());
+  }
+
   class VertexCounter : AttributeFunctor {
     public uint Count;
     public float FirstX;
