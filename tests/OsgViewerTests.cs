@@ -58,4 +58,30 @@ public class OsgViewerTests {
     viewer.getWindows(windows);
     Assert.Equal(1, windows.Count);
   }
+
+  static void Key(ViewerView view, int key) {
+    view.getEventQueue().keyPress(key);
+    view.getEventQueue().keyRelease(key);
+  }
+
+  [Fact]
+  public void LODScaleHandlerOfARealizedViewAnswersItsKeys() {
+    var view = new ViewerView();
+    view.setSceneData(new Group());
+    view.setUpViewInWindow(0, 0, 160, 120);
+    view.addEventHandler(new LODScaleHandler());
+    var viewer = new CompositeViewer();
+    viewer.setThreadingModel(ViewerBase.ThreadingModel.SingleThreaded);
+    viewer.addView(view);
+    viewer.realize();
+    viewer.frame();
+    var camera = new CameraRef(view.getCamera());
+    float scale = camera.getLODScale();
+    Key(view, '*');
+    viewer.frame();
+    Assert.True(camera.getLODScale() > scale);
+    Key(view, '/');
+    viewer.frame();
+    Assert.Equal(scale, camera.getLODScale(), 3);
+  }
 }

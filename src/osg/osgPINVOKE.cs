@@ -9305,6 +9305,9 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_Matrixd_preMult__SWIG_1")]
   public static extern IntPtr Matrixd_preMult__SWIG_1(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_View_getCamera__SWIG_0")]
+  public static extern IntPtr View_getCamera__SWIG_0(HandleRef jarg1);
 }
 
 }

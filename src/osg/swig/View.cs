@@ -63,6 +63,12 @@ public class View : Object {
     osgPINVOKE.View_take(swigCPtr, View.getCPtr(rhs));
     if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
   }
+
+  public Camera getCamera() {
+    IntPtr cPtr = osgPINVOKE.View_getCamera__SWIG_0(swigCPtr);
+    Camera ret = (cPtr == IntPtr.Zero) ? null : new Camera(cPtr, false);
+    return ret;
+  }
 }
 
 }
