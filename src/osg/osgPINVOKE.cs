@@ -2654,6 +2654,42 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_Geometry_drawImplementation")]
   public static extern void Geometry_drawImplementation(HandleRef jarg1, HandleRef jarg2);
 
+  [DllImport("osg", EntryPoint="CSharp_new_DrawElementsUInt__SWIG_0")]
+  public static extern IntPtr new_DrawElementsUInt__SWIG_0(uint jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_DrawElementsUInt_addElement")]
+  public static extern void DrawElementsUInt_addElement(HandleRef jarg1, uint jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_Geometry_setVertexArray")]
+  public static extern void Geometry_setVertexArray(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_Geometry_getVertexArray__SWIG_0")]
+  public static extern IntPtr Geometry_getVertexArray__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_Geometry_getNormalArray__SWIG_0")]
+  public static extern IntPtr Geometry_getNormalArray__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_Geometry_getNumPrimitiveSets")]
+  public static extern uint Geometry_getNumPrimitiveSets(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_Geometry_getPrimitiveSet__SWIG_0")]
+  public static extern IntPtr Geometry_getPrimitiveSet__SWIG_0(HandleRef jarg1, uint jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_Geometry_addPrimitiveSet")]
+  public static extern bool Geometry_addPrimitiveSet(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveSet_getMode")]
+  public static extern uint PrimitiveSet_getMode(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveSet_getNumIndices")]
+  public static extern uint PrimitiveSet_getNumIndices(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveSet_getNumPrimitives")]
+  public static extern uint PrimitiveSet_getNumPrimitives(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_new_DrawArrays__SWIG_3")]
+  public static extern IntPtr new_DrawArrays__SWIG_3(uint jarg1, int jarg2, int jarg3);
+
   [DllImport("osg", EntryPoint="CSharp_new_UpdateCallback__SWIG_0")]
   public static extern IntPtr new_UpdateCallback__SWIG_0();
 

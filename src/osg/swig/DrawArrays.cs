@@ -30,6 +30,8 @@ public class DrawArrays : PrimitiveSet {
 
   public DrawArrays() : this(osgPINVOKE.new_DrawArrays__SWIG_1(), true) {
   }
+  public DrawArrays(uint mode, int first, int count) : this(osgPINVOKE.new_DrawArrays__SWIG_3(mode, first, count), true) {
+  }
 }
 
 }

@@ -30,6 +30,12 @@ public class DrawElementsUInt : DrawElements {
 
   public DrawElementsUInt() : this(osgPINVOKE.new_DrawElementsUInt__SWIG_1(), true) {
   }
+  public DrawElementsUInt(uint mode) : this(osgPINVOKE.new_DrawElementsUInt__SWIG_0(mode), true) {
+  }
+
+  public virtual void addElement(uint v) {
+    osgPINVOKE.DrawElementsUInt_addElement(swigCPtr, v);
+  }
 }
 
 }

@@ -63,6 +63,37 @@ public class Geometry : Drawable {
     osgPINVOKE.Geometry_drawImplementation(swigCPtr, RenderInfo.getCPtr(renderInfo));
     if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
   }
+  public void setVertexArray(Array array) {
+    osgPINVOKE.Geometry_setVertexArray(swigCPtr, Array.getCPtr(array));
+  }
+
+  public Array getVertexArray() {
+    IntPtr cPtr = osgPINVOKE.Geometry_getVertexArray__SWIG_0(swigCPtr);
+    Array ret = (cPtr == IntPtr.Zero) ? null : new Array(cPtr, false);
+    return ret;
+  }
+
+  public Array getNormalArray() {
+    IntPtr cPtr = osgPINVOKE.Geometry_getNormalArray__SWIG_0(swigCPtr);
+    Array ret = (cPtr == IntPtr.Zero) ? null : new Array(cPtr, false);
+    return ret;
+  }
+
+  public uint getNumPrimitiveSets() {
+    uint ret = osgPINVOKE.Geometry_getNumPrimitiveSets(swigCPtr);
+    return ret;
+  }
+
+  public PrimitiveSet getPrimitiveSet(uint pos) {
+    IntPtr cPtr = osgPINVOKE.Geometry_getPrimitiveSet__SWIG_0(swigCPtr, pos);
+    PrimitiveSet ret = (cPtr == IntPtr.Zero) ? null : new PrimitiveSet(cPtr, false);
+    return ret;
+  }
+
+  public bool addPrimitiveSet(PrimitiveSet primitiveset) {
+    bool ret = osgPINVOKE.Geometry_addPrimitiveSet(swigCPtr, PrimitiveSet.getCPtr(primitiveset));
+    return ret;
+  }
 }
 
 }

@@ -27,6 +27,20 @@ public class PrimitiveSet : BufferData {
       base.Dispose();
     }
   }
+  public uint getMode() {
+    uint ret = osgPINVOKE.PrimitiveSet_getMode(swigCPtr);
+    return ret;
+  }
+
+  public virtual uint getNumIndices() {
+    uint ret = osgPINVOKE.PrimitiveSet_getNumIndices(swigCPtr);
+    return ret;
+  }
+
+  public virtual uint getNumPrimitives() {
+    uint ret = osgPINVOKE.PrimitiveSet_getNumPrimitives(swigCPtr);
+    return ret;
+  }
 }
 
 }

@@ -1,0 +1,119 @@
+using System;
+using osg;
+using Xunit;
+
+public class OsgUtilTests {
+  const uint TRIANGLES = 4, TRIANGLE_STRIP = 5, TRIANGLE_FAN = 6, QUADS = 7, POLYGON = 9, LINE_LOOP = 2;
+
+  static Geometry Quad(float x) {
+    var g = new Geometry();
+    var v = new Vec3Array();
+    v.push_back(new Vec3f(x, 0, 0));
+    v.push_back(new Vec3f(x + 1, 0, 0));
+    v.push_back(new Vec3f(x + 1, 1, 0));
+    v.push_back(new Vec3f(x, 1, 0));
+    g.setVertexArray(v);
+    g.addPrimitiveSet(new DrawArrays(QUADS, 0, 4));
+    return g;
+  }
+
+  // A (rows x cols) grid of indexed triangles on the unit sphere (or flat when flat is true).
+  static Geometry Mesh(int rows, int cols, bool sphere) {
+    var g = new Geometry();
+    var v = new Vec3Array();
+    for (int r = 0; r <= rows; r++)
+      for (int c = 0; c <= cols; c++) {
+        if (sphere) {
+          double lat = Math.PI * (0.05 + 0.9 * r / rows) - Math.PI / 2, lon = 2 * Math.PI * c / cols;
+          v.push_back(new Vec3f((float)(Math.Cos(lat) * Math.Cos(lon)), (float)(Math.Cos(lat) * Math.Sin(lon)), (float)Math.Sin(lat)));
+        } else {
+          v.push_back(new Vec3f(c, r, 0));
+        }
+      }
+    g.setVertexArray(v);
+    var e = new DrawElementsUInt(TRIANGLES);
+    for (int r = 0; r < rows; r++)
+      for (int c = 0; c < cols; c++) {
+        uint i = (uint)(r * (cols + 1) + c), j = i + (uint)cols + 1;
+        e.addElement(i); e.addElement(i + 1); e.addElement(j + 1);
+        e.addElement(i); e.addElement(j + 1); e.addElement(j);
+      }
+    g.addPrimitiveSet(e);
+    return g;
+  }
+
+  static int Triangles(Geometry g) {
+    int t = 0;
+    for (uint i = 0; i < g.getNumPrimitiveSets(); i++) {
+      var p = g.getPrimitiveSet(i);
+      int n = (int)p.getNumIndices();
+      switch (p.getMode()) {
+        case TRIANGLES: t += n / 3; break;
+        case TRIANGLE_STRIP: case TRIANGLE_FAN: case POLYGON: t += n - 2; break;
+        case QUADS: t += n / 2; break;
+      }
+    }
+    return t;
+  }
+
+  static bool HasMode(Geometry g, uint mode) {
+    for (uint i = 0; i < g.getNumPrimitiveSets(); i++)
+      if (g.getPrimitiveSet(i).getMode() == mode) return true;
+    return false;
+  }
+
+  static int CountNodes(Node n) {
+    var g = new NodeRef(n).asGroup();
+    int count = 1;
+    if (g != null) {
+      var gr = new GroupRef(g);
+      for (uint i = 0; i < gr.getNumChildren(); i++) count += CountNodes(gr.getChild(i));
+    }
+    return count;
+  }
+
+  static GeodeRef GeodeWith(Geometry g) {
+    var geode = new GeodeRef(new Geode());
+    geode.addDrawable(g);
+    return geode;
+  }
+
+  // root -> empty group, static translate -> static scale -> geode(quad), geode(quad)
+  static GroupRef Scene(out Geometry moved) {
+    var root = new GroupRef(new Group());
+    root.addChild(new Group());
+    var outer = new MatrixTransformRef(new MatrixTransform());
+    outer.setMatrix(Matrixd.translate(10, 0, 0));
+    outer.setDataVariance(osg.Object.DataVariance.STATIC);
+    var inner = new MatrixTransformRef(new MatrixTransform());
+    inner.setMatrix(Matrixd.translate(0, 5, 0));
+    inner.setDataVariance(osg.Object.DataVariance.STATIC);
+    moved = Quad(0);
+    inner.addChild(GeodeWith(moved).get());
+    outer.addChild(inner.get());
+    root.addChild(outer.get());
+    root.addChild(GeodeWith(Quad(3)).get());
+    return root;
+  }
+
+  [Fact]
+  public void OptimizerRemovesEmptyGroupsAndFlattensTransformsKeepingTheBound() {
+    var root = Scene(out var moved);
+    var before = root.getBound();
+    double r = Math.Sqrt(before.radius2());
+    var c = before.center();
+    Assert.Equal(8, CountNodes(root.get()));
+
+    new Optimizer().optimize(root.get());
+
+    Assert.True(CountNodes(root.get()) < 8);
+    var after = root.getBound();
+    Assert.Equal(r, Math.Sqrt(after.radius2()), 4);
+    Assert.Equal(c.x(), after.center().x(), 4);
+    Assert.Equal(c.y(), after.center().y(), 4);
+
+    var single = Scene(out moved);
+    new Optimizer().optimize(single.get(), (uint)Optimizer.OptimizationOptions.REMOVE_REDUNDANT_NODES);
+    Assert.Equal(7, CountNodes(single.get()));
+  }
+}
