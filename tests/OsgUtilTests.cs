@@ -79,10 +79,12 @@ public class OsgUtilTests {
   }
 
   // root -> empty group, static translate -> static scale -> geode(quad), geode(quad)
-  static GroupRef Scene(out Geometry moved) {
+  static GroupRef Scene(out Geometry moved) => Scene(out moved, out _);
+
+  static GroupRef Scene(out Geometry moved, out MatrixTransformRef outer) {
     var root = new GroupRef(new Group());
     root.addChild(new Group());
-    var outer = new MatrixTransformRef(new MatrixTransform());
+    outer = new MatrixTransformRef(new MatrixTransform());
     outer.setMatrix(Matrixd.translate(10, 0, 0));
     outer.setDataVariance(osg.Object.DataVariance.STATIC);
     var inner = new MatrixTransformRef(new MatrixTransform());
@@ -115,5 +117,89 @@ public class OsgUtilTests {
     var single = Scene(out moved);
     new Optimizer().optimize(single.get(), (uint)Optimizer.OptimizationOptions.REMOVE_REDUNDANT_NODES);
     Assert.Equal(7, CountNodes(single.get()));
+  }
+
+  [Fact]
+  public void OptimizerVisitorsEachMakeTheirChange() {
+    // Flatten: the lowest static transform goes into the vertices.
+    var root = Scene(out var moved);
+    var flatten = new FlattenStaticTransformsVisitor();
+    flatten.apply(root.get());
+    Assert.True(flatten.removeTransforms(root.get()));
+    var centre = new NodeRef(moved).getBound().center();
+    Assert.Equal(0.5, centre.x(), 4);
+    Assert.Equal(5.5, centre.y(), 4);
+    var outerAfter = new GroupRef(new NodeRef(root.getChild(1)).asGroup());
+    Assert.Equal("Group", new NodeRef(outerAfter.getChild(0)).className());
+
+    // Empty nodes gone.
+    root = Scene(out moved);
+    var empty = new RemoveEmptyNodesVisitor();
+    empty.apply(root.get());
+    empty.removeEmptyNodes();
+    Assert.Equal(2u, root.getNumChildren());
+
+    // Geodes under one group merged.
+    var g = new GroupRef(new Group());
+    g.addChild(GeodeWith(Quad(0)).get());
+    g.addChild(GeodeWith(Quad(2)).get());
+    var mergeGeodes = new MergeGeodesVisitor();
+    mergeGeodes.apply(g.get());
+    Assert.Equal(1u, g.getNumChildren());
+    Assert.Equal(2u, new GeodeRef(new NodeRef(g.getChild(0)).asGeode()).getNumDrawables());
+
+    // Static transforms combined.
+    root = Scene(out moved, out var outer);
+    var combine = new CombineStaticTransformsVisitor();
+    combine.apply(outer.get());
+    Assert.True(combine.removeTransforms(root.get()), "combine");
+    Assert.Equal(7, CountNodes(root.get()));
+
+    // A shared subgraph copied: each parent gets its own child.
+    var shared = GeodeWith(Quad(0));
+    var p = new GroupRef(new Group());
+    var a = new GroupRef(new Group());
+    var b = new GroupRef(new Group());
+    a.addChild(shared.get());
+    b.addChild(shared.get());
+    p.addChild(a.get());
+    p.addChild(b.get());
+    Assert.Equal(2u, shared.getNumParents());
+    var copy = new CopySharedSubgraphsVisitor();
+    copy.apply(p.get());
+    copy.copySharedNodes();
+    Assert.Equal(1u, new NodeRef(a.getChild(0)).getNumParents());
+    Assert.Equal(1u, new NodeRef(b.getChild(0)).getNumParents());
+
+    // A flat group of many geodes spatialized into a tree.
+    var flat = new GroupRef(new Group());
+    for (int i = 0; i < 16; i++) {
+      var q = new MatrixTransformRef(new MatrixTransform());
+      q.setMatrix(Matrixd.translate(10 * (i % 4), 10 * (i / 4), 0));
+      q.addChild(GeodeWith(Quad(0)).get());
+      flat.addChild(q.get());
+    }
+    var spatialize = new SpatializeGroupsVisitor();
+    spatialize.apply(flat.get());
+    spatialize.divide();
+    Assert.True(flat.getNumChildren() < 16, "fewer");
+    Assert.Equal(16, CountLeaves(flat.get()));
+
+    // Texture settings applied.
+    var texture = new Texture2D();
+    new TextureVisitor(false, false, false, false, true, 8f).apply(texture);
+    Assert.Equal(8f, texture.getMaxAnisotropy());
+  }
+
+  static int CountLeaves(Node n) {
+    var r = new NodeRef(n);
+    if (r.asGeode() != null) return 1;
+    var g = r.asGroup();
+    int count = 0;
+    if (g != null) {
+      var gr = new GroupRef(g);
+      for (uint i = 0; i < gr.getNumChildren(); i++) count += CountLeaves(gr.getChild(i));
+    }
+    return count;
   }
 }

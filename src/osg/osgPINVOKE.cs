@@ -2654,6 +2654,9 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_Geometry_drawImplementation")]
   public static extern void Geometry_drawImplementation(HandleRef jarg1, HandleRef jarg2);
 
+  [DllImport("osg", EntryPoint="CSharp_Texture_getMaxAnisotropy")]
+  public static extern float Texture_getMaxAnisotropy(HandleRef jarg1);
+
   [DllImport("osg", EntryPoint="CSharp_new_DrawElementsUInt__SWIG_0")]
   public static extern IntPtr new_DrawElementsUInt__SWIG_0(uint jarg1);
 

@@ -28,6 +28,11 @@ public class Texture : StateAttribute {
     }
   }
 
+  public float getMaxAnisotropy() {
+    float ret = osgPINVOKE.Texture_getMaxAnisotropy(swigCPtr);
+    return ret;
+  }
+
   public enum WrapParameter {
     WRAP_S,
     WRAP_T,
