@@ -202,4 +202,90 @@ public class OsgUtilTests {
     }
     return count;
   }
+
+  [Fact]
+  public void SimplifierAtHalfRatioLeavesFewerTrianglesOnASphere() {
+    var sphere = Mesh(10, 20, true);
+    int before = Triangles(sphere);
+    Assert.Equal(400, before);
+    var simplifier = new Simplifier(0.5);
+    simplifier.setDoTriStrip(false);
+    simplifier.simplify(sphere);
+    int after = Triangles(sphere);
+    Assert.True(after < before && after > 0, after.ToString());
+  }
+
+  [Fact]
+  public void TriStripVisitorTurnsATriangleListIntoStrips() {
+    var grid = Mesh(4, 4, false);
+    Assert.False(HasMode(grid, TRIANGLE_STRIP));
+    var strips = new TriStripVisitor();
+    strips.stripify(grid);
+    Assert.True(HasMode(grid, TRIANGLE_STRIP));
+  }
+
+  [Fact]
+  public void TessellatorSplitsAConcavePolygonIntoTriangles() {
+    var g = new Geometry();
+    var v = new Vec3Array();
+    foreach (var (x, y) in new[] { (0, 0), (2, 0), (2, 1), (1, 1), (1, 2), (0, 2) })
+      v.push_back(new Vec3f(x, y, 0));
+    g.setVertexArray(v);
+    g.addPrimitiveSet(new DrawArrays(POLYGON, 0, 6));
+    var t = new Tessellator();
+    t.setTessellationType(Tessellator.TessellationType.TESS_TYPE_GEOMETRY);
+    t.setWindingType(Tessellator.WindingType.TESS_WINDING_ODD);
+    t.retessellatePolygons(g);
+    Assert.False(HasMode(g, POLYGON));
+    Assert.Equal(4, Triangles(g));
+  }
+
+  [Fact]
+  public void DelaunayTriangulatorWithAConstraintTriangulatesTheAnnulus() {
+    var points = new Vec3Array();
+    foreach (var (x, y) in new[] { (0, 0), (4, 0), (4, 4), (0, 4) })
+      points.push_back(new Vec3f(x, y, 0));
+    var hole = new DelaunayConstraint();
+    var loop = new Vec3Array();
+    foreach (var (x, y) in new[] { (1, 1), (3, 1), (3, 3), (1, 3) })
+      loop.push_back(new Vec3f(x, y, 0));
+    hole.setVertexArray(loop);
+    hole.addPrimitiveSet(new DrawArrays(LINE_LOOP, 0, 4));
+
+    var dt = new DelaunayTriangulator();
+    dt.setInputPointArray(points);
+    dt.addInputConstraint(hole);
+    Assert.True(dt.triangulate());
+    // 8 points, 4 on the hull: 2*8 - 4 - 2 triangles; the square hole holds 2 of them.
+    Assert.Equal(10u, dt.getTriangles().getNumIndices() / 3);
+    dt.removeInternalTriangles(hole);
+    Assert.Equal(8u, dt.getTriangles().getNumIndices() / 3);
+  }
+
+  [Fact]
+  public void IndexMeshAndVertexCacheVisitorsKeepTheTriangleCount() {
+    var g = new Geometry();
+    var v = new Vec3Array();
+    foreach (var (x, y) in new[] { (0, 0), (1, 0), (1, 1), (0, 0), (1, 1), (0, 1) })
+      v.push_back(new Vec3f(x, y, 0));
+    g.setVertexArray(v);
+    g.addPrimitiveSet(new DrawArrays(TRIANGLES, 0, 6));
+    var geode = GeodeWith(g);
+
+    var index = new IndexMeshVisitor();
+    geode.accept(index);
+    index.makeMesh();
+    Assert.Equal(2, Triangles(g));
+    Assert.Equal(4u, g.getVertexArray().getNumElements());
+
+    var cache = new VertexCacheVisitor();
+    geode.accept(cache);
+    cache.optimizeVertices();
+    Assert.Equal(2, Triangles(g));
+
+    var misses = new VertexCacheMissVisitor();
+    misses.doGeometry(g);
+    Assert.Equal(2u, misses.triangles);
+    Assert.Equal(4u, misses.misses);
+  }
 }
