@@ -288,4 +288,54 @@ public class OsgUtilTests {
     Assert.Equal(2u, misses.triangles);
     Assert.Equal(4u, misses.misses);
   }
+
+  // The box from (-1,-1,-1) to (1,1,1), six quads.
+  static GroupRef UnitBox() {
+    var g = new Geometry();
+    var v = new Vec3Array();
+    int[][] faces = {
+      new[] { 0, 2, 6, 4 }, new[] { 1, 5, 7, 3 }, new[] { 0, 4, 5, 1 },
+      new[] { 2, 3, 7, 6 }, new[] { 0, 1, 3, 2 }, new[] { 4, 6, 7, 5 } };
+    foreach (var f in faces)
+      foreach (int c in f)
+        v.push_back(new Vec3f((c & 1) != 0 ? 1 : -1, (c & 2) != 0 ? 1 : -1, (c & 4) != 0 ? 1 : -1));
+    g.setVertexArray(v);
+    g.addPrimitiveSet(new DrawArrays(QUADS, 0, 24));
+    var root = new GroupRef(new Group());
+    root.addChild(GeodeWith(g).get());
+    return root;
+  }
+
+  static bool SegmentHits(GroupRef scene, double x0, double x1) {
+    var segment = new LineSegmentIntersector(new Vec3d(x0, 0.25, 0.1), new Vec3d(x1, 0.25, 0.1));
+    scene.accept(new IntersectionVisitor(segment));
+    return segment.containsIntersections();
+  }
+
+  [Fact]
+  public void LineSegmentDownTheXAxisHitsTheUnitBoxFirstAtMinusOne() {
+    var box = UnitBox();
+    Assert.True(SegmentHits(box, -5, 5));
+    // The nearest hit is at x = -1: a segment that stops just before it finds nothing.
+    Assert.True(SegmentHits(box, -5, -0.999));
+    Assert.False(SegmentHits(box, -5, -1.001));
+    // A segment beside the box misses.
+    var beside = new LineSegmentIntersector(new Vec3d(-5, 3, 0), new Vec3d(5, 3, 0));
+    box.accept(new IntersectionVisitor(beside));
+    Assert.False(beside.containsIntersections());
+  }
+
+  [Fact]
+  public void PolytopeIntersectorInAGroupFindsTheBox() {
+    var box = UnitBox();
+    var inside = new PolytopeIntersector(Intersector.CoordinateFrame.MODEL, -0.5, -0.5, 0.5, 0.5);
+    var away = new PolytopeIntersector(Intersector.CoordinateFrame.MODEL, 5, 5, 6, 6);
+    var group = new IntersectorGroup();
+    group.addIntersector(inside);
+    group.addIntersector(away);
+    box.accept(new IntersectionVisitor(group));
+    Assert.True(group.containsIntersections());
+    Assert.True(inside.containsIntersections());
+    Assert.False(away.containsIntersections());
+  }
 }
