@@ -2654,6 +2654,36 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_Geometry_drawImplementation")]
   public static extern void Geometry_drawImplementation(HandleRef jarg1, HandleRef jarg2);
 
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveFunctor_setVertexArray__SWIG_0")]
+  public static extern void PrimitiveFunctor_setVertexArray__SWIG_0(HandleRef jarg1, uint jarg2, HandleRef jarg3);
+
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveFunctor_setVertexArray__SWIG_1")]
+  public static extern void PrimitiveFunctor_setVertexArray__SWIG_1(HandleRef jarg1, uint jarg2, HandleRef jarg3);
+
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveFunctor_setVertexArray__SWIG_2")]
+  public static extern void PrimitiveFunctor_setVertexArray__SWIG_2(HandleRef jarg1, uint jarg2, HandleRef jarg3);
+
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveFunctor_setVertexArray__SWIG_3")]
+  public static extern void PrimitiveFunctor_setVertexArray__SWIG_3(HandleRef jarg1, uint jarg2, HandleRef jarg3);
+
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveFunctor_setVertexArray__SWIG_4")]
+  public static extern void PrimitiveFunctor_setVertexArray__SWIG_4(HandleRef jarg1, uint jarg2, HandleRef jarg3);
+
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveFunctor_setVertexArray__SWIG_5")]
+  public static extern void PrimitiveFunctor_setVertexArray__SWIG_5(HandleRef jarg1, uint jarg2, HandleRef jarg3);
+
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveFunctor_drawArrays")]
+  public static extern void PrimitiveFunctor_drawArrays(HandleRef jarg1, uint jarg2, int jarg3, int jarg4);
+
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveFunctor_drawElements__SWIG_0")]
+  public static extern void PrimitiveFunctor_drawElements__SWIG_0(HandleRef jarg1, uint jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveFunctor_drawElements__SWIG_1")]
+  public static extern void PrimitiveFunctor_drawElements__SWIG_1(HandleRef jarg1, uint jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveFunctor_drawElements__SWIG_2")]
+  public static extern void PrimitiveFunctor_drawElements__SWIG_2(HandleRef jarg1, uint jarg2, int jarg3, HandleRef jarg4);
+
   [DllImport("osg", EntryPoint="CSharp_Texture_getMaxAnisotropy")]
   public static extern float Texture_getMaxAnisotropy(HandleRef jarg1);
 

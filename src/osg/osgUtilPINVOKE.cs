@@ -3137,6 +3137,15 @@ internal partial class osgUtilPINVOKE {
   [DllImport("osgUtil", EntryPoint="CSharp_OSGUTIL_TRANSFORMATTRIBUTEFUNCTOR_get")]
   public static extern int OSGUTIL_TRANSFORMATTRIBUTEFUNCTOR_get();
 
+  [DllImport("osgUtil", EntryPoint="CSharp_new_StateGraph__SWIG_0")]
+  public static extern IntPtr new_StateGraph__SWIG_0();
+
+  [DllImport("osgUtil", EntryPoint="CSharp_delete_StateGraph")]
+  public static extern void delete_StateGraph(HandleRef jarg1);
+
+  [DllImport("osgUtil", EntryPoint="CSharp_StateGraph_SWIGUpcast")]
+  public static extern IntPtr StateGraph_SWIGUpcast(IntPtr jarg1);
+
   [DllImport("osgUtil", EntryPoint="CSharp_RenderLeaf_SWIGUpcast")]
   public static extern IntPtr RenderLeaf_SWIGUpcast(IntPtr jarg1);
 
