@@ -338,4 +338,54 @@ public class OsgUtilTests {
     Assert.True(inside.containsIntersections());
     Assert.False(away.containsIntersections());
   }
+
+  [Fact]
+  public void StatsVisitorAndStatisticsCountTheGraph() {
+    var root = Scene(out var moved);
+    var stats = new StatsVisitor();
+    root.accept(stats);
+    stats.totalUpStats();
+    Assert.Equal(2u, stats._numInstancedGroup);
+    Assert.Equal(2u, stats._numInstancedTransform);
+    Assert.Equal(2u, stats._numInstancedGeode);
+    Assert.Equal(2u, stats._numInstancedDrawable);
+    Assert.Equal(2u, stats._numInstancedGeometry);
+
+    var counts = new Statistics();
+    counts.setType(Statistics.StatsType.STAT_PRIMS);
+    var sphere = Mesh(10, 20, true);
+    sphere.accept(counts);
+    Assert.Equal(11u * 21u, counts._vertexCount);
+  }
+
+  [Fact]
+  public void CubeMapGeneratorsMakeSixImagesOfTheSizeAsked() {
+    var highlight = new HighlightMapGenerator(new Vec3f(0, 0, -1), new Vec4f(1, 1, 1, 1), 8, 16);
+    highlight.generateMap();
+    var reflection = new ReflectionMapGenerator(32);
+    reflection.generateMap();
+    foreach (TextureCubeMap.Face face in Enum.GetValues(typeof(TextureCubeMap.Face))) {
+      Assert.Equal(16, highlight.getImage(face).s());
+      Assert.Equal(16, highlight.getImage(face).t());
+      Assert.Equal(32, reflection.getImage(face).s());
+    }
+  }
+
+  [Fact]
+  public void TransformCallbackTurnsItsTransformOnUpdate() {
+    var mt = new MatrixTransformRef(new MatrixTransform());
+    var child = new GroupRef(new Group());
+    child.setInitialBound(new BoundingSphered(new Vec3d(1, 0, 0), 0.1));
+    mt.addChild(child.get());
+    // OSG starts the callback's clock at -1 s, so the first update at time 0 turns by one second's worth.
+    mt.setUpdateCallback(new TransformCallback(new Vec3f(0, 0, 0), new Vec3f(0, 0, 1), (float)(Math.PI / 2)));
+    var view = new SceneView();
+    view.setDefaults();
+    view.setFrameStamp(new FrameStamp());
+    view.setSceneData(mt.get());
+    view.update();
+    var c = mt.getBound().center();
+    Assert.Equal(0, c.x(), 4);
+    Assert.Equal(1, c.y(), 4);
+  }
 }

@@ -2654,6 +2654,12 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_Geometry_drawImplementation")]
   public static extern void Geometry_drawImplementation(HandleRef jarg1, HandleRef jarg2);
 
+  [DllImport("osg", EntryPoint="CSharp_Image_s")]
+  public static extern int Image_s(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_Image_t")]
+  public static extern int Image_t(HandleRef jarg1);
+
   [DllImport("osg", EntryPoint="CSharp_PrimitiveFunctor_setVertexArray__SWIG_0")]
   public static extern void PrimitiveFunctor_setVertexArray__SWIG_0(HandleRef jarg1, uint jarg2, HandleRef jarg3);
 

@@ -54,6 +54,16 @@ public class Image : BufferData {
     osgPINVOKE.Image_update(swigCPtr, NodeVisitor.getCPtr(arg0));
   }
 
+  public int s() {
+    int ret = osgPINVOKE.Image_s(swigCPtr);
+    return ret;
+  }
+
+  public int t() {
+    int ret = osgPINVOKE.Image_t(swigCPtr);
+    return ret;
+  }
+
   public enum WriteHint {
     NO_PREFERENCE,
     STORE_INLINE,
