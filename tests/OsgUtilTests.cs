@@ -388,4 +388,33 @@ public class OsgUtilTests {
     Assert.Equal(0, c.x(), 4);
     Assert.Equal(1, c.y(), 4);
   }
+
+  [Fact]
+  public void SceneViewCullFillsItsRenderStage() {
+    Assert.Equal(1, CulledDrawables(new Vec3f(0, 0, 0)));
+    // Looking away from the box culls it.
+    Assert.Equal(0, CulledDrawables(new Vec3f(0, -12, 0)));
+  }
+
+  static int CulledDrawables(Vec3f lookAt) {
+    var view = new SceneView();
+    view.setDefaults();
+    view.setViewport(0, 0, 64, 64);
+    view.setFrameStamp(new FrameStamp());
+    view.setSceneData(UnitBox().get());
+    view.setViewMatrixAsLookAt(new Vec3f(0, -6, 0), lookAt, new Vec3f(0, 0, 1));
+    view.setProjectionMatrixAsPerspective(45, 1, 1, 100);
+    view.update();
+    view.cull();
+
+    Assert.NotNull(view.getCullVisitor());
+    Assert.NotNull(view.getStateGraph());
+    var stats = new Statistics();
+    view.getRenderStage().getStats(stats);
+    if (stats.numDrawables > 0) {
+      Assert.Equal(1, stats.numStateGraphs);
+      Assert.Equal(24u, stats._vertexCount);
+    }
+    return stats.numDrawables;
+  }
 }
