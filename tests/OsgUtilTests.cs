@@ -417,4 +417,37 @@ public class OsgUtilTests {
     }
     return stats.numDrawables;
   }
+
+  [Fact]
+  public void UpdateVisitorRunsTheUpdateCallback() {
+    var mt = new MatrixTransformRef(new MatrixTransform());
+    var child = new GroupRef(new Group());
+    child.setInitialBound(new BoundingSphered(new Vec3d(1, 0, 0), 0.1));
+    mt.addChild(child.get());
+    mt.setUpdateCallback(new TransformCallback(new Vec3f(0, 0, 0), new Vec3f(0, 0, 1), (float)Math.PI));
+    var update = new UpdateVisitor();
+    // Without a frame stamp the callback has no time and leaves the transform alone.
+    mt.accept(update);
+    Assert.Equal(1, mt.getBound().center().x(), 4);
+    update.setFrameStamp(new FrameStamp());
+    update.setTraversalNumber(1);
+    mt.accept(update);
+    Assert.Equal(-1, mt.getBound().center().x(), 4);
+  }
+
+  [Fact]
+  public void GLObjectsAndDisplayRequirementsVisitorsRunOverAGraph() {
+    var box = UnitBox();
+    var geometry = new GeodeRef(new NodeRef(box.getChild(0)).asGeode()).getDrawable(0);
+    Assert.False(geometry.getUseVertexBufferObjects());
+    box.accept(new GLObjectsVisitor((uint)GLObjectsVisitor.ModeValues.SWITCH_ON_VERTEX_BUFFER_OBJECTS));
+    Assert.True(geometry.getUseVertexBufferObjects());
+    box.accept(new GLObjectsVisitor((uint)GLObjectsVisitor.ModeValues.SWITCH_OFF_VERTEX_BUFFER_OBJECTS));
+    Assert.False(geometry.getUseVertexBufferObjects());
+
+    var requirements = new DisplayRequirementsVisitor();
+    box.getOrCreateStateSet();
+    box.accept(requirements);
+    Assert.NotNull(requirements.getDisplaySettings());
+  }
 }

@@ -2654,6 +2654,15 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_Geometry_drawImplementation")]
   public static extern void Geometry_drawImplementation(HandleRef jarg1, HandleRef jarg2);
 
+  [DllImport("osg", EntryPoint="CSharp_NodeVisitor_setTraversalNumber")]
+  public static extern void NodeVisitor_setTraversalNumber(HandleRef jarg1, uint jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_NodeVisitor_setFrameStamp")]
+  public static extern void NodeVisitor_setFrameStamp(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_Drawable_getUseVertexBufferObjects")]
+  public static extern bool Drawable_getUseVertexBufferObjects(HandleRef jarg1);
+
   [DllImport("osg", EntryPoint="CSharp_Image_s")]
   public static extern int Image_s(HandleRef jarg1);
 

@@ -109,6 +109,10 @@ public class Drawable : Node {
     osgPINVOKE.Drawable_accept__SWIG_4(swigCPtr, PrimitiveIndexFunctor.getCPtr(arg0));
     if (osgPINVOKE.SWIGPendingException.Pending) throw osgPINVOKE.SWIGPendingException.Retrieve();
   }
+  public bool getUseVertexBufferObjects() {
+    bool ret = osgPINVOKE.Drawable_getUseVertexBufferObjects(swigCPtr);
+    return ret;
+  }
 }
 
 }

@@ -41,6 +41,14 @@ public class NodeVisitor : Object {
     return ret;
   }
 
+  public void setTraversalNumber(uint fn) {
+    osgPINVOKE.NodeVisitor_setTraversalNumber(swigCPtr, fn);
+  }
+
+  public void setFrameStamp(FrameStamp fs) {
+    osgPINVOKE.NodeVisitor_setFrameStamp(swigCPtr, FrameStamp.getCPtr(fs));
+  }
+
   public virtual void reset() {
     osgPINVOKE.NodeVisitor_reset(swigCPtr);
   }
