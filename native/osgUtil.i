@@ -261,6 +261,11 @@ OSGUTIL_APPLY_GEODE_AS_GEOMETRIES(osgUtil::Optimizer::TessellateVisitor)
 /* Optimizer: the ref_ptr templates of optimize() are not overloads here. */
 %ignore osgUtil::Optimizer::optimize(const osg::ref_ptr<T>&);
 %ignore osgUtil::Optimizer::optimize(const osg::ref_ptr<T>&, unsigned int);
+/* A null node is a harmless mistake: optimize() does nothing (OSG would dereference it). */
+%extend osgUtil::Optimizer {
+  void optimize(osg::Node* node) { if (node) $self->optimize(node); }
+  void optimize(osg::Node* node, unsigned int options) { if (node) $self->optimize(node, options); }
+}
 
 /* Optimizer::RemoveEmptyNodesVisitor: apply(Geode&), apply(Group&). */
 %extend osgUtil::Optimizer::RemoveEmptyNodesVisitor {

@@ -450,4 +450,15 @@ public class OsgUtilTests {
     box.accept(requirements);
     Assert.NotNull(requirements.getDisplaySettings());
   }
+
+  [Fact]
+  public void NullAndEmptyInputsGiveFalseOrNothing() {
+    new Optimizer().optimize(null);
+    new Optimizer().optimize(null, (uint)Optimizer.OptimizationOptions.ALL_OPTIMIZATIONS);
+    Assert.False(new DelaunayTriangulator().triangulate());
+    var box = UnitBox();
+    box.accept(new IntersectionVisitor(null));
+    Assert.Null(new IntersectionVisitor().getIntersector());
+    Assert.Throws<ArgumentNullException>(() => new Simplifier(0.5).simplify(null));
+  }
 }
