@@ -2776,6 +2776,81 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_Geometry_drawImplementation")]
   public static extern void Geometry_drawImplementation(HandleRef jarg1, HandleRef jarg2);
 
+  [DllImport("osg", EntryPoint="CSharp_NodeVisitor_setTraversalNumber")]
+  public static extern void NodeVisitor_setTraversalNumber(HandleRef jarg1, uint jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_NodeVisitor_setFrameStamp")]
+  public static extern void NodeVisitor_setFrameStamp(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_Drawable_getUseVertexBufferObjects")]
+  public static extern bool Drawable_getUseVertexBufferObjects(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_Image_s")]
+  public static extern int Image_s(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_Image_t")]
+  public static extern int Image_t(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveFunctor_setVertexArray__SWIG_0")]
+  public static extern void PrimitiveFunctor_setVertexArray__SWIG_0(HandleRef jarg1, uint jarg2, HandleRef jarg3);
+
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveFunctor_setVertexArray__SWIG_1")]
+  public static extern void PrimitiveFunctor_setVertexArray__SWIG_1(HandleRef jarg1, uint jarg2, HandleRef jarg3);
+
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveFunctor_setVertexArray__SWIG_2")]
+  public static extern void PrimitiveFunctor_setVertexArray__SWIG_2(HandleRef jarg1, uint jarg2, HandleRef jarg3);
+
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveFunctor_setVertexArray__SWIG_3")]
+  public static extern void PrimitiveFunctor_setVertexArray__SWIG_3(HandleRef jarg1, uint jarg2, HandleRef jarg3);
+
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveFunctor_setVertexArray__SWIG_4")]
+  public static extern void PrimitiveFunctor_setVertexArray__SWIG_4(HandleRef jarg1, uint jarg2, HandleRef jarg3);
+
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveFunctor_setVertexArray__SWIG_5")]
+  public static extern void PrimitiveFunctor_setVertexArray__SWIG_5(HandleRef jarg1, uint jarg2, HandleRef jarg3);
+
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveFunctor_drawArrays")]
+  public static extern void PrimitiveFunctor_drawArrays(HandleRef jarg1, uint jarg2, int jarg3, int jarg4);
+
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveFunctor_drawElements__SWIG_0")]
+  public static extern void PrimitiveFunctor_drawElements__SWIG_0(HandleRef jarg1, uint jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveFunctor_drawElements__SWIG_1")]
+  public static extern void PrimitiveFunctor_drawElements__SWIG_1(HandleRef jarg1, uint jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveFunctor_drawElements__SWIG_2")]
+  public static extern void PrimitiveFunctor_drawElements__SWIG_2(HandleRef jarg1, uint jarg2, int jarg3, HandleRef jarg4);
+
+  [DllImport("osg", EntryPoint="CSharp_Texture_getMaxAnisotropy")]
+  public static extern float Texture_getMaxAnisotropy(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_new_DrawElementsUInt__SWIG_0")]
+  public static extern IntPtr new_DrawElementsUInt__SWIG_0(uint jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_DrawElementsUInt_addElement")]
+  public static extern void DrawElementsUInt_addElement(HandleRef jarg1, uint jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_Geometry_getVertexArray__SWIG_0")]
+  public static extern IntPtr Geometry_getVertexArray__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_Geometry_getNormalArray__SWIG_0")]
+  public static extern IntPtr Geometry_getNormalArray__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_Geometry_getNumPrimitiveSets")]
+  public static extern uint Geometry_getNumPrimitiveSets(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_Geometry_getPrimitiveSet__SWIG_0")]
+  public static extern IntPtr Geometry_getPrimitiveSet__SWIG_0(HandleRef jarg1, uint jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveSet_getMode")]
+  public static extern uint PrimitiveSet_getMode(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveSet_getNumIndices")]
+  public static extern uint PrimitiveSet_getNumIndices(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_PrimitiveSet_getNumPrimitives")]
+  public static extern uint PrimitiveSet_getNumPrimitives(HandleRef jarg1);
+
   [DllImport("osg", EntryPoint="CSharp_new_RenderInfo__SWIG_0")]
   public static extern IntPtr new_RenderInfo__SWIG_0();
 

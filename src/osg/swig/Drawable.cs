@@ -125,6 +125,11 @@ public class Drawable : Node {
   public void setUpdateCallback(UpdateCallback cb) {
     osgPINVOKE.Drawable_setUpdateCallback(swigCPtr, UpdateCallback.getCPtr(cb));
   }
+
+  public bool getUseVertexBufferObjects() {
+    bool ret = osgPINVOKE.Drawable_getUseVertexBufferObjects(swigCPtr);
+    return ret;
+  }
 }
 
 }

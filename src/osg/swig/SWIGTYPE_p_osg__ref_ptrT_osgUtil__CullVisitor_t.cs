@@ -6,18 +6,18 @@ namespace osg {
 using System;
 using System.Runtime.InteropServices;
 
-public class SWIGTYPE_p_osg__ref_ptrT_Sector_t {
+public class SWIGTYPE_p_osg__ref_ptrT_osgUtil__CullVisitor_t {
   private HandleRef swigCPtr;
 
-  internal SWIGTYPE_p_osg__ref_ptrT_Sector_t(IntPtr cPtr, bool futureUse) {
+  internal SWIGTYPE_p_osg__ref_ptrT_osgUtil__CullVisitor_t(IntPtr cPtr, bool futureUse) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  protected SWIGTYPE_p_osg__ref_ptrT_Sector_t() {
+  protected SWIGTYPE_p_osg__ref_ptrT_osgUtil__CullVisitor_t() {
     swigCPtr = new HandleRef(null, IntPtr.Zero);
   }
 
-  internal static HandleRef getCPtr(SWIGTYPE_p_osg__ref_ptrT_Sector_t obj) {
+  internal static HandleRef getCPtr(SWIGTYPE_p_osg__ref_ptrT_osgUtil__CullVisitor_t obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 }

@@ -6,18 +6,18 @@ namespace osg {
 using System;
 using System.Runtime.InteropServices;
 
-public class SWIGTYPE_p_osgDB__ImagePager {
+public class SWIGTYPE_p_osgUtil__IntersectionVisitor__ReadCallback {
   private HandleRef swigCPtr;
 
-  internal SWIGTYPE_p_osgDB__ImagePager(IntPtr cPtr, bool futureUse) {
+  internal SWIGTYPE_p_osgUtil__IntersectionVisitor__ReadCallback(IntPtr cPtr, bool futureUse) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  protected SWIGTYPE_p_osgDB__ImagePager() {
+  protected SWIGTYPE_p_osgUtil__IntersectionVisitor__ReadCallback() {
     swigCPtr = new HandleRef(null, IntPtr.Zero);
   }
 
-  internal static HandleRef getCPtr(SWIGTYPE_p_osgDB__ImagePager obj) {
+  internal static HandleRef getCPtr(SWIGTYPE_p_osgUtil__IntersectionVisitor__ReadCallback obj) {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 }
