@@ -5,7 +5,8 @@ using System.Runtime.InteropServices;
 
 /// <summary>
 /// The helper half of osgDBPINVOKE: the exception and string callbacks that SWIG registers with
-/// the native module, and the pending exception that the proxies check after each call.
+/// the native module, and the pending exception that the proxies check after each call; and the
+/// entry point that native/osgDB.i adds for C# (FieldReaderIterator.attachFile).
 /// </summary>
 internal partial class osgDBPINVOKE {
 
@@ -53,6 +54,9 @@ internal partial class osgDBPINVOKE {
       SWIGRegisterStringCallback_osgDB(SWIGCallbacks.createString);
     }
   }
+
+  [DllImport("osgDB", EntryPoint="CSharp_FieldReaderIterator_attachFile")]
+  public static extern bool FieldReaderIterator_attachFile(HandleRef jarg1, string jarg2);
 }
 
 }
