@@ -6,9 +6,12 @@ public class OsgViewerTests {
   public void ViewerRealizesFramesAndListsWhatItHolds() {
     var root = new GroupRef(new Group());
     root.addChild(new Geode());
-    var viewer = new Viewer();
+    // A viewer holding GL windows is disposed on the thread that made them, not by the finalizer.
+    using var viewer = new Viewer();
     viewer.setSceneData(root.get());
     viewer.setThreadingModel(ViewerBase.ThreadingModel.SingleThreaded);
+    // The program's Viewer offers no setUpViewInWindow; a 320x240 embedded window stands for its window.
+    viewer.setUpViewerAsEmbeddedInWindow(0, 0, 320, 240);
     viewer.realize();
     Assert.True(viewer.isRealized());
     for (int i = 0; i < 3; ++i) viewer.frame();
@@ -28,7 +31,7 @@ public class OsgViewerTests {
 
   [Fact]
   public void CompositeViewerRunsTwoViewsWithTheirOwnScenes() {
-    var composite = new CompositeViewer();
+    using var composite = new CompositeViewer();
     for (int i = 0; i < 2; ++i) {
       var view = new ViewerView();
       view.setSceneData(new Group());
@@ -70,7 +73,7 @@ public class OsgViewerTests {
     view.setSceneData(new Group());
     view.setUpViewInWindow(0, 0, 160, 120);
     view.addEventHandler(new LODScaleHandler());
-    var viewer = new CompositeViewer();
+    using var viewer = new CompositeViewer();
     viewer.setThreadingModel(ViewerBase.ThreadingModel.SingleThreaded);
     viewer.addView(view);
     viewer.realize();
