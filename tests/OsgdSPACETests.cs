@@ -1,4 +1,8 @@
 using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Text.RegularExpressions;
 using osg;
 using Xunit;
 
@@ -69,6 +73,25 @@ public class OsgdSPACETests {
     Assert.Equal(1, leafBound.center().x(), 4);
     Assert.Equal(1, leafBound.center().y(), 4);
     Assert.Equal(Math.Sqrt(2), leafBound._radius, 3);
+
+    // the ranges, as OpenSceneGraph writes them: each inner LOD shows its geometry beyond three
+    // times its radius and its quadrants within it; the leaves show their geometry at any distance
+    var file = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".osgt");
+    Assert.True(osgDB.writeNodeFile(root.get(), file));
+    var rangeLists = Regex.Matches(File.ReadAllText(file), @"RangeList \d+ \{([^}]*)\}").Cast<Match>()
+      .Select(m => m.Groups[1].Value.Split((char[])null, StringSplitOptions.RemoveEmptyEntries)
+        .Select(v => double.Parse(v, CultureInfo.InvariantCulture)).ToArray()).ToArray();
+    File.Delete(file);
+    Assert.Equal(21, rangeLists.Length);
+    Assert.Equal(16, rangeLists.Count(r => r.Length == 2 && r[0] == 0 && r[1] > 3e38));
+    var inner = rangeLists.Where(r => r.Length == 4).ToArray();
+    Assert.Equal(5, inner.Length);
+    var rootRanges = rangeLists.Last(); // written after its children
+    Assert.Equal(12 * Math.Sqrt(2), rootRanges[0], 3);
+    Assert.True(rootRanges[1] > 3e38);
+    Assert.Equal(0, rootRanges[2]);
+    Assert.Equal(rootRanges[0], rootRanges[3]);
+    Assert.Equal(4, inner.Count(r => Math.Abs(r[0] - 6 * Math.Sqrt(2)) < 1e-3 && r[3] == r[0]));
   }
 
   [Fact]
