@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using osg;
 using Xunit;
 
@@ -64,6 +66,61 @@ public class OsgSimTests {
     var group = new SequenceGroup(10.0);
     blink.setSequenceGroup(group);
     Assert.Equal(10.0, blink.getSequenceGroup().getBaseTime(), 6);
+  }
+
+  // A sector as the light point takes it: the opaque Sector pointer over the sector's own.
+  static SWIGTYPE_p_Sector AsSector(Sector sector) {
+    var handle = (HandleRef)typeof(Sector).GetMethod("getCPtr", BindingFlags.NonPublic | BindingFlags.Static)
+      .Invoke(null, new object[] { sector });
+    return (SWIGTYPE_p_Sector)Activator.CreateInstance(typeof(SWIGTYPE_p_Sector),
+      BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { handle.Handle, false }, null);
+  }
+
+  [Fact]
+  public void EachSectorLightsItsPointOnlyFromWithin() {
+    const float Fade = 0.05f;
+    float quarter = (float)(Math.PI / 4);
+    var cases = new (Sector sector, Vec3d inside, Vec3d outside)[] {
+      (new AzimSector(-quarter, quarter, Fade), new Vec3d(0, 10, 0), new Vec3d(0, -10, 0)),
+      (new ElevationSector(0, quarter, Fade), new Vec3d(0, 10, 3), new Vec3d(0, 10, -3)),
+      (new AzimElevationSector(-quarter, quarter, 0, quarter, Fade), new Vec3d(0, 10, 3), new Vec3d(10, -10, 3)),
+      (new ConeSector(new Vec3f(0, 1, 0), quarter, Fade), new Vec3d(3, 10, 0), new Vec3d(10, 0, 0)),
+      (new DirectionalSector(new Vec3f(0, 1, 0), quarter, quarter, 0, Fade), new Vec3d(0, 10, 0), new Vec3d(0, -10, 0)),
+    };
+    const int Size = 64;
+    var image = new ImageRef(new Image());
+    image.allocateImage(Size, Size, 1, 0x1907 /* GL_RGB */, 0x1401 /* GL_UNSIGNED_BYTE */);
+    using var viewer = new CompositeViewer();
+    var view = new ViewerView();
+    view.setUpViewInWindow(0, 0, Size, Size);
+    viewer.addView(view);
+    viewer.setThreadingModel(ViewerBase.ThreadingModel.SingleThreaded);
+    var camera = new CameraRef(view.getCamera());
+    camera.setClearColor(new Vec4f(0, 0, 0, 1));
+    camera.attach(Camera.BufferComponent.COLOR_BUFFER, image.get());
+    viewer.realize();
+
+    // the brightest byte of the window's pixels, seen from the eye towards the light at the origin
+    byte Brightest(Vec3d eye) {
+      camera.setViewMatrixAsLookAt(eye, new Vec3d(0, 0, 0), new Vec3d(0, 0, 1));
+      viewer.frame();
+      var pixels = new byte[image.getTotalDataSize()];
+      var data = image.getDataPointer();
+      var handle = (HandleRef)data.GetType().GetMethod("getCPtr", BindingFlags.NonPublic | BindingFlags.Static)
+        .Invoke(null, new object[] { data });
+      Marshal.Copy(handle.Handle, pixels, 0, pixels.Length);
+      byte max = 0;
+      foreach (var b in pixels) max = Math.Max(max, b);
+      return max;
+    }
+
+    foreach (var (sector, inside, outside) in cases) {
+      var node = new LightPointNode();
+      node.addLightPoint(new LightPoint(true, new Vec3f(0, 0, 0), new Vec4f(1, 1, 1, 1), 1.0f, 0.5f, AsSector(sector)));
+      view.setSceneData(node);
+      Assert.True(Brightest(inside) > 100, sector.className() + " seen from within");
+      Assert.Equal(0, Brightest(outside));
+    }
   }
 
   [Fact]
