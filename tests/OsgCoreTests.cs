@@ -1,3 +1,5 @@
+using System;
+using System.Runtime.InteropServices;
 using osg;
 using Xunit;
 
@@ -183,6 +185,85 @@ public class OsgCoreTests {
       var screen = new ScreenIdentifier();
       screen.readDISPLAY();
       Assert.Equal(1u, wsi.getNumScreens(screen));
+      // DISPLAY names no screen under xvfb-run: its screen number is left undefined until defaulted.
+      screen.setUndefinedScreenDetailsToDefaultScreen();
+      IntPtr width = Marshal.AllocHGlobal(4), height = Marshal.AllocHGlobal(4);
+      try {
+        wsi.getScreenResolution(screen, UIntPointer(width), UIntPointer(height));
+        Assert.Equal(1024, Marshal.ReadInt32(width));
+        Assert.Equal(768, Marshal.ReadInt32(height));
+      } finally {
+        Marshal.FreeHGlobal(width);
+        Marshal.FreeHGlobal(height);
+      }
     }
+  }
+
+  static SWIGTYPE_p_unsigned_int UIntPointer(IntPtr p) {
+    return (SWIGTYPE_p_unsigned_int)Activator.CreateInstance(typeof(SWIGTYPE_p_unsigned_int),
+      System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new object[] { p, false }, null);
+  }
+
+  [Fact]
+  public void GraphicsThreadOfAViewerWindowRunsOneOperationPerRunAndKeepsOnlyKeptOnes() {
+    // The context is a viewer's window under the X display (the program's Traits name no display).
+    var view = new ViewerView();
+    view.setSceneData(new Group());
+    view.setUpViewInWindow(0, 0, 64, 64);
+    using var viewer = new CompositeViewer();
+    viewer.setThreadingModel(ViewerBase.ThreadingModel.SingleThreaded);
+    viewer.addView(view);
+    viewer.realize();
+    var contexts = new Contexts();
+    viewer.getContexts(contexts);
+    var gc = contexts[0];
+    Assert.True(gc.valid());
+    using (var thread = new GraphicsThread())
+    using (var runOperations = new RunOperations())
+    using (var flush = new FlushDeletedGLObjectsOperation(0.001))
+    using (var blockAndFlush = new BlockAndFlushOperation()) {
+      thread.setParent(gc);
+      thread.add(runOperations);
+      thread.add(flush);
+      thread.add(blockAndFlush);
+      var queue = thread.getOperationQueue();
+      Assert.Equal(3u, queue.getNumOperationsInQueue());
+      // Off its own thread the loop makes the context current, runs one operation and is done.
+      thread.run();
+      Assert.Equal(3u, queue.getNumOperationsInQueue());
+      thread.run();
+      Assert.Equal(2u, queue.getNumOperationsInQueue());
+      thread.run();
+      Assert.Equal(1u, queue.getNumOperationsInQueue());
+    }
+  }
+
+  [DllImport("libc")] static extern int dup(int fd);
+  [DllImport("libc")] static extern int dup2(int fd, int fd2);
+  [DllImport("libc")] static extern int pipe(int[] fds);
+  [DllImport("libc")] static extern int close(int fd);
+  [DllImport("libc")] static extern IntPtr read(int fd, byte[] buffer, IntPtr count);
+
+  [Fact]
+  public void StandardNotifyHandlerWritesWarningsToStandardError() {
+    var fds = new int[2];
+    Assert.Equal(0, pipe(fds));
+    int saved = dup(2);
+    dup2(fds[1], 2);
+    try {
+      using (var handler = new StandardNotifyHandler())
+        handler.notify(NotifySeverity.WARN, "osg core warning\n");
+    } finally {
+      dup2(saved, 2);
+      close(saved);
+      close(fds[1]);
+    }
+    var text = new System.Text.StringBuilder();
+    var buffer = new byte[4096];
+    for (int n; (n = (int)read(fds[0], buffer, (IntPtr)buffer.Length)) > 0;)
+      text.Append(System.Text.Encoding.ASCII.GetString(buffer, 0, n));
+    close(fds[0]);
+    // Tests running beside this one may write to standard error meanwhile.
+    Assert.Contains("osg core warning\n", text.ToString());
   }
 }

@@ -2902,6 +2902,18 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_new_OperationThread")]
   public static extern IntPtr new_OperationThread();
 
+  [DllImport("osg", EntryPoint="CSharp_OperationQueue_getNumOperationsInQueue")]
+  public static extern uint OperationQueue_getNumOperationsInQueue(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_OperationThread_setParent")]
+  public static extern void OperationThread_setParent(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osg", EntryPoint="CSharp_OperationThread_getOperationQueue__SWIG_0")]
+  public static extern IntPtr OperationThread_getOperationQueue__SWIG_0(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_OperationThread_add")]
+  public static extern void OperationThread_add(HandleRef jarg1, HandleRef jarg2);
+
   [DllImport("osg", EntryPoint="CSharp_OperationThread_run")]
   public static extern void OperationThread_run(HandleRef jarg1);
 
@@ -2952,6 +2964,9 @@ internal partial class osgPINVOKE {
 
   [DllImport("osg", EntryPoint="CSharp_ScreenIdentifier_readDISPLAY")]
   public static extern void ScreenIdentifier_readDISPLAY(HandleRef jarg1);
+
+  [DllImport("osg", EntryPoint="CSharp_ScreenIdentifier_setUndefinedScreenDetailsToDefaultScreen")]
+  public static extern void ScreenIdentifier_setUndefinedScreenDetailsToDefaultScreen(HandleRef jarg1);
 
   [DllImport("osg", EntryPoint="CSharp_delete_ScreenIdentifier")]
   public static extern void delete_ScreenIdentifier(HandleRef jarg1);

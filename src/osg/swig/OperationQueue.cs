@@ -30,6 +30,11 @@ public class OperationQueue : Referenced {
 
   public OperationQueue() : this(osgPINVOKE.new_OperationQueue(), true) {
   }
+
+  public uint getNumOperationsInQueue() {
+    uint ret = osgPINVOKE.OperationQueue_getNumOperationsInQueue(swigCPtr);
+    return ret;
+  }
 }
 
 }

@@ -31,6 +31,20 @@ public class OperationThread : Referenced {
   public OperationThread() : this(osgPINVOKE.new_OperationThread(), true) {
   }
 
+  public void setParent(Object parent) {
+    osgPINVOKE.OperationThread_setParent(swigCPtr, Object.getCPtr(parent));
+  }
+
+  public OperationQueue getOperationQueue() {
+    IntPtr cPtr = osgPINVOKE.OperationThread_getOperationQueue__SWIG_0(swigCPtr);
+    OperationQueue ret = (cPtr == IntPtr.Zero) ? null : new OperationQueue(cPtr, false);
+    return ret;
+  }
+
+  public void add(Operation operation) {
+    osgPINVOKE.OperationThread_add(swigCPtr, Operation.getCPtr(operation));
+  }
+
   public virtual void run() {
     osgPINVOKE.OperationThread_run(swigCPtr);
   }

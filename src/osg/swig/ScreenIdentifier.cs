@@ -39,6 +39,10 @@ public class ScreenIdentifier : IDisposable {
   public void readDISPLAY() {
     osgPINVOKE.ScreenIdentifier_readDISPLAY(swigCPtr);
   }
+
+  public void setUndefinedScreenDetailsToDefaultScreen() {
+    osgPINVOKE.ScreenIdentifier_setUndefinedScreenDetailsToDefaultScreen(swigCPtr);
+  }
 }
 
 }
