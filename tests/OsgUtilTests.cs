@@ -1,4 +1,7 @@
 using System;
+using System.IO;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using osg;
 using Xunit;
 
@@ -191,6 +194,99 @@ public class OsgUtilTests {
     Assert.Equal(8f, texture.getMaxAnisotropy());
   }
 
+  [Fact]
+  public void OptimizerVisitorsMergeGeometriesShareStateAndCombineLODs() {
+    // Geometries of one geode merged into one. Merging leaves shared data alone, and the proxies
+    // made here hold references to theirs: the geode is written and read back first.
+    var written = GeodeWith(Quad(0));
+    written.addDrawable(Quad(2));
+    var geode = new GeodeRef(ReadBack(f => Assert.True(osgDB.writeNodeFile(written.get(), f))).asGeode());
+    Assert.Equal(2u, geode.getNumDrawables());
+    new MergeGeometryVisitor().apply(geode.get());
+    Assert.Equal(1u, geode.getNumDrawables());
+    var merged = new Statistics();
+    geode.getDrawable(0).accept(merged);
+    Assert.Equal(8u, merged._vertexCount);
+
+    // Equal state sets shared, once the static ones are known as static.
+    var root = new GroupRef(new Group());
+    var a = GeodeWith(Quad(0));
+    var b = GeodeWith(Quad(2));
+    a.getOrCreateStateSet().setName("a");
+    b.getOrCreateStateSet().setName("b");
+    root.addChild(a.get());
+    root.addChild(b.get());
+    var share = new StateVisitor(false, true, false);
+    share.apply(root.get());
+    share.optimize();
+    Assert.NotEqual(a.getStateSet().getName(), b.getStateSet().getName());
+    new StaticObjectDetectionVisitor().apply(root.get());
+    share.reset();
+    share.apply(root.get());
+    share.optimize();
+    Assert.Equal(a.getStateSet().getName(), b.getStateSet().getName());
+
+    // Two LODs under a group combined into one.
+    var group = new GroupRef(ReadBack(f => File.WriteAllText(f, LODs)).asGroup());
+    Assert.Equal(2u, group.getNumChildren());
+    var combine = new CombineLODsVisitor();
+    for (uint i = 0; i < 2; i++) combine.apply(AsLOD(group.getChild(i)));
+    combine.combineLODs();
+    Assert.Equal(1u, group.getNumChildren());
+    var lod = new NodeRef(group.getChild(0));
+    Assert.Equal("LOD", lod.className());
+    Assert.Equal(2u, new GroupRef(lod.asGroup()).getNumChildren());
+  }
+
+  // The graph that osgDB reads from an .osgt file that write makes.
+  static NodeRef ReadBack(Action<string> write) {
+    var file = Path.Combine(Path.GetTempPath(), "osgutiltests-" + Guid.NewGuid().ToString("N") + ".osgt");
+    write(file);
+    try { return osgDB.readRefNodeFile(file); } finally { File.Delete(file); }
+  }
+
+  // A group of two LODs of one child each, in OpenSceneGraph's text format.
+  const string LODs = @"#Ascii Scene
+#Version 161
+#Generator OpenSceneGraph 3.6.5
+
+osg::Group {
+  UniqueID 1
+  Children 2 {
+    osg::LOD {
+      UniqueID 2
+      Children 1 {
+        osg::Group {
+          UniqueID 3
+        }
+      }
+      RangeList 1 {
+        0 100
+      }
+    }
+    osg::LOD {
+      UniqueID 4
+      Children 1 {
+        osg::Group {
+          UniqueID 5
+        }
+      }
+      RangeList 1 {
+        100 1000
+      }
+    }
+  }
+}
+";
+
+  // The program holds LODs only as opaque pointers: one over the node's own pointer.
+  static SWIGTYPE_p_osg__LOD AsLOD(Node node) {
+    var getCPtr = typeof(Node).GetMethod("getCPtr", BindingFlags.NonPublic | BindingFlags.Static);
+    var ptr = ((HandleRef)getCPtr.Invoke(null, new object[] { node })).Handle;
+    return (SWIGTYPE_p_osg__LOD)Activator.CreateInstance(typeof(SWIGTYPE_p_osg__LOD),
+      BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { ptr, false }, null);
+  }
+
   static int CountLeaves(Node n) {
     var r = new NodeRef(n);
     if (r.asGeode() != null) return 1;
@@ -262,14 +358,28 @@ public class OsgUtilTests {
     Assert.Equal(8u, dt.getTriangles().getNumIndices() / 3);
   }
 
-  [Fact]
-  public void IndexMeshAndVertexCacheVisitorsKeepTheTriangleCount() {
+  // The unit square as two triangles of their own three vertices each.
+  static Geometry Square() {
     var g = new Geometry();
     var v = new Vec3Array();
     foreach (var (x, y) in new[] { (0, 0), (1, 0), (1, 1), (0, 0), (1, 1), (0, 1) })
       v.push_back(new Vec3f(x, y, 0));
     g.setVertexArray(v);
     g.addPrimitiveSet(new DrawArrays(TRIANGLES, 0, 6));
+    return g;
+  }
+
+  [Fact]
+  public void SmoothingVisitorGivesAGeometryNormals() {
+    var g = Square();
+    Assert.Null(g.getNormalArray());
+    GeodeWith(g).accept(new SmoothingVisitor());
+    Assert.Equal(6u, g.getNormalArray().getNumElements());
+  }
+
+  [Fact]
+  public void IndexMeshAndVertexCacheVisitorsKeepTheTriangleCount() {
+    var g = Square();
     var geode = GeodeWith(g);
 
     var index = new IndexMeshVisitor();
@@ -290,7 +400,7 @@ public class OsgUtilTests {
   }
 
   // The box from (-1,-1,-1) to (1,1,1), six quads.
-  static GroupRef UnitBox() {
+  internal static GroupRef UnitBox() {
     var g = new Geometry();
     var v = new Vec3Array();
     int[][] faces = {
@@ -323,6 +433,14 @@ public class OsgUtilTests {
     var beside = new LineSegmentIntersector(new Vec3d(-5, 3, 0), new Vec3d(5, 3, 0));
     box.accept(new IntersectionVisitor(beside));
     Assert.False(beside.containsIntersections());
+    // The transforms on the node path to the box count: moved by 10, its near face is at x = 9.
+    var moved = new MatrixTransformRef(new MatrixTransform());
+    moved.setMatrix(Matrixd.translate(10, 0, 0));
+    moved.addChild(box.get());
+    var path = new GroupRef(new Group());
+    path.addChild(moved.get());
+    Assert.True(SegmentHits(path, -5, 9.001));
+    Assert.False(SegmentHits(path, -5, 8.999));
   }
 
   [Fact]
@@ -356,6 +474,21 @@ public class OsgUtilTests {
     var sphere = Mesh(10, 20, true);
     sphere.accept(counts);
     Assert.Equal(11u * 21u, counts._vertexCount);
+  }
+
+  [Fact]
+  public void GeometryCollectorCollectsTheGeometriesItVisits() {
+    // IndexMeshVisitor is a GeometryCollector: makeMesh() indexes what was collected.
+    var g = Square();
+    var geode = GeodeWith(g);
+    var collector = new IndexMeshVisitor();
+    collector.apply(geode.get());
+    collector.reset();
+    collector.makeMesh();
+    Assert.Equal(6u, g.getVertexArray().getNumElements());
+    collector.apply(geode.get());
+    collector.makeMesh();
+    Assert.Equal(4u, g.getVertexArray().getNumElements());
   }
 
   [Fact]
@@ -460,5 +593,59 @@ public class OsgUtilTests {
     box.accept(new IntersectionVisitor(null));
     Assert.Null(new IntersectionVisitor().getIntersector());
     Assert.Throws<ArgumentNullException>(() => new Simplifier(0.5).simplify(null));
+  }
+}
+
+// Drawing needs a GL context of its own: the class runs after the parallel ones, with no other
+// context drawing meanwhile.
+[CollectionDefinition("Alone in a GL context", DisableParallelization = true)]
+public class AloneInAGLContext { }
+
+[Collection("Alone in a GL context")]
+public class OsgUtilDrawTests {
+  [Fact]
+  public void SceneViewDrawsTheBoxInAGLContext() {
+    // A 64x64 window of the X display, set up by a view (the program's Traits carry no display
+    // number, so a context made from them alone would look for display :0).
+    var window = new ViewerView();
+    window.setUpViewInWindow(0, 0, 64, 64);
+    using var viewer = new CompositeViewer();
+    viewer.setThreadingModel(ViewerBase.ThreadingModel.SingleThreaded);
+    viewer.addView(window);
+    viewer.realize();
+    var contexts = new Contexts();
+    viewer.getContexts(contexts);
+    var gc = contexts[0];
+    Assert.True(gc.makeCurrentImplementation());
+
+    var view = new SceneView();
+    view.setDefaults();
+    view.setViewport(0, 0, 64, 64);
+    view.setClearColor(new Vec4f(1, 0, 0, 1));
+    view.setFrameStamp(new FrameStamp());
+    view.setSceneData(OsgUtilTests.UnitBox().get());
+    view.setViewMatrixAsLookAt(new Vec3f(0, -6, 0), new Vec3f(0, 0, 0), new Vec3f(0, 0, 1));
+    view.setProjectionMatrixAsPerspective(45, 1, 1, 100);
+    // The camera reads the drawn frame back into an image.
+    var image = new ImageRef(new Image());
+    new CameraRef(view.getCamera()).attach(Camera.BufferComponent.COLOR_BUFFER, image.get());
+    view.update();
+    view.cull();
+    view.draw();
+    view.releaseAllGLObjects();
+    view.flushAllDeletedGLObjects();
+    Assert.True(gc.releaseContextImplementation());
+
+    Assert.Equal(64, image.s());
+    Assert.Equal(64, image.t());
+    // RGBA rows from the bottom: the corner shows the clear colour, the middle the box.
+    Assert.Equal(255, Marshal.ReadByte(Pixels(image), 0));
+    Assert.True(Marshal.ReadByte(Pixels(image), (32 * 64 + 32) * 4) < 128);
+  }
+
+  static IntPtr Pixels(ImageRef image) {
+    var p = image.getDataPointer();
+    var getCPtr = p.GetType().GetMethod("getCPtr", BindingFlags.NonPublic | BindingFlags.Static);
+    return ((HandleRef)getCPtr.Invoke(null, new object[] { p })).Handle;
   }
 }
