@@ -96,6 +96,54 @@ public class OsgDBTests : IDisposable {
     Assert.False(osgDB.readRefNodeFile("paths.osgt").valid());
   }
 
+  // The program has no way to make an ArgumentParser: its proxy has only the internal (IntPtr, bool)
+  // constructor, and osgPINVOKE does not declare the native module's constructor entry point.
+  [DllImport("osg", EntryPoint="CSharp_new_ArgumentParser")]
+  static extern IntPtr new_ArgumentParser(IntPtr argc, IntPtr argv);
+
+  [Fact]
+  public void ReadNodeFilesJoinsTheFilesOfACommandLineOrADirectory() {
+    Directory.CreateDirectory(P("two"));
+    Assert.True(osgDB.writeNodeFile(NamedGroup("first").get(), P("two/first.osgt")));
+    Assert.True(osgDB.writeNodeFile(NamedGroup("second").get(), P("two/second.osgt")));
+
+    // A command line "app first.osgt --option second.osgt": every argument but the options is read.
+    string[] args = { "app", P("two/first.osgt"), "--option", P("two/second.osgt") };
+    IntPtr argc = Marshal.AllocHGlobal(sizeof(int)), argv = Marshal.AllocHGlobal(IntPtr.Size * (args.Length + 1));
+    var strings = new IntPtr[args.Length];
+    try {
+      Marshal.WriteInt32(argc, args.Length);
+      for (int i = 0; i < args.Length; i++) {
+        strings[i] = Marshal.StringToHGlobalAnsi(args[i]);
+        Marshal.WriteIntPtr(argv, i * IntPtr.Size, strings[i]);
+      }
+      Marshal.WriteIntPtr(argv, args.Length * IntPtr.Size, IntPtr.Zero);
+      using (var parser = (ArgumentParser)Activator.CreateInstance(typeof(ArgumentParser),
+                 BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { new_ArgumentParser(argc, argv), true }, null)) {
+        var read = new GroupRef(new NodeRef(osgDB.readNodeFiles(parser)).asGroup());
+        Assert.Equal(2u, read.getNumChildren());
+        Assert.Equal("first", new NodeRef(read.getChild(0)).getName());
+        Assert.Equal("second", new NodeRef(read.getChild(1)).getName());
+      }
+    } finally {
+      foreach (var p in strings) Marshal.FreeHGlobal(p);
+      Marshal.FreeHGlobal(argv);
+      Marshal.FreeHGlobal(argc);
+    }
+
+    // A directory's names, read where the options' database path points ("." and ".." read nothing).
+    var options = new OptionsRef(new Options());
+    options.getDatabasePathList().push_back(P("two"));
+    var fromDirectory = new GroupRef(new NodeRef(osgDB.readNodeFiles(osgDB.getDirectoryContents(P("two")), options.get())).asGroup());
+    Assert.Equal(2u, fromDirectory.getNumChildren());
+    // One file alone is returned as it is, without a group around it.
+    Assert.True(osgDB.writeNodeFile(NamedGroup("third").get(), P("third.osgt")));
+    var single = NamedGroup("single");
+    single.addDescription(P("third.osgt"));
+    single.addDescription(P("none.osgt"));
+    Assert.Equal("third", osgDB.readNodeFiles(single.getDescriptions()).getName());
+  }
+
   [Fact]
   public void MissingOrEmptyFilesGiveNullNotACrash() {
     Assert.Null(osgDB.readNodeFile(P("missing.osgt")));
@@ -143,6 +191,18 @@ public class OsgDBTests : IDisposable {
     Assert.Equal(P("sub/a.txt"), osgDB.getRealPath(P("sub/a.txt")));
     Assert.Equal(P("sub/b.txt"), osgDB.findFileInDirectory("b.txt", P("sub")));
     Assert.Equal("", osgDB.findFileInDirectory("none.txt", P("sub")));
+
+    // The string vectors reach a node's descriptions: a path's elements, a directory's names.
+    var described = NamedGroup("described");
+    osgDB.getPathElements("/a/b/c.osgt", described.getDescriptions());
+    Assert.Equal(3u, described.getNumDescriptions());
+    Assert.Equal("a", described.getDescription(0));
+    Assert.Equal("c.osgt", described.getDescription(2));
+    described.setDescriptions(osgDB.getDirectoryContents(P("sub")));
+    var names = new System.Collections.Generic.List<string>();
+    for (uint i = 0; i < described.getNumDescriptions(); i++) names.Add(described.getDescription(i));
+    names.Sort(StringComparer.Ordinal);
+    Assert.Equal(new[] { ".", "..", "a.txt", "b.txt", "deeper" }, names);
 
     var saved = new stdFilePathList(osgDB.getDataFilePathList());
     try {
