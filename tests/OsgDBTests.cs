@@ -270,6 +270,46 @@ public class OsgDBTests : IDisposable {
     Assert.Null(input.readNode());
   }
 
+  // A fresh reader per read: attaching a file again keeps the fields already queued.
+  static Input Attached(string file) {
+    var input = new Input();
+    Assert.True(input.attachFile(file));
+    return input;
+  }
+
+  [Fact]
+  public void DotOsgWrapperRegisteredByNameReadsItsBlock() {
+    // The deprecated osg plugin, loaded by a first read, registers the "Object" and "Node" wrappers
+    // whose read functions the new wrapper names as its associates.
+    File.WriteAllText(P("plain.osg"), "Group {\n}\n");
+    Assert.True(osgDB.readRefNodeFile(P("plain.osg")).valid());
+    File.WriteAllText(P("custom.osg"), "LegacyGroup {\n  name \"custom\"\n  nodeMask 0x4\n}\n");
+    Assert.Null(Attached(P("custom.osg")).readNode());
+
+    // Registered with the registry's manager for as long as the registration lives.
+    var registration = new RegisterDotOsgWrapperProxy(new Group(), "LegacyGroup", "Object Node", null, null);
+    var read = Attached(P("custom.osg")).readNode();
+    Assert.NotNull(read);
+    var node = new NodeRef(read);
+    Assert.Equal("Group", node.className());
+    Assert.Equal("custom", node.getName());
+    Assert.Equal(4u, node.getNodeMask());
+    registration.Dispose();
+    Assert.Null(Attached(P("custom.osg")).readNode());
+
+    // A manager of its own knows only its own wrappers: the block is made, its fields are skipped.
+    var manager = new DeprecatedDotOsgWrapperManager();
+    var wrapper = new DotOsgWrapper(new Group(), "LegacyGroup", "Object Node", null, null, DotOsgWrapper.ReadWriteMode.READ_ONLY);
+    manager.addDotOsgWrapper(wrapper);
+    var readOwn = manager.readNode(Attached(P("custom.osg")));
+    Assert.NotNull(readOwn);
+    var own = new NodeRef(readOwn);
+    Assert.Equal("Group", own.className());
+    Assert.Equal("", own.getName());
+    manager.removeDotOsgWrapper(wrapper);
+    Assert.Null(manager.readNode(Attached(P("custom.osg"))));
+  }
+
   [Fact]
   public void DatabasePagerLoadsARequestedFileUnderItsParent() {
     Assert.True(osgDB.writeNodeFile(Graph().get(), P("paged.osgt")));
