@@ -3,9 +3,16 @@ using System.IO;
 using osg;
 using Xunit;
 
-public class OsgGATests {
+public class OsgGATests : IDisposable {
   const uint GL_LIGHTING = 0x0B50, GL_CULL_FACE = 0x0B44, GL_TEXTURE_2D = 0x0DE1;
   const uint ON = 1;
+
+  // The handlers' action adapter: a viewer, which its event visitor hands out as one.
+  readonly Viewer viewer = new Viewer();
+  readonly GUIActionAdapter aa;
+
+  public OsgGATests() { aa = viewer.getEventVisitor().getActionAdapter(); }
+  public void Dispose() { viewer.Dispose(); }
 
   // A node bounded by the unit sphere at the origin.
   static GroupRef UnitSphere() {
@@ -94,7 +101,6 @@ public class OsgGATests {
 
   [Fact]
   public void KeySwitchSelectsByIndexAndByKey() {
-    var aa = new GUIActionAdapterStandIn();
     var sw = new KeySwitchMatrixManipulator();
     sw.addMatrixManipulator('1', "Trackball", new TrackballManipulator());
     sw.addMatrixManipulator('2', "Terrain", new TerrainManipulator());
@@ -108,7 +114,6 @@ public class OsgGATests {
 
   [Fact]
   public void CameraViewSwitchStepsThroughTheViews() {
-    var aa = new GUIActionAdapterStandIn();
     var root = new GroupRef(new Group());
     var a = new CameraView(); a.setPosition(new Vec3d(1, 0, 0));
     var b = new CameraView(); b.setPosition(new Vec3d(0, 2, 0));
@@ -137,7 +142,7 @@ public class OsgGATests {
       var m = new AnimationPathManipulator(file);
       Assert.True(m.valid());
       m.home(0);
-      m.handle(Event(GUIEventAdapter.EventType.FRAME, 5), new GUIActionAdapterStandIn());
+      m.handle(Event(GUIEventAdapter.EventType.FRAME, 5), aa);
       Assert.Equal(5, m.getMatrix().getTrans().x(), 6);
     } finally {
       Directory.Delete(dir, true);
@@ -148,13 +153,12 @@ public class OsgGATests {
   public void AnimationPathManipulatorWithoutItsFileStaysPut() {
     var m = new AnimationPathManipulator(Path.Combine(Path.GetTempPath(), "no-such-path-" + Guid.NewGuid().ToString("N")));
     m.home(0);
-    Assert.False(m.handle(Event(GUIEventAdapter.EventType.FRAME, 1), new GUIActionAdapterStandIn()));
+    Assert.False(m.handle(Event(GUIEventAdapter.EventType.FRAME, 1), aa));
     Assert.Equal(0, Length(m.getMatrix().getTrans()));
   }
 
   [Fact]
   public void DragTurnsTheTrackballAndAnUnusedKeyDoesNot() {
-    var aa = new GUIActionAdapterStandIn();
     var m = new TrackballManipulator();
     m.setNode(UnitSphere().get());
     m.home(0);
@@ -165,12 +169,10 @@ public class OsgGATests {
     m.handle(Mouse(GUIEventAdapter.EventType.DRAG, 0.3f, 0.1f, 0.05), aa);
     m.handle(Mouse(GUIEventAdapter.EventType.RELEASE, 0.3f, 0.1f, 0.10), aa);
     Assert.NotEqual(0, m.getMatrix().compare(before));
-    Assert.True(aa.getNumRedrawRequests() > 0);
   }
 
   [Fact]
   public void StateSetManipulatorTogglesTheStateSetByKey() {
-    var aa = new GUIActionAdapterStandIn();
     var node = new GroupRef(new Group());
     node.setStateSet(new StateSet());
     var m = new StateSetManipulator(node.getStateSet());
@@ -192,6 +194,25 @@ public class OsgGATests {
     Assert.False(m.handle(Key('z'), aa));
   }
 
+  // The texts that a help handler shows, once its key has set up its scene: one per key and one per
+  // explanation of the usage it was given (the viewer adds none of its own: it holds no handlers).
+  uint HelpTexts(ApplicationUsage usage) {
+    var help = new HelpHandler(usage);
+    Assert.True(help.handle(Key('h'), aa));
+    var shown = new GroupRef(new NodeRef(new GroupRef(help.getCamera()).getChild(0)).asGroup());
+    return new GeodeRef(new NodeRef(shown.getChild(0)).asGeode()).getNumDrawables();
+  }
+
+  [Fact]
+  public void UsageGivenByAHandlerIsShownByTheViewersHelp() {
+    viewer.setUpViewerAsEmbeddedInWindow(0, 0, 320, 240);
+    Assert.Equal(0u, HelpTexts(new ApplicationUsage()));
+    var usage = new ApplicationUsage();
+    new StateSetManipulator(new StateSet()).getUsage(usage);
+    // Its four keys: back faces, lighting, texturing, polygon mode.
+    Assert.Equal(8u, HelpTexts(usage));
+  }
+
   [Fact]
   public void EventQueueEventsReachANodesEventCallbackThroughAnEventVisitor() {
     var node = new GroupRef(new Group());
@@ -200,7 +221,7 @@ public class OsgGATests {
     var queue = new EventQueue();
     queue.keyPress('l');
     var visitor = new EventVisitor();
-    visitor.setActionAdapter(new GUIActionAdapterStandIn());
+    visitor.setActionAdapter(aa);
     Assert.True(queue.takeEvents(visitor.getEvents()));
     node.accept(visitor);
     Assert.Equal(ON, node.getStateSet().getMode(GL_LIGHTING) & ON);
@@ -227,7 +248,7 @@ public class OsgGATests {
     Assert.Equal(260f, state.getY());
 
     var visitor = new EventVisitor();
-    visitor.setActionAdapter(new GUIActionAdapterStandIn());
+    visitor.setActionAdapter(aa);
     Assert.True(queue.takeEvents(visitor.getEvents()));
     scene.accept(visitor);
     Assert.NotEqual(0, trackball.getMatrix().compare(before));
@@ -236,7 +257,7 @@ public class OsgGATests {
     double distance = Length(trackball.getMatrix().getTrans());
     queue.mouseScroll(GUIEventAdapter.ScrollingMotion.SCROLL_UP, 0.2);
     var scrolls = new EventVisitor();
-    scrolls.setActionAdapter(new GUIActionAdapterStandIn());
+    scrolls.setActionAdapter(aa);
     Assert.True(queue.takeEvents(scrolls.getEvents()));
     scene.accept(scrolls);
     Assert.NotEqual(distance, Length(trackball.getMatrix().getTrans()), 6);

@@ -36,7 +36,13 @@ public class GUIEventHandler : NodeCallback {
   }
 
   ~GUIEventHandler() {
-    Dispose();
+    try {
+      Dispose();
+    } catch (MethodAccessException) {
+      // A handler whose native destructor is protected gives back the proxy's reference instead.
+      osgGAPINVOKE.delete_GUIEventHandler(swigCPtr);
+      swigCPtr = new HandleRef(null, IntPtr.Zero);
+    }
   }
 
   public override void Dispose() {
