@@ -254,6 +254,27 @@ public class OsgGATests : IDisposable {
     Assert.NotEqual(0, trackball.getMatrix().compare(before));
     Assert.False(queue.takeEvents(visitor.getEvents()));
 
+    // The list is opaque in the program; its events show in what they did: the same events made by
+    // hand, in the same order, turn another trackball alike.
+    var same = new TrackballManipulator();
+    same.setNode(scene.get());
+    same.home(0);
+    var resize = Event(GUIEventAdapter.EventType.RESIZE, 0.0);
+    resize.setWindowRectangle(0, 0, 640, 480);
+    same.handle(resize, aa);
+    foreach (var e in new[] { Tuple.Create(GUIEventAdapter.EventType.PUSH, 320f, 240f, 0.01, 1),
+                              Tuple.Create(GUIEventAdapter.EventType.DRAG, 400f, 260f, 0.05, 1),
+                              Tuple.Create(GUIEventAdapter.EventType.RELEASE, 400f, 260f, 0.10, 0) }) {
+      var ea = Event(e.Item1, e.Item4);
+      ea.setWindowRectangle(0, 0, 640, 480);
+      ea.setMouseYOrientation(GUIEventAdapter.MouseYOrientation.Y_INCREASING_DOWNWARDS);
+      ea.setX(e.Item2);
+      ea.setY(e.Item3);
+      ea.setButtonMask(e.Item5);
+      same.handle(ea, aa);
+    }
+    Assert.Equal(0, trackball.getMatrix().compare(same.getMatrix()));
+
     double distance = Length(trackball.getMatrix().getTrans());
     queue.mouseScroll(GUIEventAdapter.ScrollingMotion.SCROLL_UP, 0.2);
     var scrolls = new EventVisitor();
