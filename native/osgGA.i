@@ -57,26 +57,6 @@
 %ignore osgGA::GUIActionAdapter::computeIntersections;
 %include "osgGA/GUIActionAdapter"
 
-/* STAND-IN, NOT OSG: a GUIActionAdapter for programs that hand events to handlers without a viewer
- * (osgViewer's views are OSG's own adapters). It only counts the redraw requests it is sent and keeps
- * the last continuous-update request. */
-%inline %{
-class GUIActionAdapterStandIn : public osgGA::GUIActionAdapter
-{
-public:
-    GUIActionAdapterStandIn() : _numRedrawRequests(0), _continuousUpdate(false) {}
-    virtual ~GUIActionAdapterStandIn() {}
-    virtual void requestRedraw() { ++_numRedrawRequests; }
-    virtual void requestContinuousUpdate(bool needed = true) { _continuousUpdate = needed; }
-    virtual void requestWarpPointer(float, float) {}
-    unsigned int getNumRedrawRequests() const { return _numRedrawRequests; }
-    bool getContinuousUpdate() const { return _continuousUpdate; }
-protected:
-    unsigned int _numRedrawRequests;
-    bool _continuousUpdate;
-};
-%}
-
 /* ---- Event, GUIEventAdapter ---- */
 %include "osgGA/Event"
 /* 3.2 had one getGraphicsContext(); 3.6.5 adds a const overload. */

@@ -96,10 +96,9 @@ public class OsgDBTests : IDisposable {
     Assert.False(osgDB.readRefNodeFile("paths.osgt").valid());
   }
 
-  // The program has no way to make an ArgumentParser: its proxy has only the internal (IntPtr, bool)
-  // constructor, and osgPINVOKE does not declare the native module's constructor entry point.
-  [DllImport("osg", EntryPoint="CSharp_new_ArgumentParser")]
-  static extern IntPtr new_ArgumentParser(IntPtr argc, IntPtr argv);
+  // An opaque pointer wrapper of the program over native memory the test allocates.
+  static T Opaque<T>(IntPtr p) => (T)Activator.CreateInstance(typeof(T),
+    BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { p, false }, null);
 
   [Fact]
   public void ReadNodeFilesJoinsTheFilesOfACommandLineOrADirectory() {
@@ -118,8 +117,7 @@ public class OsgDBTests : IDisposable {
         Marshal.WriteIntPtr(argv, i * IntPtr.Size, strings[i]);
       }
       Marshal.WriteIntPtr(argv, args.Length * IntPtr.Size, IntPtr.Zero);
-      using (var parser = (ArgumentParser)Activator.CreateInstance(typeof(ArgumentParser),
-                 BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { new_ArgumentParser(argc, argv), true }, null)) {
+      using (var parser = new ArgumentParser(Opaque<SWIGTYPE_p_int>(argc), Opaque<SWIGTYPE_p_p_char>(argv))) {
         var read = new GroupRef(new NodeRef(osgDB.readNodeFiles(parser)).asGroup());
         Assert.Equal(2u, read.getNumChildren());
         Assert.Equal("first", new NodeRef(read.getChild(0)).getName());

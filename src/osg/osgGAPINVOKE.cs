@@ -1598,17 +1598,6 @@ internal partial class osgGAPINVOKE {
   [DllImport("osgGA", EntryPoint="CSharp_AnimationPathManipulator_SWIGUpcast")]
   public static extern IntPtr AnimationPathManipulator_SWIGUpcast(IntPtr jarg1);
 
-  [DllImport("osgGA", EntryPoint="CSharp_new_GUIActionAdapterStandIn")]
-  public static extern IntPtr new_GUIActionAdapterStandIn();
-
-  [DllImport("osgGA", EntryPoint="CSharp_delete_GUIActionAdapterStandIn")]
-  public static extern void delete_GUIActionAdapterStandIn(HandleRef jarg1);
-
-  [DllImport("osgGA", EntryPoint="CSharp_GUIActionAdapterStandIn_getNumRedrawRequests")]
-  public static extern uint GUIActionAdapterStandIn_getNumRedrawRequests(HandleRef jarg1);
-
-  [DllImport("osgGA", EntryPoint="CSharp_GUIActionAdapterStandIn_SWIGUpcast")]
-  public static extern IntPtr GUIActionAdapterStandIn_SWIGUpcast(IntPtr jarg1);
 }
 
 }

@@ -515,6 +515,9 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_new_ApplicationUsage__SWIG_0")]
   public static extern IntPtr new_ApplicationUsage__SWIG_0();
 
+  [DllImport("osg", EntryPoint="CSharp_new_ArgumentParser")]
+  public static extern IntPtr new_ArgumentParser(HandleRef jarg1, HandleRef jarg2);
+
   [DllImport("osg", EntryPoint="CSharp_delete_ArgumentParser")]
   public static extern void delete_ArgumentParser(HandleRef jarg1);
 

@@ -16,6 +16,9 @@ public class ArgumentParser : IDisposable {
     return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
   }
 
+  public ArgumentParser(SWIGTYPE_p_int argc, SWIGTYPE_p_p_char argv) : this(osgPINVOKE.new_ArgumentParser(SWIGTYPE_p_int.getCPtr(argc), SWIGTYPE_p_p_char.getCPtr(argv)), true) {
+  }
+
   ~ArgumentParser() {
     Dispose();
   }
