@@ -205,7 +205,6 @@ public class OsgGATests : IDisposable {
 
   [Fact]
   public void UsageGivenByAHandlerIsShownByTheViewersHelp() {
-    viewer.setUpViewerAsEmbeddedInWindow(0, 0, 320, 240);
     Assert.Equal(0u, HelpTexts(new ApplicationUsage()));
     var usage = new ApplicationUsage();
     new StateSetManipulator(new StateSet()).getUsage(usage);
