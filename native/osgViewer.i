@@ -3,7 +3,7 @@
  * The committed C# (src/osg/osgViewerPINVOKE.cs) was made against an older osgViewer. Where 3.6.5
  * changed an API, the old entry point is supplied below with %extend over 3.6.5's equivalent, and the
  * 3.6.5 declaration it replaces is hidden with %ignore. The Win32 windowing classes are not part of
- * OSG on Linux; plain stand-ins for them are defined at the end of this file. */
+ * OSG on Linux; a plain stand-in for them (stubs/GraphicsWindowWin32.h) is included at the end. */
 %module(directors="1") osgViewer
 %feature("flatnested");
 
@@ -202,80 +202,16 @@ osgViewer::Viewer* GUIActionAdapterToViewer(osgGA::GUIActionAdapter* aa)
 %}
 
 /* ==== Win32 stand-ins ====
- * STAND-IN, NOT OSG: GraphicsHandleWin32, PixelBufferWin32 and GraphicsWindowWin32 are osgViewer's
- * Win32 windowing classes, which OpenSceneGraph builds on Windows only. The program names them, so
- * plain classes of the same names and members are defined here. They open no window and create no
- * GL context: like GraphicsWindowEmbedded they give the context a State and keep their own status,
- * so realize, make current, release, swap and close succeed and report consistently, the window
- * settings go to the context's Traits, and the Win32 handles are only stored and handed back. The
- * Win32 handle types are opaque here (declared for C++ only; SWIG wraps them as opaque pointers). */
+ * GraphicsHandleWin32, PixelBufferWin32 and GraphicsWindowWin32 are osgViewer's Win32 windowing
+ * classes, which OpenSceneGraph builds on Windows only. The program names them: a plain stand-in,
+ * stubs/GraphicsWindowWin32.h (built on osgViewer's X11 window and pixel buffer), declares them
+ * with the WGL_* and OSGVIEWER_*WIN32 constants. */
 %{
-typedef struct HWND__* HWND;
-typedef struct HDC__* HDC;
-typedef struct HGLRC__* HGLRC;
-typedef unsigned int UINT;
-typedef unsigned long WPARAM;
-typedef long LPARAM;
-typedef long LRESULT;
+#include "../stubs/GraphicsWindowWin32.h"
 %}
-
-/* Constants of the Win32 headers (header guards, Windows version, WGL_ARB_pixel_format). */
-#define OSGVIEWER_PIXELBUFFERWIN32 1
-#define OSGVIEWER_GRAPHICSHANDLEWIN32 1
-#define _WIN32_WINNT 0x0500
-#define WGL_ARB_pixel_format 1
-#define WGL_NUMBER_PIXEL_FORMATS_ARB    0x2000
-#define WGL_DRAW_TO_WINDOW_ARB          0x2001
-#define WGL_DRAW_TO_BITMAP_ARB          0x2002
-#define WGL_ACCELERATION_ARB            0x2003
-#define WGL_NEED_PALETTE_ARB            0x2004
-#define WGL_NEED_SYSTEM_PALETTE_ARB     0x2005
-#define WGL_SWAP_LAYER_BUFFERS_ARB      0x2006
-#define WGL_SWAP_METHOD_ARB             0x2007
-#define WGL_NUMBER_OVERLAYS_ARB         0x2008
-#define WGL_NUMBER_UNDERLAYS_ARB        0x2009
-#define WGL_TRANSPARENT_ARB             0x200A
-#define WGL_TRANSPARENT_RED_VALUE_ARB   0x2037
-#define WGL_TRANSPARENT_GREEN_VALUE_ARB 0x2038
-#define WGL_TRANSPARENT_BLUE_VALUE_ARB  0x2039
-#define WGL_TRANSPARENT_ALPHA_VALUE_ARB 0x203A
-#define WGL_TRANSPARENT_INDEX_VALUE_ARB 0x203B
-#define WGL_SHARE_DEPTH_ARB             0x200C
-#define WGL_SHARE_STENCIL_ARB           0x200D
-#define WGL_SHARE_ACCUM_ARB             0x200E
-#define WGL_SUPPORT_GDI_ARB             0x200F
-#define WGL_SUPPORT_OPENGL_ARB          0x2010
-#define WGL_DOUBLE_BUFFER_ARB           0x2011
-#define WGL_STEREO_ARB                  0x2012
-#define WGL_PIXEL_TYPE_ARB              0x2013
-#define WGL_COLOR_BITS_ARB              0x2014
-#define WGL_RED_BITS_ARB                0x2015
-#define WGL_RED_SHIFT_ARB               0x2016
-#define WGL_GREEN_BITS_ARB              0x2017
-#define WGL_GREEN_SHIFT_ARB             0x2018
-#define WGL_BLUE_BITS_ARB               0x2019
-#define WGL_BLUE_SHIFT_ARB              0x201A
-#define WGL_ALPHA_BITS_ARB              0x201B
-#define WGL_ALPHA_SHIFT_ARB             0x201C
-#define WGL_ACCUM_BITS_ARB              0x201D
-#define WGL_ACCUM_RED_BITS_ARB          0x201E
-#define WGL_ACCUM_GREEN_BITS_ARB        0x201F
-#define WGL_ACCUM_BLUE_BITS_ARB         0x2020
-#define WGL_ACCUM_ALPHA_BITS_ARB        0x2021
-#define WGL_DEPTH_BITS_ARB              0x2022
-#define WGL_STENCIL_BITS_ARB            0x2023
-#define WGL_AUX_BUFFERS_ARB             0x2024
-#define WGL_NO_ACCELERATION_ARB         0x2025
-#define WGL_GENERIC_ACCELERATION_ARB    0x2026
-#define WGL_FULL_ACCELERATION_ARB       0x2027
-#define WGL_SWAP_EXCHANGE_ARB           0x2028
-#define WGL_SWAP_COPY_ARB               0x2029
-#define WGL_SWAP_UNDEFINED_ARB          0x202A
-#define WGL_TYPE_RGBA_ARB               0x202B
-#define WGL_TYPE_COLORINDEX_ARB         0x202C
-#define WGL_SAMPLE_BUFFERS_ARB          0x2041
-#define WGL_SAMPLES_ARB                 0x2042
-#define OSGVIEWER_GRAPHICSWINDOWWIN32 1
+/* Their bases, wrapped by no module. */
+%import "osgViewer/api/X11/GraphicsWindowX11"
+%import "osgViewer/api/X11/PixelBufferX11"
 
 %feature("notabstract") osgViewer::PixelBufferWin32;
 %feature("notabstract") osgViewer::GraphicsWindowWin32;
@@ -289,132 +225,4 @@ OSGVIEWER_DIRECTOR_METHODS(osgViewer::GraphicsWindowWin32)
   void checkEvents_() { $self->checkEvents(); }
 }
 
-%inline %{
-namespace osgViewer {
-
-/* Stand-in: keeps the Win32 handles of a window or pixel buffer. */
-class GraphicsHandleWin32
-{
-public:
-    GraphicsHandleWin32() : _hwnd(0), _hdc(0), _hglrc(0) {}
-    virtual ~GraphicsHandleWin32() {}
-
-    void setHWND(HWND hwnd) { _hwnd = hwnd; }
-    HWND getHWND() const { return _hwnd; }
-
-    void setHDC(HDC hdc) { _hdc = hdc; }
-    HDC getHDC() const { return _hdc; }
-
-    void setWGLContext(HGLRC hglrc) { _hglrc = hglrc; }
-    HGLRC getWGLContext() const { return _hglrc; }
-
-protected:
-    HWND  _hwnd;
-    HDC   _hdc;
-    HGLRC _hglrc;
-};
-
-/* Stand-in: a pixel buffer context without a pixel buffer (see the note above). */
-class PixelBufferWin32 : public osg::GraphicsContext, public osgViewer::GraphicsHandleWin32
-{
-public:
-    PixelBufferWin32(osg::GraphicsContext::Traits* traits) : _realized(false)
-    {
-        _traits = traits;
-        setState(new osg::State);
-        getState()->setGraphicsContext(this);
-        if (_traits.valid() && _traits->sharedContext.valid() && _traits->sharedContext->getState())
-        {
-            getState()->setContextID(_traits->sharedContext->getState()->getContextID());
-            incrementContextIDUsageCount(getState()->getContextID());
-        }
-        else
-        {
-            getState()->setContextID(osg::GraphicsContext::createNewContextID());
-        }
-    }
-    virtual ~PixelBufferWin32() {}
-
-    virtual bool isSameKindAs(const osg::Object* object) const { return dynamic_cast<const PixelBufferWin32*>(object) != 0; }
-    virtual const char* libraryName() const { return "osgViewer"; }
-    virtual const char* className() const { return "PixelBufferWin32"; }
-
-    virtual bool valid() const { return true; }
-    virtual bool realizeImplementation() { _realized = true; return true; }
-    virtual bool isRealizedImplementation() const { return _realized; }
-    virtual void closeImplementation() { _realized = false; }
-    virtual bool makeCurrentImplementation() { return _realized; }
-    virtual bool makeContextCurrentImplementation(osg::GraphicsContext* /*readContext*/) { return makeCurrentImplementation(); }
-    virtual bool releaseContextImplementation() { return true; }
-    virtual void swapBuffersImplementation() {}
-    virtual void bindPBufferToTextureImplementation(GLenum /*buffer*/) {}
-
-protected:
-    bool _realized;
-};
-
-/* Stand-in: a window without a window (see the note above). */
-class GraphicsWindowWin32 : public osgViewer::GraphicsWindow, public osgViewer::GraphicsHandleWin32
-{
-public:
-    GraphicsWindowWin32(osg::GraphicsContext::Traits* traits) : _realized(false), _cursor(InheritCursor)
-    {
-        _traits = traits;
-        setState(new osg::State);
-        getState()->setGraphicsContext(this);
-        if (_traits.valid() && _traits->sharedContext.valid() && _traits->sharedContext->getState())
-        {
-            getState()->setContextID(_traits->sharedContext->getState()->getContextID());
-            incrementContextIDUsageCount(getState()->getContextID());
-        }
-        else
-        {
-            getState()->setContextID(osg::GraphicsContext::createNewContextID());
-        }
-    }
-    virtual ~GraphicsWindowWin32() {}
-
-    virtual bool isSameKindAs(const osg::Object* object) const { return dynamic_cast<const GraphicsWindowWin32*>(object) != 0; }
-    virtual const char* libraryName() const { return "osgViewer"; }
-    virtual const char* className() const { return "GraphicsWindowWin32"; }
-
-    virtual bool valid() const { return true; }
-    virtual bool realizeImplementation() { _realized = true; return true; }
-    virtual bool isRealizedImplementation() const { return _realized; }
-    virtual void closeImplementation() { _realized = false; }
-    virtual bool makeCurrentImplementation() { return _realized; }
-    virtual bool releaseContextImplementation() { return true; }
-    virtual void swapBuffersImplementation() {}
-
-    virtual bool checkEvents() { return !(_eventQueue->empty()); }
-    virtual bool setWindowRectangleImplementation(int /*x*/, int /*y*/, int /*width*/, int /*height*/) { return true; }
-    virtual bool setWindowDecorationImplementation(bool /*flag*/) { return true; }
-    virtual void grabFocus() {}
-    virtual void grabFocusIfPointerInWindow() {}
-    virtual void requestWarpPointer(float x, float y) { getEventQueue()->mouseWarped(x, y); }
-    virtual void raiseWindow() {}
-    virtual void setWindowName(const std::string& name) { if (_traits.valid()) _traits->windowName = name; }
-    virtual void useCursor(bool cursorOn) { setCursor(cursorOn ? InheritCursor : NoCursor); }
-    virtual void setCursor(MouseCursor cursor) { _cursor = cursor; }
-    virtual void setSyncToVBlank(bool on) { if (_traits.valid()) _traits->vsync = on; }
-    virtual void setSwapGroup(bool on, GLuint group, GLuint barrier)
-    {
-        if (_traits.valid())
-        {
-            _traits->swapGroupEnabled = on;
-            _traits->swapGroup = group;
-            _traits->swapBarrier = barrier;
-        }
-    }
-
-    /* No Win32 message loop here: every message counts as handled. */
-    virtual LRESULT handleNativeWindowingEvent(HWND /*hwnd*/, UINT /*uMsg*/, WPARAM /*wParam*/, LPARAM /*lParam*/) { return 0; }
-
-protected:
-    bool        _realized;
-    MouseCursor _cursor;
-};
-
-}
-%}
-
+%include "../stubs/GraphicsWindowWin32.h"

@@ -1,3 +1,8 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Runtime.InteropServices;
+using System.Threading;
 using osg;
 using Xunit;
 
@@ -86,5 +91,67 @@ public class OsgViewerTests {
     Key(view, '/');
     viewer.frame();
     Assert.Equal(scale, camera.getLODScale(), 3);
+  }
+
+  // The native pointer behind a proxy, and an opaque SWIGTYPE wrapper over a pointer (the program
+  // gives these types no constructor of their own).
+  static IntPtr CPtr(object proxy) {
+    var getCPtr = proxy.GetType().GetMethod("getCPtr", BindingFlags.NonPublic | BindingFlags.Static);
+    return ((HandleRef)getCPtr.Invoke(null, new[] { proxy })).Handle;
+  }
+
+  static T Opaque<T>(IntPtr p) {
+    return (T)Activator.CreateInstance(typeof(T), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { p, false }, null);
+  }
+
+  static Traits WindowTraits(int width, int height) {
+    var traits = new Traits();
+    traits.width = width;
+    traits.height = height;
+    traits.windowDecoration = true;
+    traits.doubleBuffer = true;
+    return traits;
+  }
+
+  // A realized composite viewer with one view in a window, its handlers added before realizing.
+  static CompositeViewer Realized(ViewerView view, params GUIEventHandler[] handlers) {
+    if (new CameraRef(view.getCamera()).getGraphicsContext() == null) view.setUpViewInWindow(0, 0, 320, 240);
+    foreach (var handler in handlers) view.addEventHandler(handler);
+    var viewer = new CompositeViewer();
+    viewer.setThreadingModel(ViewerBase.ThreadingModel.SingleThreaded);
+    viewer.addView(view);
+    viewer.realize();
+    viewer.frame();
+    return viewer;
+  }
+
+  static ViewerView SceneView() {
+    var view = new ViewerView();
+    view.setSceneData(new Group());
+    return view;
+  }
+
+  static uint Mask(Camera camera) {
+    return new CameraRef(camera).getNodeMask();
+  }
+
+  [Fact]
+  public void StatsAndHelpHandlersShowTheirHudOnTheirKeys() {
+    var stats = new StatsHandler();
+    var help = new HelpHandler(new ApplicationUsage());
+    var view = SceneView();
+    using var viewer = Realized(view, stats, help);
+    // 's' cycles frame rate, viewer stats, camera scene stats, viewer scene stats, then none.
+    Key(view, 's');
+    viewer.frame();
+    Assert.Equal(0xffffffffu, Mask(stats.getCamera()));
+    for (int i = 0; i < 4; ++i) { Key(view, 's'); viewer.frame(); }
+    Assert.Equal(0u, Mask(stats.getCamera()));
+    Key(view, 'h');
+    viewer.frame();
+    Assert.Equal(0xffffffffu, Mask(help.getCamera()));
+    Key(view, 'h');
+    viewer.frame();
+    Assert.Equal(0u, Mask(help.getCamera()));
   }
 }
