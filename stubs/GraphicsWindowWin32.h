@@ -101,13 +101,26 @@ protected:
     HWND  _hwnd;
     HDC   _hdc;
     HGLRC _hglrc;
+
+    /* Win32 has one desktop and no display names: the X11 stand-ins open on the display named by
+     * $DISPLAY, on the screen the traits ask for. */
+    static osg::GraphicsContext::Traits* onThisDisplay(osg::GraphicsContext::Traits* traits)
+    {
+        if (traits)
+        {
+            int screenNum = traits->screenNum;
+            traits->readDISPLAY();
+            traits->screenNum = screenNum;
+        }
+        return traits;
+    }
 };
 
 /* A pixel buffer: an X11 GLX pbuffer. */
 class PixelBufferWin32 : public osgViewer::PixelBufferX11, public osgViewer::GraphicsHandleWin32
 {
 public:
-    PixelBufferWin32(osg::GraphicsContext::Traits* traits) : PixelBufferX11(traits) {}
+    PixelBufferWin32(osg::GraphicsContext::Traits* traits) : PixelBufferX11(onThisDisplay(traits)) {}
     virtual ~PixelBufferWin32() {}
 
     virtual bool isSameKindAs(const osg::Object* object) const { return dynamic_cast<const PixelBufferWin32*>(object) != 0; }
@@ -129,7 +142,7 @@ public:
 class GraphicsWindowWin32 : public osgViewer::GraphicsWindowX11, public osgViewer::GraphicsHandleWin32
 {
 public:
-    GraphicsWindowWin32(osg::GraphicsContext::Traits* traits) : GraphicsWindowX11(traits) {}
+    GraphicsWindowWin32(osg::GraphicsContext::Traits* traits) : GraphicsWindowX11(onThisDisplay(traits)) {}
     virtual ~GraphicsWindowWin32() {}
 
     virtual bool isSameKindAs(const osg::Object* object) const { return dynamic_cast<const GraphicsWindowWin32*>(object) != 0; }
