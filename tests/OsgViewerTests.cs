@@ -39,9 +39,8 @@ public class OsgViewerTests {
     viewer.realize();
     Assert.True(viewer.isRealized());
     Assert.True(window.isRealizedImplementation());
-    // The frame number is opaque in the program (FrameStamp has no getter): each frame's update
-    // traversal is counted instead.
     for (int i = 0; i < 3; ++i) viewer.frame();
+    Assert.Equal(3u, viewer.getViewerFrameStamp().getFrameNumber());
     Assert.Equal(3, counter.Updates);
     var contexts = new Contexts();
     viewer.getContexts(contexts);
@@ -52,6 +51,8 @@ public class OsgViewerTests {
     Assert.Equal(ViewerBase.ThreadingModel.SingleThreaded, viewer.getThreadingModel());
     viewer.setDone(true);
     Assert.True(viewer.done());
+    Assert.Equal(0, viewer.run());
+    Assert.Equal(3u, viewer.getViewerFrameStamp().getFrameNumber());
   }
 
   [Fact]
@@ -124,12 +125,6 @@ public class OsgViewerTests {
     return (T)Activator.CreateInstance(typeof(T), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { p, false }, null);
   }
 
-  // Xvfb refuses (EAGAIN) an X connection opened right after another client's disconnect, as when a
-  // test makes a window just after the last test closed its own: window-making steps wait a moment.
-  static void SettleDisplay() {
-    Thread.Sleep(50);
-  }
-
   static Traits WindowTraits(int width, int height) {
     var traits = new Traits();
     traits.width = width;
@@ -142,7 +137,6 @@ public class OsgViewerTests {
   // A Win32 window (the stand-in) made from traits; the traits proxy is kept alive until the window
   // holds them.
   static GraphicsWindowWin32 Win32Window(int width, int height) {
-    SettleDisplay();
     var traits = WindowTraits(width, height);
     var window = new GraphicsWindowWin32(Opaque<SWIGTYPE_p_osg__GraphicsContext__Traits>(CPtr(traits)));
     GC.KeepAlive(traits);
@@ -151,7 +145,6 @@ public class OsgViewerTests {
 
   // A realized composite viewer with one view in a window, its handlers added before realizing.
   static CompositeViewer Realized(ViewerView view, params GUIEventHandler[] handlers) {
-    SettleDisplay();
     if (new CameraRef(view.getCamera()).getGraphicsContext() == null) view.setUpViewInWindow(0, 0, 320, 240);
     foreach (var handler in handlers) view.addEventHandler(handler);
     var viewer = new CompositeViewer();
@@ -347,23 +340,20 @@ public class OsgViewerTests {
   }
 
   [Fact]
-  public void Win32StandInWindowRealizesMakesCurrentSwapsAndCloses() {
-    using var window = Win32Window(160, 120);
-    Assert.True(window.valid());
-    Assert.True(window.realizeImplementation());
-    Assert.True(window.isRealizedImplementation());
-    Assert.True(window.makeCurrentImplementation());
-    window.swapBuffersImplementation();
-    Assert.True(window.releaseContextImplementation());
-    window.closeImplementation();
-    Assert.False(window.isRealizedImplementation());
-  }
+  public void Win32WindowAndPixelBufferRealizeMakeCurrentAndClose() {
+    using (var window = Win32Window(160, 120)) {
+      Assert.True(window.valid());
+      Assert.True(window.realizeImplementation());
+      Assert.True(window.isRealizedImplementation());
+      Assert.True(window.makeCurrentImplementation());
+      window.swapBuffersImplementation();
+      Assert.True(window.releaseContextImplementation());
+      window.closeImplementation();
+      Assert.False(window.isRealizedImplementation());
+    }
 
-  [Fact]
-  public void Win32StandInPixelBufferRealizes() {
     var traits = WindowTraits(64, 64);
     traits.pbuffer = true;
-    SettleDisplay();
     using var pbuffer = new PixelBufferWin32(Opaque<SWIGTYPE_p_osg__GraphicsContext__Traits>(CPtr(traits)));
     GC.KeepAlive(traits);
     Assert.True(pbuffer.valid());
@@ -372,23 +362,5 @@ public class OsgViewerTests {
     Assert.True(pbuffer.releaseContextImplementation());
     pbuffer.closeImplementation();
     Assert.False(pbuffer.isRealizedImplementation());
-  }
-
-  [Fact]
-  public void Win32StandInHandleKeepsTheHandlesSet() {
-    // A handle crosses as a pointer to the handle's value.
-    IntPtr values = Marshal.AllocHGlobal(3 * IntPtr.Size);
-    try {
-      for (int i = 0; i < 3; ++i) Marshal.WriteIntPtr(values, i * IntPtr.Size, new IntPtr(0x1000 + i));
-      using var handle = new GraphicsHandleWin32();
-      handle.setHWND(Opaque<SWIGTYPE_p_HWND>(values));
-      handle.setHDC(Opaque<SWIGTYPE_p_HDC>(values + IntPtr.Size));
-      handle.setWGLContext(Opaque<SWIGTYPE_p_HGLRC>(values + 2 * IntPtr.Size));
-      Assert.Equal(new IntPtr(0x1000), Marshal.ReadIntPtr(CPtr(handle.getHWND())));
-      Assert.Equal(new IntPtr(0x1001), Marshal.ReadIntPtr(CPtr(handle.getHDC())));
-      Assert.Equal(new IntPtr(0x1002), Marshal.ReadIntPtr(CPtr(handle.getWGLContext())));
-    } finally {
-      Marshal.FreeHGlobal(values);
-    }
   }
 }

@@ -503,6 +503,9 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_new_FrameStamp__SWIG_0")]
   public static extern IntPtr new_FrameStamp__SWIG_0();
 
+  [DllImport("osg", EntryPoint="CSharp_FrameStamp_getFrameNumber")]
+  public static extern uint FrameStamp_getFrameNumber(HandleRef jarg1);
+
   [DllImport("osg", EntryPoint="CSharp_delete_FrameStamp")]
   public static extern void delete_FrameStamp(HandleRef jarg1);
 

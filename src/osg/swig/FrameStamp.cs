@@ -30,6 +30,11 @@ public class FrameStamp : Referenced {
 
   public FrameStamp() : this(osgPINVOKE.new_FrameStamp__SWIG_0(), true) {
   }
+
+  public uint getFrameNumber() {
+    uint ret = osgPINVOKE.FrameStamp_getFrameNumber(swigCPtr);
+    return ret;
+  }
 }
 
 }
