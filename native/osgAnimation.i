@@ -66,6 +66,17 @@
   void push_back(const osgAnimation::TemplateKeyframe<osg::Quat>& keyframe) { $self->push_back(keyframe); }
 }
 %template(QuatKeyframeContainer) osgAnimation::TemplateKeyframeContainer<osg::Quat>;
+/* The vector and matrix samplers hand out their key containers as opaque pointers; the containers
+ * are declared here under names of their own, so that keys can be added to them likewise. */
+%define KEYFRAME_CONTAINER(NAME, TYPE)
+%extend osgAnimation::TemplateKeyframeContainer<TYPE> {
+  void push_back(const osgAnimation::TemplateKeyframe<TYPE>& keyframe) { $self->push_back(keyframe); }
+}
+%template(NAME) osgAnimation::TemplateKeyframeContainer<TYPE>;
+%enddef
+KEYFRAME_CONTAINER(Vec3KeyframeContainer, osg::Vec3f)
+KEYFRAME_CONTAINER(Vec4KeyframeContainer, osg::Vec4f)
+KEYFRAME_CONTAINER(MatrixKeyframeContainer, osg::Matrixf)
 
 /* ------------------------------------------------------------------ interpolators */
 %include "osgAnimation/Interpolator"
@@ -128,6 +139,17 @@ namespace osgAnimation { using osg::Object; }
 /* A motion over one easing curve (3.6.5's MathMotionTemplate typedefs), and the float holder that
  * the curves' getValueAt(t, result) write into. */
 %template(InQuadMotion) osgAnimation::MathMotionTemplate<osgAnimation::InQuadFunction>;
+/* CompositeMotion's list of motions (3.6.5's CompositeMotion::MotionList, which the proxy hands out
+ * as an opaque pointer), declared to SWIG as a class of its own, so that motions can be added to it. */
+%{
+namespace osgAnimation { typedef CompositeMotion::MotionList MotionList; }
+%}
+%nodefaultctor osgAnimation::MotionList;
+%nodefaultdtor osgAnimation::MotionList;
+namespace osgAnimation { class MotionList {}; }
+%extend osgAnimation::MotionList {
+  void push_back(osgAnimation::Motion* motion) { $self->push_back(motion); }
+}
 %include "cpointer.i"
 %pointer_class(float, floatp);
 
@@ -173,6 +195,15 @@ namespace osgAnimation {
     void computePerVertexInfluenceList(std::vector<BoneWeightList>& perVertexInfluenceList, unsigned int numvert) const;
     void removeUnexpressedBones(Skeleton& skel) const;
   };
+}
+/* A bone's weight on one vertex: in 3.6.5, (*map)[boneName].push_back(VertexIndexWeight(index, weight)),
+ * the influence named after its bone. */
+%extend osgAnimation::VertexInfluenceMap {
+  void addVertexIndexWeight(const std::string& boneName, unsigned int index, float weight) {
+    osgAnimation::VertexInfluence& influence = (*$self)[boneName];
+    influence.setName(boneName);
+    influence.push_back(osgAnimation::VertexIndexWeight(index, weight));
+  }
 }
 
 /* OSG 3.0/3.2's VertexInfluenceSet: a geometry's bone influences, listed per bone and per vertex.

@@ -1,8 +1,26 @@
 using System;
+using System.Reflection;
+using System.Runtime.InteropServices;
 using osg;
 using Xunit;
 
 public class OsgAnimationTests {
+  // The native pointer of a proxy (its internal getCPtr).
+  static IntPtr Ptr(object proxy) {
+    var getCPtr = proxy.GetType().GetMethod("getCPtr", BindingFlags.NonPublic | BindingFlags.Static, null, new[] { proxy.GetType() }, null);
+    return ((HandleRef)getCPtr.Invoke(null, new[] { proxy })).Handle;
+  }
+
+  // A proxy of type T over a native pointer, through T's internal (IntPtr, bool) constructor, not owning:
+  // how a test reaches what the program hands out as an opaque SWIGTYPE pointer.
+  static T Wrap<T>(IntPtr ptr) {
+    return (T)Activator.CreateInstance(typeof(T), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { ptr, false }, null);
+  }
+
+  static T As<T>(object proxy) {
+    return Wrap<T>(Ptr(proxy));
+  }
+
   delegate void Curve(float t, SWIGTYPE_p_float result);
 
   static float At(Curve curve, float t) {
@@ -51,6 +69,16 @@ public class OsgAnimationTests {
     looping.update(3f);
     Assert.Equal(1f, looping.getTime(), 5);
     Assert.Equal(11f, looping.getValue(), 4);
+
+    // Two seconds made of two InQuad motions of one second each, from 0 to 1 and from 1 to 2.
+    var composite = new CompositeMotion(0f, 2f, 1f, Motion.TimeBehaviour.CLAMP);
+    var motions = As<MotionList>(composite.getMotionList());
+    motions.push_back(new InQuadMotion(0f, 1f, 1f, Motion.TimeBehaviour.CLAMP));
+    motions.push_back(new InQuadMotion(1f, 1f, 1f, Motion.TimeBehaviour.CLAMP));
+    Assert.Equal(0.25f, composite.getValueAt(0.5f), 4);
+    Assert.Equal(1.25f, composite.getValueAt(1.5f), 4);
+    composite.update(1.5f);
+    Assert.Equal(1.25f, composite.getValue(), 4);
   }
 
   static Quat RotZ(double degrees) {
@@ -106,5 +134,139 @@ public class OsgAnimationTests {
 
     // A target of another value type is refused.
     Assert.False(channel.setTarget(new Target()));
+  }
+
+  // A Matrixf is 16 floats, row by row; the program's Matrixf has no members to set or read them.
+  static Matrixf TranslationF(float x, float y, float z) {
+    var m = new Matrixf();
+    Marshal.Copy(new float[] { 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, x, y, z, 1 }, 0, Ptr(m), 16);
+    return m;
+  }
+
+  static float[] Floats(Matrixf m) {
+    var f = new float[16];
+    Marshal.Copy(Ptr(m), f, 0, 16);
+    return f;
+  }
+
+  [Fact]
+  public void VectorAndMatrixSamplersInterpolateLinearlyAndClamp() {
+    var sampler = new Vec3LinearSampler();
+    var keys = As<Vec3KeyframeContainer>(sampler.getOrCreateKeyframeContainer());
+    keys.push_back(new Vec3Keyframe(0, new Vec3f(0, 0, 0)));
+    keys.push_back(new Vec3Keyframe(1, new Vec3f(2, 0, 0)));
+    Assert.Equal(0.0, sampler.getStartTime());
+    Assert.Equal(1.0, sampler.getEndTime());
+    var v = new Vec3f();
+    var result = As<SWIGTYPE_p_osgAnimation__TemplateLinearInterpolatorT_osg__Vec3f_osg__Vec3f_t__UsingType>(v);
+    sampler.getValueAt(0.5, result);
+    Assert.Equal(1f, v.x(), 5);
+    sampler.getValueAt(-1, result);
+    Assert.Equal(0f, v.x(), 5);
+    sampler.getValueAt(3, result);
+    Assert.Equal(2f, v.x(), 5);
+
+    var sampler4 = new Vec4LinearSampler();
+    var keys4 = As<Vec4KeyframeContainer>(sampler4.getOrCreateKeyframeContainer());
+    keys4.push_back(new Vec4Keyframe(0, new Vec4f(0, 0, 0, 1)));
+    keys4.push_back(new Vec4Keyframe(2, new Vec4f(4, 2, 0, 1)));
+    var v4 = new Vec4f();
+    sampler4.getValueAt(0.5, As<SWIGTYPE_p_osgAnimation__TemplateLinearInterpolatorT_osg__Vec4f_osg__Vec4f_t__UsingType>(v4));
+    Assert.Equal(1f, v4.x(), 5);
+    Assert.Equal(0.5f, v4.y(), 5);
+    Assert.Equal(1f, v4.w(), 5);
+    Assert.Equal(2.0, sampler4.getEndTime());
+
+    var samplerM = new MatrixLinearSampler();
+    var keysM = As<MatrixKeyframeContainer>(samplerM.getOrCreateKeyframeContainer());
+    keysM.push_back(new MatrixKeyframe(0, TranslationF(0, 0, 0)));
+    keysM.push_back(new MatrixKeyframe(1, TranslationF(2, 4, 0)));
+    var m = new Matrixf();
+    var resultM = As<SWIGTYPE_p_osgAnimation__TemplateLinearInterpolatorT_osg__Matrixf_osg__Matrixf_t__UsingType>(m);
+    samplerM.getValueAt(0.25, resultM);
+    Assert.Equal(new float[] { 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, 0.5f, 1, 0, 1 }, Floats(m));
+    samplerM.getValueAt(2, resultM);
+    Assert.Equal(new float[] { 1, 0, 0, 0, 0, 1, 0, 0, 0, 0, 1, 0, 2, 4, 0, 1 }, Floats(m));
+  }
+
+  static void AssertTrans(double x, double y, double z, Matrixd m) {
+    var t = m.getTrans();
+    Assert.Equal(x, t.x(), 5);
+    Assert.Equal(y, t.y(), 5);
+    Assert.Equal(z, t.z(), 5);
+  }
+
+  [Fact]
+  public void SkeletonUpdateComputesBoneMatricesAndBoneMapFindsBones() {
+    var skeleton = new Skeleton();
+    skeleton.setDefaultUpdateCallback();
+    var root = new Bone("root");
+    var child = new Bone("child");
+    new GroupRef(skeleton).addChild(root);
+    new GroupRef(root).addChild(child);
+    root.setMatrixInSkeletonSpace(Matrixd.translate(1, 2, 3));
+    root.setInvBindMatrixInSkeletonSpace(Matrixd.translate(-1, -2, -3));
+    child.setMatrixInSkeletonSpace(Matrixd.translate(9, 9, 9));
+    child.setDefaultUpdateCallback();
+
+    // The child's UpdateBone sets its matrix from its stacked transforms (none: identity) and its
+    // matrix in skeleton space from that and its parent's; the root, without a callback, keeps its own.
+    skeleton.accept(new UpdateVisitor());
+    Assert.Equal("root", child.getBoneParent().getName());
+    Assert.Null(root.getBoneParent());
+    AssertTrans(0, 0, 0, child.getMatrixInBoneSpace());
+    AssertTrans(1, 2, 3, child.getMatrixInSkeletonSpace());
+    AssertTrans(1, 2, 3, root.getMatrixInSkeletonSpace());
+    AssertTrans(-1, -2, -3, root.getInvBindMatrixInSkeletonSpace());
+
+    // The map holds osg::ref_ptr<Bone>s, which the program hands out as opaque pointers: one is
+    // built over a Bone* (a ref_ptr is that pointer); the map takes its own reference.
+    var bones = new BoneMap();
+    foreach (var bone in new[] { root, child }) {
+      IntPtr refPtr = Marshal.AllocHGlobal(IntPtr.Size);
+      Marshal.WriteIntPtr(refPtr, Ptr(bone));
+      bones.Add(bone.getName(), Wrap<SWIGTYPE_p_osg__ref_ptrT_osgAnimation__Bone_t>(refPtr));
+      Marshal.FreeHGlobal(refPtr);
+    }
+    SWIGTYPE_p_osg__ref_ptrT_osgAnimation__Bone_t found;
+    Assert.True(bones.TryGetValue("child", out found));
+    Assert.Equal("child", Wrap<Bone>(Marshal.ReadIntPtr(Ptr(found))).getName());
+    Assert.Equal(Ptr(root), Marshal.ReadIntPtr(Ptr(bones["root"])));
+    Assert.False(bones.TryGetValue("hand", out found));
+  }
+
+  [Fact]
+  public void SoftwareRigMovesItsVerticesWithItsBone() {
+    var skeleton = new Skeleton();
+    var arm = new Bone("arm");
+    new GroupRef(skeleton).addChild(arm);
+    arm.setInvBindMatrixInSkeletonSpace(new Matrixd());
+    arm.setMatrixInSkeletonSpace(new Matrixd());
+
+    var vertices = new Vec3Array();
+    vertices.push_back(new Vec3f(0, 0, 0));
+    vertices.push_back(new Vec3f(1, 0, 0));
+    var source = new Geometry();
+    source.setVertexArray(vertices);
+    var influences = new VertexInfluenceMap();
+    influences.addVertexIndexWeight("arm", 0, 1f);
+    influences.addVertexIndexWeight("arm", 1, 1f);
+
+    var rig = new RigGeometry();
+    rig.setSourceGeometry(source);
+    rig.setInfluenceMap(influences);
+    rig.setSkeleton(skeleton);
+    rig.setNeedToComputeMatrix(false);
+    rig.update();   // the first update binds the rig to its bones
+    arm.setMatrixInSkeletonSpace(Matrixd.translate(0, 1, 0));
+    rig.update();
+
+    var moved = As<Vec3Array>(rig.getVertexArray()).asVector();
+    Assert.Equal(2, moved.Count);
+    Assert.Equal(1f, moved[0].y(), 5);
+    Assert.Equal(1f, moved[1].x(), 5);
+    Assert.Equal(1f, moved[1].y(), 5);
+    var unmoved = As<Vec3Array>(source.getVertexArray()).asVector();
+    Assert.Equal(0f, unmoved[1].y(), 5);
   }
 }

@@ -1144,6 +1144,39 @@ internal partial class osgAnimationPINVOKE {
 
   [DllImport("osgAnimation", EntryPoint="CSharp_new_floatp")]
   public static extern IntPtr new_floatp();
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_Vec3KeyframeContainer_SWIGUpcast")]
+  public static extern IntPtr Vec3KeyframeContainer_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_delete_Vec3KeyframeContainer")]
+  public static extern void delete_Vec3KeyframeContainer(HandleRef jarg1);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_Vec3KeyframeContainer_push_back")]
+  public static extern void Vec3KeyframeContainer_push_back(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_Vec4KeyframeContainer_SWIGUpcast")]
+  public static extern IntPtr Vec4KeyframeContainer_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_delete_Vec4KeyframeContainer")]
+  public static extern void delete_Vec4KeyframeContainer(HandleRef jarg1);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_Vec4KeyframeContainer_push_back")]
+  public static extern void Vec4KeyframeContainer_push_back(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_MatrixKeyframeContainer_SWIGUpcast")]
+  public static extern IntPtr MatrixKeyframeContainer_SWIGUpcast(IntPtr jarg1);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_delete_MatrixKeyframeContainer")]
+  public static extern void delete_MatrixKeyframeContainer(HandleRef jarg1);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_MatrixKeyframeContainer_push_back")]
+  public static extern void MatrixKeyframeContainer_push_back(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_MotionList_push_back")]
+  public static extern void MotionList_push_back(HandleRef jarg1, HandleRef jarg2);
+
+  [DllImport("osgAnimation", EntryPoint="CSharp_VertexInfluenceMap_addVertexIndexWeight")]
+  public static extern void VertexInfluenceMap_addVertexIndexWeight(HandleRef jarg1, string jarg2, uint jarg3, float jarg4);
 }
 
 }

@@ -30,6 +30,11 @@ public class VertexInfluenceMap : Object {
 
   public VertexInfluenceMap() : this(osgAnimationPINVOKE.new_VertexInfluenceMap__SWIG_0(), true) {
   }
+
+  public void addVertexIndexWeight(string boneName, uint index, float weight) {
+    osgAnimationPINVOKE.VertexInfluenceMap_addVertexIndexWeight(swigCPtr, boneName, index, weight);
+    if (osgAnimationPINVOKE.SWIGPendingException.Pending) throw osgAnimationPINVOKE.SWIGPendingException.Retrieve();
+  }
 }
 
 }
