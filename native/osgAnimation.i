@@ -139,6 +139,8 @@ namespace osgAnimation { using osg::Object; }
 /* A motion over one easing curve (3.6.5's MathMotionTemplate typedefs), and the float holder that
  * the curves' getValueAt(t, result) write into. */
 %template(InQuadMotion) osgAnimation::MathMotionTemplate<osgAnimation::InQuadFunction>;
+%include "cpointer.i"
+%pointer_class(float, floatp);
 /* CompositeMotion's list of motions (3.6.5's CompositeMotion::MotionList, which the proxy hands out
  * as an opaque pointer), declared to SWIG as a class of its own, so that motions can be added to it. */
 %{
@@ -150,8 +152,6 @@ namespace osgAnimation { class MotionList {}; }
 %extend osgAnimation::MotionList {
   void push_back(osgAnimation::Motion* motion) { $self->push_back(motion); }
 }
-%include "cpointer.i"
-%pointer_class(float, floatp);
 
 /* ------------------------------------------------------------------ packed vectors */
 %include "osgAnimation/Vec3Packed"

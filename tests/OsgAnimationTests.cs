@@ -233,6 +233,7 @@ public class OsgAnimationTests {
     Assert.Equal("child", Wrap<Bone>(Marshal.ReadIntPtr(Ptr(found))).getName());
     Assert.Equal(Ptr(root), Marshal.ReadIntPtr(Ptr(bones["root"])));
     Assert.False(bones.TryGetValue("hand", out found));
+    GC.KeepAlive(skeleton);
   }
 
   [Fact]
@@ -257,7 +258,7 @@ public class OsgAnimationTests {
     rig.setInfluenceMap(influences);
     rig.setSkeleton(skeleton);
     rig.setNeedToComputeMatrix(false);
-    rig.update();   // the first update binds the rig to its bones
+    rig.update();   // its RigTransformSoftware (3.6.5's default) binds to the bones on the first update
     arm.setMatrixInSkeletonSpace(Matrixd.translate(0, 1, 0));
     rig.update();
 
@@ -268,5 +269,7 @@ public class OsgAnimationTests {
     Assert.Equal(1f, moved[1].y(), 5);
     var unmoved = As<Vec3Array>(source.getVertexArray()).asVector();
     Assert.Equal(0f, unmoved[1].y(), 5);
+    GC.KeepAlive(rig);        // the vectors read above are views of its arrays
+    GC.KeepAlive(skeleton);   // the rig only observes it
   }
 }
