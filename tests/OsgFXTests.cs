@@ -77,7 +77,15 @@ public class OsgFXTests {
     var registry = Registry.instance();
     Assert.NotNull(registry);
     Assert.NotNull(Registry.instance());
+    // The map keeps each effect it is given under the effect's name: a second Cartoon takes the
+    // first one's place, and the registry's reference to the first goes.
+    var cartoon = new Cartoon();
+    var first = new NodeRef(cartoon);
+    int unregistered = first.referenceCount();
+    registry.registerEffect(cartoon);
+    Assert.Equal(unregistered + 1, first.referenceCount());
     registry.registerEffect(new Cartoon());
+    Assert.Equal(unregistered, first.referenceCount());
     Assert.NotNull(registry.getEffectMap());
     registry.registerEffect(null);
     Assert.NotNull(registry.getEffectMap());
