@@ -78,14 +78,25 @@ public class OsgViewerTests {
 
   [Fact]
   public void EmbeddedViewerGivesAWindowWithoutANativeOne() {
-    var viewer = new Viewer();
+    using var viewer = new Viewer();
     viewer.setSceneData(new Group());
+    viewer.setThreadingModel(ViewerBase.ThreadingModel.SingleThreaded);
     var window = viewer.setUpViewerAsEmbeddedInWindow(0, 0, 320, 240);
     Assert.NotNull(window);
     Assert.True(window.valid());
     var windows = new Windows();
     viewer.getWindows(windows);
     Assert.Equal(1, windows.Count);
+    // The embedded window draws into the GL context its host has made current.
+    using var host = Win32Window(64, 64);
+    Assert.True(host.realizeImplementation());
+    Assert.True(host.makeCurrentImplementation());
+    viewer.realize();
+    viewer.frame();
+    viewer.frame();
+    Assert.Equal(2u, viewer.getViewerFrameStamp().getFrameNumber());
+    Assert.True(host.releaseContextImplementation());
+    host.closeImplementation();
   }
 
   static void Key(ViewerView view, int key) {
