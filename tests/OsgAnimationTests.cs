@@ -1,26 +1,10 @@
 using System;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using osg;
 using Xunit;
+using static Opaque;
 
 public class OsgAnimationTests {
-  // The native pointer of a proxy (its internal getCPtr).
-  static IntPtr Ptr(object proxy) {
-    var getCPtr = proxy.GetType().GetMethod("getCPtr", BindingFlags.NonPublic | BindingFlags.Static, null, new[] { proxy.GetType() }, null);
-    return ((HandleRef)getCPtr.Invoke(null, new[] { proxy })).Handle;
-  }
-
-  // A proxy of type T over a native pointer, through T's internal (IntPtr, bool) constructor, not owning:
-  // how a test reaches what the program hands out as an opaque SWIGTYPE pointer.
-  static T Wrap<T>(IntPtr ptr) {
-    return (T)Activator.CreateInstance(typeof(T), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { ptr, false }, null);
-  }
-
-  static T As<T>(object proxy) {
-    return Wrap<T>(Ptr(proxy));
-  }
-
   delegate void Curve(float t, SWIGTYPE_p_float result);
 
   static float At(Curve curve, float t) {

@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using osg;
 using Xunit;
+using static Opaque;
 
 public class OsgCoreTests {
   const uint GL_RGBA = 0x1908, GL_UNSIGNED_BYTE = 0x1401;
@@ -189,7 +190,7 @@ public class OsgCoreTests {
       screen.setUndefinedScreenDetailsToDefaultScreen();
       IntPtr width = Marshal.AllocHGlobal(4), height = Marshal.AllocHGlobal(4);
       try {
-        wsi.getScreenResolution(screen, UIntPointer(width), UIntPointer(height));
+        wsi.getScreenResolution(screen, Wrap<SWIGTYPE_p_unsigned_int>(width), Wrap<SWIGTYPE_p_unsigned_int>(height));
         Assert.Equal(1024, Marshal.ReadInt32(width));
         Assert.Equal(768, Marshal.ReadInt32(height));
       } finally {
@@ -197,11 +198,6 @@ public class OsgCoreTests {
         Marshal.FreeHGlobal(height);
       }
     }
-  }
-
-  static SWIGTYPE_p_unsigned_int UIntPointer(IntPtr p) {
-    return (SWIGTYPE_p_unsigned_int)Activator.CreateInstance(typeof(SWIGTYPE_p_unsigned_int),
-      System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance, null, new object[] { p, false }, null);
   }
 
   [Fact]

@@ -1,9 +1,9 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using osg;
 using Xunit;
+using static Opaque;
 
 public class OsgDBTests : IDisposable {
   readonly string dir = Path.Combine(Path.GetTempPath(), "osgdbtests-" + Guid.NewGuid().ToString("N"));
@@ -27,13 +27,6 @@ public class OsgDBTests : IDisposable {
     inner.addChild(geode.get());
     root.addChild(inner.get());
     return root;
-  }
-
-  // An image's pixel bytes, as a user reaches them through the opaque data pointer.
-  static IntPtr Pixels(ImageRef image) {
-    var p = image.getDataPointer();
-    var getCPtr = p.GetType().GetMethod("getCPtr", BindingFlags.NonPublic | BindingFlags.Static);
-    return ((HandleRef)getCPtr.Invoke(null, new object[] { p })).Handle;
   }
 
   [Fact]
@@ -96,10 +89,6 @@ public class OsgDBTests : IDisposable {
     Assert.False(osgDB.readRefNodeFile("paths.osgt").valid());
   }
 
-  // An opaque pointer wrapper of the program over native memory the test allocates.
-  static T Opaque<T>(IntPtr p) => (T)Activator.CreateInstance(typeof(T),
-    BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { p, false }, null);
-
   [Fact]
   public void ReadNodeFilesJoinsTheFilesOfACommandLineOrADirectory() {
     Directory.CreateDirectory(P("two"));
@@ -117,7 +106,7 @@ public class OsgDBTests : IDisposable {
         Marshal.WriteIntPtr(argv, i * IntPtr.Size, strings[i]);
       }
       Marshal.WriteIntPtr(argv, args.Length * IntPtr.Size, IntPtr.Zero);
-      using (var parser = new ArgumentParser(Opaque<SWIGTYPE_p_int>(argc), Opaque<SWIGTYPE_p_p_char>(argv))) {
+      using (var parser = new ArgumentParser(Wrap<SWIGTYPE_p_int>(argc), Wrap<SWIGTYPE_p_p_char>(argv))) {
         var read = new GroupRef(new NodeRef(osgDB.readNodeFiles(parser)).asGroup());
         Assert.Equal(2u, read.getNumChildren());
         Assert.Equal("first", new NodeRef(read.getChild(0)).getName());

@@ -1,9 +1,9 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using osg;
 using Xunit;
+using static Opaque;
 
 public class OsgSimTests {
   // A flat square terrain, 20 x 20 at height 5, written as an OBJ file (the OBJ reader turns
@@ -68,14 +68,6 @@ public class OsgSimTests {
     Assert.Equal(10.0, blink.getSequenceGroup().getBaseTime(), 6);
   }
 
-  // A sector as the light point takes it: the opaque Sector pointer over the sector's own.
-  static SWIGTYPE_p_Sector AsSector(Sector sector) {
-    var handle = (HandleRef)typeof(Sector).GetMethod("getCPtr", BindingFlags.NonPublic | BindingFlags.Static)
-      .Invoke(null, new object[] { sector });
-    return (SWIGTYPE_p_Sector)Activator.CreateInstance(typeof(SWIGTYPE_p_Sector),
-      BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { handle.Handle, false }, null);
-  }
-
   [Fact]
   public void EachSectorLightsItsPointOnlyFromWithin() {
     const float Fade = 0.05f;
@@ -105,10 +97,7 @@ public class OsgSimTests {
       camera.setViewMatrixAsLookAt(eye, new Vec3d(0, 0, 0), new Vec3d(0, 0, 1));
       viewer.frame();
       var pixels = new byte[image.getTotalDataSize()];
-      var data = image.getDataPointer();
-      var handle = (HandleRef)data.GetType().GetMethod("getCPtr", BindingFlags.NonPublic | BindingFlags.Static)
-        .Invoke(null, new object[] { data });
-      Marshal.Copy(handle.Handle, pixels, 0, pixels.Length);
+      Marshal.Copy(Pixels(image), pixels, 0, pixels.Length);
       byte max = 0;
       foreach (var b in pixels) max = Math.Max(max, b);
       return max;
@@ -116,7 +105,7 @@ public class OsgSimTests {
 
     foreach (var (sector, inside, outside) in cases) {
       var node = new LightPointNode();
-      node.addLightPoint(new LightPoint(true, new Vec3f(0, 0, 0), new Vec4f(1, 1, 1, 1), 1.0f, 0.5f, AsSector(sector)));
+      node.addLightPoint(new LightPoint(true, new Vec3f(0, 0, 0), new Vec4f(1, 1, 1, 1), 1.0f, 0.5f, As<SWIGTYPE_p_Sector>(sector)));
       view.setSceneData(node);
       Assert.True(Brightest(inside) > 100, sector.className() + " seen from within");
       Assert.Equal(0, Brightest(outside));

@@ -1,9 +1,9 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using osg;
 using Xunit;
+using static Opaque;
 
 public class OsgUtilTests {
   const uint TRIANGLES = 4, TRIANGLE_STRIP = 5, TRIANGLE_FAN = 6, QUADS = 7, POLYGON = 9, LINE_LOOP = 2;
@@ -230,7 +230,7 @@ public class OsgUtilTests {
     var group = new GroupRef(ReadBack(f => File.WriteAllText(f, LODs)).asGroup());
     Assert.Equal(2u, group.getNumChildren());
     var combine = new CombineLODsVisitor();
-    for (uint i = 0; i < 2; i++) combine.apply(AsLOD(group.getChild(i)));
+    for (uint i = 0; i < 2; i++) combine.apply(As<SWIGTYPE_p_osg__LOD>(group.getChild(i)));
     combine.combineLODs();
     Assert.Equal(1u, group.getNumChildren());
     var lod = new NodeRef(group.getChild(0));
@@ -278,14 +278,6 @@ osg::Group {
   }
 }
 ";
-
-  // The program holds LODs only as opaque pointers: one over the node's own pointer.
-  static SWIGTYPE_p_osg__LOD AsLOD(Node node) {
-    var getCPtr = typeof(Node).GetMethod("getCPtr", BindingFlags.NonPublic | BindingFlags.Static);
-    var ptr = ((HandleRef)getCPtr.Invoke(null, new object[] { node })).Handle;
-    return (SWIGTYPE_p_osg__LOD)Activator.CreateInstance(typeof(SWIGTYPE_p_osg__LOD),
-      BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { ptr, false }, null);
-  }
 
   static int CountLeaves(Node n) {
     var r = new NodeRef(n);
@@ -641,11 +633,5 @@ public class OsgUtilDrawTests {
     // RGBA rows from the bottom: the corner shows the clear colour, the middle the box.
     Assert.Equal(255, Marshal.ReadByte(Pixels(image), 0));
     Assert.True(Marshal.ReadByte(Pixels(image), (32 * 64 + 32) * 4) < 128);
-  }
-
-  static IntPtr Pixels(ImageRef image) {
-    var p = image.getDataPointer();
-    var getCPtr = p.GetType().GetMethod("getCPtr", BindingFlags.NonPublic | BindingFlags.Static);
-    return ((HandleRef)getCPtr.Invoke(null, new object[] { p })).Handle;
   }
 }

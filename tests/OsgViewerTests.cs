@@ -1,10 +1,10 @@
 using System;
 using System.IO;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Threading;
 using osg;
 using Xunit;
+using static Opaque;
 
 public class OsgViewerTests {
   class UpdateCounter : UpdateCallback {
@@ -125,17 +125,6 @@ public class OsgViewerTests {
     Assert.Equal(scale, camera.getLODScale(), 3);
   }
 
-  // The native pointer behind a proxy, and an opaque SWIGTYPE wrapper over a pointer (the program
-  // gives these types no constructor of their own).
-  static IntPtr CPtr(object proxy) {
-    var getCPtr = proxy.GetType().GetMethod("getCPtr", BindingFlags.NonPublic | BindingFlags.Static);
-    return ((HandleRef)getCPtr.Invoke(null, new[] { proxy })).Handle;
-  }
-
-  static T Opaque<T>(IntPtr p) {
-    return (T)Activator.CreateInstance(typeof(T), BindingFlags.NonPublic | BindingFlags.Instance, null, new object[] { p, false }, null);
-  }
-
   static Traits WindowTraits(int width, int height) {
     var traits = new Traits();
     traits.width = width;
@@ -149,7 +138,7 @@ public class OsgViewerTests {
   // holds them.
   static GraphicsWindowWin32 Win32Window(int width, int height) {
     var traits = WindowTraits(width, height);
-    var window = new GraphicsWindowWin32(Opaque<SWIGTYPE_p_osg__GraphicsContext__Traits>(CPtr(traits)));
+    var window = new GraphicsWindowWin32(Wrap<SWIGTYPE_p_osg__GraphicsContext__Traits>(Ptr(traits)));
     GC.KeepAlive(traits);
     return window;
   }
@@ -200,8 +189,8 @@ public class OsgViewerTests {
   static int[] Rectangle(GraphicsWindow window) {
     IntPtr ints = Marshal.AllocHGlobal(4 * sizeof(int));
     try {
-      window.getWindowRectangle(Opaque<SWIGTYPE_p_int>(ints), Opaque<SWIGTYPE_p_int>(ints + 4),
-                                Opaque<SWIGTYPE_p_int>(ints + 8), Opaque<SWIGTYPE_p_int>(ints + 12));
+      window.getWindowRectangle(Wrap<SWIGTYPE_p_int>(ints), Wrap<SWIGTYPE_p_int>(ints + 4),
+                                Wrap<SWIGTYPE_p_int>(ints + 8), Wrap<SWIGTYPE_p_int>(ints + 12));
       var r = new int[4];
       Marshal.Copy(ints, r, 0, 4);
       return r;
@@ -338,7 +327,7 @@ public class OsgViewerTests {
     using var viewer = Realized(view);
     // The hits are opaque in the program: an intersector's own list receives them.
     var hits = new LineSegmentIntersector(new Vec3d(0, 0, 0), new Vec3d(0, 0, 1));
-    var list = Opaque<SWIGTYPE_p_osgUtil__LineSegmentIntersector__Intersections>(CPtr(hits.getIntersections()));
+    var list = Wrap<SWIGTYPE_p_osgUtil__LineSegmentIntersector__Intersections>(Ptr(hits.getIntersections()));
     // The pointer moving in the window gives the view its window's coordinates.
     var windows = new Windows();
     viewer.getWindows(windows);
@@ -365,7 +354,7 @@ public class OsgViewerTests {
 
     var traits = WindowTraits(64, 64);
     traits.pbuffer = true;
-    using var pbuffer = new PixelBufferWin32(Opaque<SWIGTYPE_p_osg__GraphicsContext__Traits>(CPtr(traits)));
+    using var pbuffer = new PixelBufferWin32(Wrap<SWIGTYPE_p_osg__GraphicsContext__Traits>(Ptr(traits)));
     GC.KeepAlive(traits);
     Assert.True(pbuffer.valid());
     Assert.True(pbuffer.realizeImplementation());
