@@ -202,14 +202,10 @@ public class OsgCoreTests {
 
   [Fact]
   public void GraphicsThreadOfAViewerWindowRunsOneOperationPerRunAndKeepsOnlyKeptOnes() {
-    // The context is a viewer's window under the X display (the program's Traits name no display).
+    // The context is a viewer's window under the X display.
     var view = new ViewerView();
     view.setSceneData(new Group());
-    view.setUpViewInWindow(0, 0, 64, 64);
-    using var viewer = new CompositeViewer();
-    viewer.setThreadingModel(ViewerBase.ThreadingModel.SingleThreaded);
-    viewer.addView(view);
-    viewer.realize();
+    using var viewer = WindowedViewer.Realized(view, 64, 64);
     var contexts = new Contexts();
     viewer.getContexts(contexts);
     var gc = contexts[0];

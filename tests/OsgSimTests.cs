@@ -82,15 +82,12 @@ public class OsgSimTests {
     const int Size = 64;
     var image = new ImageRef(new Image());
     image.allocateImage(Size, Size, 1, 0x1907 /* GL_RGB */, 0x1401 /* GL_UNSIGNED_BYTE */);
-    using var viewer = new CompositeViewer();
     var view = new ViewerView();
     view.setUpViewInWindow(0, 0, Size, Size);
-    viewer.addView(view);
-    viewer.setThreadingModel(ViewerBase.ThreadingModel.SingleThreaded);
     var camera = new CameraRef(view.getCamera());
     camera.setClearColor(new Vec4f(0, 0, 0, 1));
     camera.attach(Camera.BufferComponent.COLOR_BUFFER, image.get());
-    viewer.realize();
+    using var viewer = WindowedViewer.Realized(view, Size, Size);
 
     // the brightest byte of the window's pixels, seen from the eye towards the light at the origin
     byte Brightest(Vec3d eye) {

@@ -597,14 +597,8 @@ public class AloneInAGLContext { }
 public class OsgUtilDrawTests {
   [Fact]
   public void SceneViewDrawsTheBoxInAGLContext() {
-    // A 64x64 window of the X display, set up by a view (the program's Traits carry no display
-    // number, so a context made from them alone would look for display :0).
-    var window = new ViewerView();
-    window.setUpViewInWindow(0, 0, 64, 64);
-    using var viewer = new CompositeViewer();
-    viewer.setThreadingModel(ViewerBase.ThreadingModel.SingleThreaded);
-    viewer.addView(window);
-    viewer.realize();
+    // A 64x64 window of the X display, set up by a view.
+    using var viewer = WindowedViewer.Realized(new ViewerView(), 64, 64);
     var contexts = new Contexts();
     viewer.getContexts(contexts);
     var gc = contexts[0];

@@ -145,12 +145,8 @@ public class OsgViewerTests {
 
   // A realized composite viewer with one view in a window, its handlers added before realizing.
   static CompositeViewer Realized(ViewerView view, params GUIEventHandler[] handlers) {
-    if (new CameraRef(view.getCamera()).getGraphicsContext() == null) view.setUpViewInWindow(0, 0, 320, 240);
     foreach (var handler in handlers) view.addEventHandler(handler);
-    var viewer = new CompositeViewer();
-    viewer.setThreadingModel(ViewerBase.ThreadingModel.SingleThreaded);
-    viewer.addView(view);
-    viewer.realize();
+    var viewer = WindowedViewer.Realized(view, 320, 240);
     viewer.frame();
     return viewer;
   }
