@@ -125,12 +125,22 @@ typedef short GLshort;
 
 /* Debian builds OpenSceneGraph with float bounding spheres and boxes (osg/Config), while the binding
    shows them as BoundingSphered and BoundingBoxd: values cross converted. A returned reference is a
-   per-thread copy, valid until the next such call. */
+   view of the bound that its object caches: a double copy kept per cached bound, refreshed by each call. */
 %fragment("osgBound", "header") %{
+#include <mutex>
+#include <unordered_map>
 static osg::BoundingSphered osgBoundToDouble(const osg::BoundingSphere& b) { return osg::BoundingSphered(osg::Vec3d(b.center()), b.radius()); }
 static osg::BoundingSphere osgBoundToFloat(const osg::BoundingSphered& b) { return osg::BoundingSphere(osg::Vec3f(b.center()), b.radius()); }
 static osg::BoundingBoxd osgBoundToDouble(const osg::BoundingBox& b) { return osg::BoundingBoxd(osg::Vec3d(b._min), osg::Vec3d(b._max)); }
 static osg::BoundingBox osgBoundToFloat(const osg::BoundingBoxd& b) { return osg::BoundingBox(osg::Vec3f(b._min), osg::Vec3f(b._max)); }
+template<class DOUBLE, class FLOAT> static DOUBLE* osgBoundView(const FLOAT& b) {
+  static std::mutex lock;
+  static std::unordered_map<const FLOAT*, DOUBLE> views;
+  std::lock_guard<std::mutex> hold(lock);
+  DOUBLE& view = views[&b];
+  view = osgBoundToDouble(b);
+  return &view;
+}
 %}
 %define OSG_FLOAT_BOUND(FLOAT, DOUBLE)
 %typemap(ctype) FLOAT, const FLOAT& "void *"
@@ -152,16 +162,34 @@ static osg::BoundingBox osgBoundToFloat(const osg::BoundingBoxd& b) { return osg
   if (!$input) { SWIG_CSharpSetPendingExceptionArgument(SWIG_CSharpArgumentNullException, "DOUBLE is null", 0); return $null; }
   temp = osgBoundToFloat(*(osg::DOUBLE*)$input); $1 = &temp; %}
 %typemap(out, fragment="osgBound") FLOAT %{ $result = new osg::DOUBLE(osgBoundToDouble($1)); %}
-%typemap(out, fragment="osgBound") const FLOAT& %{ { static thread_local osg::DOUBLE view; view = osgBoundToDouble(*$1); $result = &view; } %}
+%typemap(out, fragment="osgBound") const FLOAT& %{ $result = osgBoundView<osg::DOUBLE>(*$1); %}
 %enddef
 OSG_FLOAT_BOUND(osg::BoundingSphere, BoundingSphered)
 OSG_FLOAT_BOUND(BoundingSphere, BoundingSphered)
 OSG_FLOAT_BOUND(osg::BoundingBox, BoundingBoxd)
 OSG_FLOAT_BOUND(BoundingBox, BoundingBoxd)
 
+/* Where 3.6.5 returns a ref_ptr and the binding a plain pointer, the object is handed over as the old
+   API handed it: the reference is released, and the object lives on until an owner takes it. */
+%define OSG_RELEASED_RESULT(T, NAME, CSTYPE)
+%typemap(cstype) osg::ref_ptr< T > NAME "CSTYPE"
+%typemap(csout, excode=SWIGEXCODE) osg::ref_ptr< T > NAME {
+    IntPtr cPtr = $imcall;
+    CSTYPE ret = (cPtr == IntPtr.Zero) ? null : new CSTYPE(cPtr, false);$excode
+    return ret;
+  }
+%typemap(out) osg::ref_ptr< T > NAME %{ $result = (void *)$1.release(); %}
+%enddef
+OSG_RELEASED_RESULT(osg::GLBufferObject, generateGLBufferObject, GLBufferObject)
+OSG_RELEASED_RESULT(osg::GLBufferObject, takeOrGenerate, GLBufferObject)
+OSG_RELEASED_RESULT(osg::Texture::TextureObject, generateTextureObject, SWIGTYPE_p_osg__Texture__TextureObject)
+
 %feature("ref") osg::Referenced "$this->ref();"
 %feature("unref") osg::Referenced "$this->unref();"
 %rename(_ref) osg::Referenced::ref;
+/* RefMatrixd's Object base comes after osg/Matrixd, where SWIG does not see it: its counting is named. */
+%feature("ref") osg::RefMatrixd "$this->ref();"
+%feature("unref") osg::RefMatrixd "$this->unref();"
 %include "osg/Referenced"
 %include "osg/ref_ptr"
 /* The vectors' components are read through their const accessors, which return values. */

@@ -46,6 +46,12 @@ using namespace osgDB;
 %apply int& OUTPUT { int& i };
 %apply float& OUTPUT { float& f };
 
+/* Input's reads of a named file give the object, as osg.i's OSG_RELEASED_RESULT says. */
+OSG_RELEASED_RESULT(osg::Object, readObject, Object)
+OSG_RELEASED_RESULT(osg::Image, readImage, Image)
+OSG_RELEASED_RESULT(osg::Node, readNode, Node)
+OSG_RELEASED_RESULT(osg::Shader, readShader, Shader)
+
 /* Input::read(Parameter...) passes osg::ArgumentParser::Parameter by value, which has no default
    constructor for SWIG's wrapper; nothing uses it. */
 %ignore osgDB::Input::read;

@@ -177,7 +177,26 @@ public:
 
 /* ---- event handlers ---- */
 /* Old API: StatsHandler's key to toggle sync to vblank (3.6.5 moved it to ToggleSyncToVBlankHandler);
- * the key is kept as a user value of the handler, default 'v'. */
+ * the key is kept as a user value of the handler, default 'v'. A StatsHandler made from C# answers it
+ * as ToggleSyncToVBlankHandler does, after its own keys. */
+%{
+namespace osgViewerSwig {
+class StatsHandler : public osgViewer::StatsHandler
+{
+public:
+    bool handle(const osgGA::GUIEventAdapter& ea, osgGA::GUIActionAdapter& aa)
+    {
+        if (osgViewer::StatsHandler::handle(ea, aa)) return true;
+        int key = 'v';
+        getUserValue("keyEventToggleVSync", key);
+        toggleVSync->setKeyEventToggleSyncToVBlankHandler(key);
+        return toggleVSync->handle(ea, aa);
+    }
+    osg::ref_ptr<osgViewer::ToggleSyncToVBlankHandler> toggleVSync = new osgViewer::ToggleSyncToVBlankHandler;
+};
+}
+%}
+%feature("action") osgViewer::StatsHandler::StatsHandler() "result = new osgViewerSwig::StatsHandler();"
 %extend osgViewer::StatsHandler {
   void setKeyEventToggleVSync(int key) { $self->setUserValue("keyEventToggleVSync", key); }
   int getKeyEventToggleVSync() const {

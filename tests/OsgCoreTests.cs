@@ -259,3 +259,50 @@ public class OsgCoreTests {
     Assert.Contains("osg core warning\n", text.ToString());
   }
 }
+
+// Buffer and texture objects are made with a GL context current, under a context ID of the test's own
+// (the program reads no context's ID), for which OpenSceneGraph keeps their managers.
+[Collection("Alone in a GL context")]
+public class OsgCoreGLObjectTests {
+  const uint ContextID = 9, GL_TEXTURE_2D = 0x0DE1, GL_RGBA = 0x1908;
+
+  static void InACurrentContext(Action body) {
+    using var viewer = WindowedViewer.Realized(new ViewerView(), 64, 64);
+    var contexts = new Contexts();
+    viewer.getContexts(contexts);
+    Assert.True(contexts[0].makeCurrentImplementation());
+    body();
+    Assert.True(contexts[0].releaseContextImplementation());
+  }
+
+  [Fact]
+  public void BufferObjectManagerAndSetGiveTheBufferObjectsTheyMade() {
+    var pbo = new PixelDataBufferObject();
+    pbo.setDataSize(64);
+    InACurrentContext(() => {
+      var manager = new GLBufferObjectManager(ContextID);
+      var generated = manager.generateGLBufferObject(pbo);
+      Assert.Equal(ContextID, generated.getContextID());
+      Assert.Equal(Ptr(pbo), Ptr(generated.getBufferObject()));
+      var set = manager.getGLBufferObjectSet(generated.getProfile());
+      Assert.Equal(Ptr(set), Ptr(generated._set));
+      var taken = set.takeOrGenerate(pbo);
+      Assert.Equal(Ptr(set), Ptr(taken._set));
+      Assert.Equal(2 * 64u, set.size()); // the bytes of its two objects
+    });
+    GC.KeepAlive(pbo);
+  }
+
+  [Fact]
+  public void ATextureObjectReleasedIsTheOneGeneratedNext() {
+    var texture = new TextureRef(new Texture2D());
+    InACurrentContext(() => {
+      var first = texture.generateTextureObject(texture.get(), ContextID, GL_TEXTURE_2D);
+      texture.releaseTextureObject(ContextID, first);
+      Assert.Equal(Ptr(first), Ptr(texture.generateTextureObject(texture.get(), ContextID, GL_TEXTURE_2D)));
+      var sized = texture.generateTextureObject(texture.get(), ContextID, GL_TEXTURE_2D, 1, GL_RGBA, 4, 4, 1, 0);
+      texture.releaseTextureObject(ContextID, sized);
+      Assert.Equal(Ptr(sized), Ptr(texture.generateTextureObject(texture.get(), ContextID, GL_TEXTURE_2D, 1, GL_RGBA, 4, 4, 1, 0)));
+    });
+  }
+}

@@ -29,6 +29,25 @@ public class OsgDBTests : IDisposable {
     return root;
   }
 
+  static int Run(string file, string arguments, out string output) {
+    using var process = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardOutput = true });
+    output = process.StandardOutput.ReadToEnd();
+    process.WaitForExit();
+    return process.ExitCode;
+  }
+
+  [Fact]
+  public void AProgramThatUsesOsgDBAloneEndsWithItsOwnStatus() {
+    // A program of its own beside the binding and its native modules, as a user builds one.
+    var bin = AppDomain.CurrentDomain.BaseDirectory;
+    var exe = Path.Combine(bin, "osgdb-only.exe");
+    File.WriteAllText(P("program.cs"), "class P { static int Main(string[] a) { System.Console.Write(osg.osgDB.readNodeFile(a[0]).getName()); return 3; } }");
+    Assert.Equal(0, Run("mcs", $"-r:{Path.Combine(bin, "OsgBinding.dll")} -out:{exe} {P("program.cs")}", out _));
+    Assert.True(osgDB.writeNodeFile(Graph().get(), P("graph.osgt")));
+    Assert.Equal(3, Run("mono", $"{exe} {P("graph.osgt")}", out var output));
+    Assert.Equal("root", output);
+  }
+
   [Fact]
   public void FilesWrittenThroughThePluginsReadBack() {
     // Node graph through .osgt, in the raw and the ref form.
@@ -255,6 +274,7 @@ public class OsgDBTests : IDisposable {
     Assert.Equal("legacy", node.getName());
     Assert.Equal("Group", node.className());
     Assert.Null(input.readNode());
+    Assert.Equal("legacy", new NodeRef(new Input().readNode(P("node.osg"))).getName());
   }
 
   // A fresh reader per read: attaching a file again keeps the fields already queued.

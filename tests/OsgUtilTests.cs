@@ -586,6 +586,17 @@ osg::Group {
     Assert.Null(new IntersectionVisitor().getIntersector());
     Assert.Throws<ArgumentNullException>(() => new Simplifier(0.5).simplify(null));
   }
+
+  [Fact]
+  public void ARefMatrixdFinalizedGivesBackItsReferenceToTheVisitorHoldingIt() {
+    var visitor = new IntersectionVisitor();
+    var window = new RefMatrixd();
+    visitor.pushWindowMatrix(window);
+    // Finalized as the finalizer thread does it.
+    typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(window, null);
+    Assert.Equal(0, visitor.getWindowMatrix().compare(new Matrixd()));
+    visitor.popWindowMatrix();
+  }
 }
 
 // Drawing needs a GL context of its own: the class runs after the parallel ones, with no other

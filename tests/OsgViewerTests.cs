@@ -245,21 +245,33 @@ public class OsgViewerTests {
     Assert.Equal(8, lines[0].Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries).Length);
   }
 
-  [Fact]
-  public void ToggleSyncToVBlankHandlerFlipsTheWindowsFlagOnV() {
+  // The handler's key flips the sync to vblank of the realized view's window, and flips it back.
+  static void KeyFlipsTheWindowsVSync(GUIEventHandler handler, int key) {
     using var window = Win32Window(320, 240);
     var view = SceneView();
     var camera = new CameraRef(view.getCamera());
     camera.setGraphicsContext(window);
     camera.setViewport(0, 0, 320, 240);
-    using var viewer = Realized(view, new ToggleSyncToVBlankHandler());
+    using var viewer = Realized(view, handler);
     bool vsync = window.getSyncToVBlank();
-    Key(view, 'v');
+    Key(view, key);
     viewer.frame();
     Assert.Equal(!vsync, window.getSyncToVBlank());
-    Key(view, 'v');
+    Key(view, key);
     viewer.frame();
     Assert.Equal(vsync, window.getSyncToVBlank());
+  }
+
+  [Fact]
+  public void ToggleSyncToVBlankHandlerFlipsTheWindowsFlagOnV() {
+    KeyFlipsTheWindowsVSync(new ToggleSyncToVBlankHandler(), 'v');
+  }
+
+  [Fact]
+  public void StatsHandlerFlipsTheWindowsFlagOnTheVSyncKeySetForIt() {
+    var stats = new StatsHandler();
+    stats.setKeyEventToggleVSync('y');
+    KeyFlipsTheWindowsVSync(stats, 'y');
   }
 
   [Fact]

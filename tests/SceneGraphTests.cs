@@ -56,6 +56,31 @@ public class SceneGraphTests {
     Assert.Equal(4, bound.radius2(), 5);
   }
 
+  // A geode of one triangle from x to x + 1.
+  static GeodeRef Triangle(float x) {
+    var v = new Vec3Array();
+    v.push_back(new Vec3f(x, 0, 0));
+    v.push_back(new Vec3f(x + 1, 0, 0));
+    v.push_back(new Vec3f(x, 1, 0));
+    var g = new Geometry();
+    g.setVertexArray(v);
+    g.addPrimitiveSet(new DrawArrays(4 /* GL_TRIANGLES */, 0, 3));
+    var geode = new GeodeRef(new Geode());
+    geode.addDrawable(g);
+    return geode;
+  }
+
+  [Fact]
+  public void BoundsOfTwoNodesAreHeldSideBySide() {
+    var a = Triangle(0);
+    var b = Triangle(100);
+    var boundA = a.getBound();
+    var boundB = b.getBound();
+    Assert.Equal(0.5, boundA.center().x(), 5);
+    Assert.Equal(100.5, boundB.center().x(), 5);
+    Assert.False(a.getBoundingBox().intersects(b.getBoundingBox()));
+  }
+
   [Fact]
   public void SwitchKeepsItsValuePerChild() {
     var sw = new SwitchRef(new Switch());

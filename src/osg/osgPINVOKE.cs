@@ -233,6 +233,9 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_new_RefMatrixd__SWIG_0")]
   public static extern IntPtr new_RefMatrixd__SWIG_0();
 
+  [DllImport("osg", EntryPoint="CSharp_delete_RefMatrixd")]
+  public static extern void delete_RefMatrixd(HandleRef jarg1);
+
   [DllImport("osg", EntryPoint="CSharp_new_Plane__SWIG_0")]
   public static extern IntPtr new_Plane__SWIG_0();
 

@@ -19,7 +19,7 @@ public class RefMatrixd : Matrixd {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_RefMatrixd(swigCPtr);
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
