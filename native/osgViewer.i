@@ -181,15 +181,19 @@ public:
  * as ToggleSyncToVBlankHandler does, after its own keys. */
 %{
 namespace osgViewerSwig {
+static int keyEventToggleVSync(const osgViewer::StatsHandler& handler)
+{
+    int key = 'v';
+    handler.getUserValue("keyEventToggleVSync", key);
+    return key;
+}
 class StatsHandler : public osgViewer::StatsHandler
 {
 public:
     bool handle(const osgGA::GUIEventAdapter& ea, osgGA::GUIActionAdapter& aa)
     {
         if (osgViewer::StatsHandler::handle(ea, aa)) return true;
-        int key = 'v';
-        getUserValue("keyEventToggleVSync", key);
-        toggleVSync->setKeyEventToggleSyncToVBlankHandler(key);
+        toggleVSync->setKeyEventToggleSyncToVBlankHandler(keyEventToggleVSync(*this));
         return toggleVSync->handle(ea, aa);
     }
     osg::ref_ptr<osgViewer::ToggleSyncToVBlankHandler> toggleVSync = new osgViewer::ToggleSyncToVBlankHandler;
@@ -199,11 +203,7 @@ public:
 %feature("action") osgViewer::StatsHandler::StatsHandler() "result = new osgViewerSwig::StatsHandler();"
 %extend osgViewer::StatsHandler {
   void setKeyEventToggleVSync(int key) { $self->setUserValue("keyEventToggleVSync", key); }
-  int getKeyEventToggleVSync() const {
-    int key = 'v';
-    $self->getUserValue("keyEventToggleVSync", key);
-    return key;
-  }
+  int getKeyEventToggleVSync() const { return osgViewerSwig::keyEventToggleVSync(*$self); }
 }
 /* 3.6.5's InteractiveImageHandler casts to its other bases, which C# does not see. */
 %ignore osgViewer::InteractiveImageHandler::asNodeCallback;

@@ -266,20 +266,11 @@ public class OsgCoreTests {
 public class OsgCoreGLObjectTests {
   const uint ContextID = 9, GL_TEXTURE_2D = 0x0DE1, GL_RGBA = 0x1908;
 
-  static void InACurrentContext(Action body) {
-    using var viewer = WindowedViewer.Realized(new ViewerView(), 64, 64);
-    var contexts = new Contexts();
-    viewer.getContexts(contexts);
-    Assert.True(contexts[0].makeCurrentImplementation());
-    body();
-    Assert.True(contexts[0].releaseContextImplementation());
-  }
-
   [Fact]
   public void BufferObjectManagerAndSetGiveTheBufferObjectsTheyMade() {
     var pbo = new PixelDataBufferObject();
     pbo.setDataSize(64);
-    InACurrentContext(() => {
+    WindowedViewer.InACurrentContext(64, 64, () => {
       var manager = new GLBufferObjectManager(ContextID);
       var generated = manager.generateGLBufferObject(pbo);
       Assert.Equal(ContextID, generated.getContextID());
@@ -296,7 +287,7 @@ public class OsgCoreGLObjectTests {
   [Fact]
   public void ATextureObjectReleasedIsTheOneGeneratedNext() {
     var texture = new TextureRef(new Texture2D());
-    InACurrentContext(() => {
+    WindowedViewer.InACurrentContext(64, 64, () => {
       var first = texture.generateTextureObject(texture.get(), ContextID, GL_TEXTURE_2D);
       texture.releaseTextureObject(ContextID, first);
       Assert.Equal(Ptr(first), Ptr(texture.generateTextureObject(texture.get(), ContextID, GL_TEXTURE_2D)));

@@ -608,30 +608,25 @@ public class AloneInAGLContext { }
 public class OsgUtilDrawTests {
   [Fact]
   public void SceneViewDrawsTheBoxInAGLContext() {
-    // A 64x64 window of the X display, set up by a view.
-    using var viewer = WindowedViewer.Realized(new ViewerView(), 64, 64);
-    var contexts = new Contexts();
-    viewer.getContexts(contexts);
-    var gc = contexts[0];
-    Assert.True(gc.makeCurrentImplementation());
-
-    var view = new SceneView();
-    view.setDefaults();
-    view.setViewport(0, 0, 64, 64);
-    view.setClearColor(new Vec4f(1, 0, 0, 1));
-    view.setFrameStamp(new FrameStamp());
-    view.setSceneData(OsgUtilTests.UnitBox().get());
-    view.setViewMatrixAsLookAt(new Vec3f(0, -6, 0), new Vec3f(0, 0, 0), new Vec3f(0, 0, 1));
-    view.setProjectionMatrixAsPerspective(45, 1, 1, 100);
     // The camera reads the drawn frame back into an image.
     var image = new ImageRef(new Image());
-    new CameraRef(view.getCamera()).attach(Camera.BufferComponent.COLOR_BUFFER, image.get());
-    view.update();
-    view.cull();
-    view.draw();
-    view.releaseAllGLObjects();
-    view.flushAllDeletedGLObjects();
-    Assert.True(gc.releaseContextImplementation());
+    // In a 64x64 window of the X display, set up by a view.
+    WindowedViewer.InACurrentContext(64, 64, () => {
+      var view = new SceneView();
+      view.setDefaults();
+      view.setViewport(0, 0, 64, 64);
+      view.setClearColor(new Vec4f(1, 0, 0, 1));
+      view.setFrameStamp(new FrameStamp());
+      view.setSceneData(OsgUtilTests.UnitBox().get());
+      view.setViewMatrixAsLookAt(new Vec3f(0, -6, 0), new Vec3f(0, 0, 0), new Vec3f(0, 0, 1));
+      view.setProjectionMatrixAsPerspective(45, 1, 1, 100);
+      new CameraRef(view.getCamera()).attach(Camera.BufferComponent.COLOR_BUFFER, image.get());
+      view.update();
+      view.cull();
+      view.draw();
+      view.releaseAllGLObjects();
+      view.flushAllDeletedGLObjects();
+    });
 
     Assert.Equal(64, image.s());
     Assert.Equal(64, image.t());

@@ -12,4 +12,14 @@ static class WindowedViewer {
     viewer.realize();
     return viewer;
   }
+
+  // Runs body with the GL context of a realized width x height window current, then releases it.
+  public static void InACurrentContext(int width, int height, System.Action body) {
+    using var viewer = Realized(new ViewerView(), width, height);
+    var contexts = new Contexts();
+    viewer.getContexts(contexts);
+    Xunit.Assert.True(contexts[0].makeCurrentImplementation());
+    body();
+    Xunit.Assert.True(contexts[0].releaseContextImplementation());
+  }
 }
