@@ -217,6 +217,10 @@ public class OsgAnimationTests {
     Assert.Equal("child", Wrap<Bone>(Marshal.ReadIntPtr(Ptr(found))).getName());
     Assert.Equal(Ptr(root), Marshal.ReadIntPtr(Ptr(bones["root"])));
     Assert.False(bones.TryGetValue("hand", out found));
+    // A pair read back from the map is one of its entries, though each read makes a new proxy.
+    var rootEntry = new System.Collections.Generic.KeyValuePair<string, SWIGTYPE_p_osg__ref_ptrT_osgAnimation__Bone_t>("root", bones["root"]);
+    Assert.True(bones.Remove(rootEntry));
+    Assert.False(bones.ContainsKey("root"));
     GC.KeepAlive(skeleton);
   }
 

@@ -127,7 +127,7 @@ public class BoneMap :  IDisposable, IDictionary<string, SWIGTYPE_p_osg__ref_ptr
   }
 
   public bool Contains(KeyValuePair<string, SWIGTYPE_p_osg__ref_ptrT_osgAnimation__Bone_t> item) {
-    if (this[item.Key] == item.Value)
+    if (SWIGTYPE_p_osg__ref_ptrT_osgAnimation__Bone_t.getCPtr(this[item.Key]).Handle == SWIGTYPE_p_osg__ref_ptrT_osgAnimation__Bone_t.getCPtr(item.Value).Handle)
         return true;
     return false;
   }
