@@ -13,12 +13,13 @@ namespace Osg
             {
                 try
                 {
-                    return;
+                    ReleaseNative();
                 }
                 finally
                 {
                     base.Dispose(true);
                 }
+                return;
             }
             try
             {
