@@ -48,6 +48,7 @@ namespace Osg
             {
                 try
                 {
+                    ReleaseNative();
                     return;
                 }
                 finally
@@ -272,6 +273,7 @@ namespace Osg
                 if (disposing)
                 {
                     this.DestroyManaged();
+                    this.ReleaseNative();
                 }
                 else
                 {
@@ -299,6 +301,7 @@ namespace Osg
                 {
                     try
                     {
+                        ReleaseNative();
                         return;
                     }
                     finally
@@ -326,6 +329,7 @@ namespace Osg
             {
                 try
                 {
+                    ReleaseNative();
                     return;
                 }
                 finally
@@ -372,6 +376,7 @@ namespace Osg
             {
                 try
                 {
+                    ReleaseNative();
                     return;
                 }
                 finally
@@ -413,6 +418,7 @@ namespace Osg
             {
                 try
                 {
+                    ReleaseNative();
                     return;
                 }
                 finally
@@ -532,6 +538,7 @@ namespace Osg
             {
                 try
                 {
+                    ReleaseNative();
                     return;
                 }
                 finally
@@ -656,6 +663,7 @@ namespace Osg
             {
                 try
                 {
+                    ReleaseNative();
                     return;
                 }
                 finally
@@ -780,6 +788,7 @@ namespace Osg
             {
                 try
                 {
+                    ReleaseNative();
                     return;
                 }
                 finally
@@ -904,6 +913,7 @@ namespace Osg
             {
                 try
                 {
+                    ReleaseNative();
                     return;
                 }
                 finally
@@ -1028,6 +1038,7 @@ namespace Osg
             {
                 try
                 {
+                    ReleaseNative();
                     return;
                 }
                 finally
@@ -1152,6 +1163,7 @@ namespace Osg
             {
                 try
                 {
+                    ReleaseNative();
                     return;
                 }
                 finally
@@ -1276,6 +1288,7 @@ namespace Osg
             {
                 try
                 {
+                    ReleaseNative();
                     return;
                 }
                 finally

@@ -13,6 +13,7 @@ namespace Osg
             {
                 try
                 {
+                    ReleaseNative();
                     return;
                 }
                 finally

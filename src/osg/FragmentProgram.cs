@@ -28,6 +28,7 @@ namespace Osg
             {
                 try
                 {
+                    ReleaseNative();
                     return;
                 }
                 finally
@@ -53,6 +54,7 @@ namespace Osg
                 {
                     try
                     {
+                        ReleaseNative();
                         return;
                     }
                     finally

@@ -21,6 +21,7 @@ namespace Osg
 		{
 			if (disposing)
 			{
+				ReleaseUnmanaged();
 				base.Dispose(true);
 				return;
 			}

@@ -21,6 +21,7 @@ namespace Osg
             {
                 try
                 {
+                    ReleaseNative();
                     return;
                 }
                 finally

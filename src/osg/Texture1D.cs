@@ -13,6 +13,7 @@ namespace Osg
             {
                 try
                 {
+                    ReleaseNative();
                     return;
                 }
                 finally
@@ -42,6 +43,7 @@ namespace Osg
                 {
                     try
                     {
+                        ReleaseNative();
                         return;
                     }
                     finally

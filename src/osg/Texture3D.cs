@@ -18,6 +18,7 @@ namespace Osg
             {
                 try
                 {
+                    ReleaseNative();
                     return;
                 }
                 finally
@@ -43,6 +44,7 @@ namespace Osg
                 {
                     try
                     {
+                        ReleaseNative();
                         return;
                     }
                     finally
@@ -73,6 +75,7 @@ namespace Osg
                 {
                     try
                     {
+                        ReleaseNative();
                         return;
                     }
                     finally
