@@ -2,15 +2,15 @@ namespace osg {
 
 using System;
 
+internal delegate void ExceptionDelegate(string message);
+internal delegate void ExceptionArgumentDelegate(string message, string paramName);
+internal delegate string SWIGStringDelegate(string message);
+
 /// <summary>
 /// The managed side of the callbacks that every native module's wrapper calls: each
 /// &lt;module&gt;PINVOKE registers these same delegates with its own library, and an exception raised in
 /// native code waits here until the proxy that made the call checks SWIGPendingException.
 /// </summary>
-internal delegate void ExceptionDelegate(string message);
-internal delegate void ExceptionArgumentDelegate(string message, string paramName);
-internal delegate string SWIGStringDelegate(string message);
-
 internal static class SWIGCallbacks {
 
   public static readonly ExceptionDelegate application = new ExceptionDelegate(SetPendingApplicationException);
