@@ -261,8 +261,8 @@ public class OsgGATests : IDisposable {
     var resize = Event(GUIEventAdapter.EventType.RESIZE, 0.0);
     resize.setWindowRectangle(0, 0, 640, 480);
     same.handle(resize, aa);
-    foreach (var e in new[] { Tuple.Create(GUIEventAdapter.EventType.PUSH, 320f, 240f, 0.01, 1),
-                              Tuple.Create(GUIEventAdapter.EventType.DRAG, 400f, 260f, 0.05, 1),
+    foreach (var e in new[] { Tuple.Create(GUIEventAdapter.EventType.PUSH, 320f, 240f, 0.01, (int)GUIEventAdapter.MouseButtonMask.LEFT_MOUSE_BUTTON),
+                              Tuple.Create(GUIEventAdapter.EventType.DRAG, 400f, 260f, 0.05, (int)GUIEventAdapter.MouseButtonMask.LEFT_MOUSE_BUTTON),
                               Tuple.Create(GUIEventAdapter.EventType.RELEASE, 400f, 260f, 0.10, 0) }) {
       var ea = Event(e.Item1, e.Item4);
       ea.setWindowRectangle(0, 0, 640, 480);

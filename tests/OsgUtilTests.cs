@@ -20,7 +20,7 @@ public class OsgUtilTests {
     return g;
   }
 
-  // A (rows x cols) grid of indexed triangles on the unit sphere (or flat when flat is true).
+  // A (rows x cols) grid of indexed triangles on the unit sphere (or flat when sphere is false).
   static Geometry Mesh(int rows, int cols, bool sphere) {
     var g = new Geometry();
     var v = new Vec3Array();
@@ -81,7 +81,7 @@ public class OsgUtilTests {
     return geode;
   }
 
-  // root -> empty group, static translate -> static scale -> geode(quad), geode(quad)
+  // root -> empty group, static translate -> static translate -> geode(quad), geode(quad)
   static GroupRef Scene(out Geometry moved) => Scene(out moved, out _);
 
   static GroupRef Scene(out Geometry moved, out MatrixTransformRef outer) {

@@ -151,7 +151,7 @@ public class OsgViewerTests {
     return viewer;
   }
 
-  static ViewerView SceneView() {
+  static ViewerView EmptyGroupView() {
     var view = new ViewerView();
     view.setSceneData(new Group());
     return view;
@@ -165,7 +165,7 @@ public class OsgViewerTests {
   public void StatsAndHelpHandlersShowTheirHudOnTheirKeys() {
     var stats = new StatsHandler();
     var help = new HelpHandler(new ApplicationUsage());
-    var view = SceneView();
+    var view = EmptyGroupView();
     using var viewer = Realized(view, stats, help);
     // 's' cycles frame rate, viewer stats, camera scene stats, viewer scene stats, then none.
     Key(view, 's');
@@ -197,7 +197,7 @@ public class OsgViewerTests {
 
   [Fact]
   public void WindowSizeHandlerTogglesFullScreenOnF() {
-    var view = SceneView();
+    var view = EmptyGroupView();
     using var viewer = Realized(view, new WindowSizeHandler());
     var windows = new Windows();
     viewer.getWindows(windows);
@@ -212,7 +212,7 @@ public class OsgViewerTests {
 
   [Fact]
   public void ThreadingHandlerChangesTheModelOnMOnceASecond() {
-    var view = SceneView();
+    var view = EmptyGroupView();
     var handler = new ThreadingHandler();
     using var viewer = Realized(view, handler);
     // The handler ignores its key within a second of its last change (or of its making).
@@ -230,7 +230,7 @@ public class OsgViewerTests {
   public void RecordCameraPathHandlerWritesThePathBetweenTwoZ() {
     string file = Path.Combine(Path.GetTempPath(), "osgbinding-viewer-path.path");
     File.Delete(file);
-    var view = SceneView();
+    var view = EmptyGroupView();
     view.setCameraManipulator(new TrackballManipulator(), true);
     // At 1000 frames per second every frame after the first is recorded.
     using var viewer = Realized(view, new RecordCameraPathHandler(file, 1000f));
@@ -248,7 +248,7 @@ public class OsgViewerTests {
   // The handler's key flips the sync to vblank of the realized view's window, and flips it back.
   static void KeyFlipsTheWindowsVSync(GUIEventHandler handler, int key) {
     using var window = Win32Window(320, 240);
-    var view = SceneView();
+    var view = EmptyGroupView();
     var camera = new CameraRef(view.getCamera());
     camera.setGraphicsContext(window);
     camera.setViewport(0, 0, 320, 240);
@@ -280,7 +280,7 @@ public class OsgViewerTests {
     image.allocateImage(64, 32, 1, 0x1908 /* GL_RGBA */, 0x1401 /* GL_UNSIGNED_BYTE */);
     var hud = new Camera();
     var handler = new InteractiveImageHandler(image.get(), new Texture2D(image.get()), hud);
-    var view = SceneView();
+    var view = EmptyGroupView();
     using var viewer = Realized(view, handler);
     view.getEventQueue().windowResize(0, 0, 200, 100);
     viewer.frame();
@@ -291,7 +291,7 @@ public class OsgViewerTests {
   // The number of texts on a shown help handler's page.
   static uint HelpTexts(params GUIEventHandler[] handlers) {
     var help = new HelpHandler(new ApplicationUsage());
-    var view = SceneView();
+    var view = EmptyGroupView();
     var all = new GUIEventHandler[handlers.Length + 1];
     all[0] = help;
     handlers.CopyTo(all, 1);
