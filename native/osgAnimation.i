@@ -40,15 +40,6 @@
 %include "std_map.i"
 
 %import "osg.i"
-/* Core headers that osg.i does not (yet) bring: the typedefs osg::Vec2/Vec3/Vec4/Matrix and the
- * base classes and argument types of this module's classes. */
-%import "osg/Vec2"
-%import "osg/Vec3"
-%import "osg/Vec4"
-%import "osg/Matrix"
-%import "osg/NodeVisitor"
-%import "osg/Drawable"
-%import "osg/Geometry"
 
 #define OSGANIMATION_EXPORT
 

@@ -110,10 +110,6 @@ static std::map<osgDB::FieldReaderIterator*, std::shared_ptr<std::ifstream> > s_
 
 /* osgDB::FilePathList */
 %template(stdFilePathList) std::deque<std::string>;
-/* osg::NodePath (DatabasePager::requestNodeFile). It belongs to module osg: while osg.i lacks it, it is
-   made here; once osg.i has it, SWIG ignores this one (Warning 302) and uses osg's. */
-%include "std_vector.i"
-%template(vectorNode) std::vector<osg::Node*>;
 
 %include "osgDB/Version"
 %include "osgDB/Export"

@@ -35,14 +35,6 @@
 
 %import "osg.i"
 
-/* osg core declarations that osg.i does not hold (yet): known to SWIG here, wrapped by the osg module.
- * Each file is read once, so these are no-ops once osg.i includes them. */
-%import "osg/Timer"           // osg::Timer_t (EventQueue::setStartTick/getStartTick: ulong)
-%import "osg/Callback"        // osg::NodeCallback, the base of GUIEventHandler
-%import "osg/NodeVisitor"     // osg::NodeVisitor, the base of EventVisitor (META_NodeVisitor)
-%import "osg/PolygonMode"     // osg::PolygonMode::Mode (StateSetManipulator: int)
-%import "osg/Matrix"          // osg::Matrix = Matrixd (GUIEventAdapter::getPenOrientation)
-
 /* OSG's objects are reference counted: an object made through a constructor entry point is held by
  * one reference of its owning proxy, and the proxy's delete entry point releases that reference
  * (objects also held by the scene graph or a viewer outlive their proxy). */

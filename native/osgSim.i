@@ -1,10 +1,5 @@
 /* SWIG interface of module osgSim: visual simulation nodes (light points, sectors, impostors,
    overlays, sphere segments, line of sight and terrain queries), over OpenSceneGraph 3.6.5. */
-#ifdef OSGSIM_OSG_TYPES
-/* Read only when this file imports itself (below): osg types, declared in import mode. */
-%template(vectorVec3d) std::vector<osg::Vec3d>;
-%template(vectorVec4) std::vector<osg::Vec4f>;
-#else
 
 %module osgSim
 %feature("flatnested");
@@ -35,32 +30,10 @@ using namespace osgSim;
 
 %import "osg.i"
 
-/* Stop-gap until osg.i declares them: the osg module's std::vector proxies that osgSim's members
-   take and return, known here only as types (this file imports its own OSGSIM_OSG_TYPES part,
-   so nothing of them is generated into osgSim; the "./" spelling makes SWIG read the file a
-   second time). A %template of the same in osg.i makes this a silent no-op. */
-#define OSGSIM_OSG_TYPES
-%import(module="osg") "./osgSim.i"
-#undef OSGSIM_OSG_TYPES
-
 /* The osgSim headers go in alphabetical order, as the committed proxies expect: where LightPoint
    and ElevationSlice/HeightAboveTerrain name Sector and DatabaseCacheReadCallback, those are not
    declared yet (SWIGTYPE_p_Sector, SWIGTYPE_p_DatabaseCacheReadCallback), and ColorRange comes
    before its base ScalarsToColors. Only LightPointSystem moves ahead of LightPointNode. */
-
-/* osg core headers whose types osgSim's members use, beyond what osg.i declares. */
-%import "osg/Vec2"
-%import "osg/Vec3"
-%import "osg/Vec4"
-%import "osg/Matrix"
-%import "osg/NodeVisitor"
-%import "osg/State"
-%import "osg/StateSet"
-%import "osg/RenderInfo"
-%import "osg/PrimitiveSet"
-%import "osg/Drawable"
-%import "osg/Geometry"
-%import "osg/Texture2D"
 
 #define OSGSIM_EXPORT
 
@@ -195,5 +168,3 @@ static void osgSim_ImpostorSprite__color_set(osgSim::ImpostorSprite* self, osg::
 %include "osgSim/Sector"
 %include "osgSim/SphereSegment"
 %include "osgSim/VisibilityGroup"
-
-#endif

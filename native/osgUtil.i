@@ -4,8 +4,8 @@
 
 %import "osg.i"
 
-/* osg core types that osgUtil's API names (bases, arguments, enums) and that osg.i does not
-   %include yet; %import makes SWIG know them without wrapping them here. */
+/* osg core types that osgUtil's API names (bases, arguments, enums); %import makes SWIG know them
+   without wrapping them here. */
 %import "osg/Config"
 %import "osg/GL"
 %import "osg/Matrix"
@@ -79,12 +79,6 @@
 %}
 
 #define OSGUTIL_EXPORT
-
-/* A template of the osg module that osgUtil's API names (osg::NodePath), under the program's proxy
-   name. It is imported (known, not wrapped here); once osg.i declares it, this block can go. */
-%importfile "osg_templates_used_by_osgUtil" %beginfile
-%template(vectorNode) std::vector<osg::Node*>;
-%endoffile
 
 /* The GLU constants, as osg/GLU defines them (osg/GLU itself is not wrapped: it declares the GLU
    functions). They stay macros here so that Tessellator's enums see them. */

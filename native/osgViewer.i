@@ -22,10 +22,6 @@
 
 /* The osg core: proxies and typemaps of module osg. */
 %import "osg.i"
-/* osg headers whose classes this module uses and that osg.i does not (yet) include. */
-%import "osg/Vec4"
-%import "osg/View"
-%import "osg/GraphicsContext"
 
 /* osgGA classes used by the viewer (bases and arguments); wrapped by module osgGA. */
 #define OSGGA_EXPORT
