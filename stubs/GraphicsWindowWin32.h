@@ -3,7 +3,7 @@
  * but runs on Linux. They are built on OpenSceneGraph's X11 window and pixel buffer
  * (osgViewer/api/X11): realize, make current, swap and close open and use a real X11/GLX window or
  * pbuffer. The Win32 handles (HWND, HDC, HGLRC) are opaque types that are only kept and handed
- * back; the WGL constants have their published values (WGL_ARB_pixel_format). */
+ * back; the WGL constants have their published values (WGL_ARB_pixel_format, WGL_ARB_multisample). */
 #ifndef OSGVIEWER_GRAPHICSWINDOWWIN32
 #define OSGVIEWER_GRAPHICSWINDOWWIN32 1
 #define OSGVIEWER_GRAPHICSHANDLEWIN32 1
@@ -76,6 +76,7 @@ typedef long LRESULT;
 #define WGL_SWAP_UNDEFINED_ARB          0x202A
 #define WGL_TYPE_RGBA_ARB               0x202B
 #define WGL_TYPE_COLORINDEX_ARB         0x202C
+/* WGL_ARB_multisample */
 #define WGL_SAMPLE_BUFFERS_ARB          0x2041
 #define WGL_SAMPLES_ARB                 0x2042
 
