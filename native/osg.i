@@ -478,6 +478,8 @@ OSG_ARRAY(Vec4dArray, Array, osg::Vec4d, const osg::Vec4d*)
 %ignore osg::GraphicsContext::Traits::sharedContext;
 %include "osg/OperationThread"
 %include "osg/GraphicsContext"
+/* EndOfDynamicDrawBlock's destructor is protected: a proxy that owns it gives back its reference. */
+%feature("unref") osg::EndOfDynamicDrawBlock "$this->unref();"
 %include "osg/GraphicsThread"
 
 %template(GroupRef) osg::ref_ptr<osg::Group>;

@@ -58,6 +58,8 @@ OSG_RELEASED_RESULT(osg::Shader, readShader, Shader)
 
 /* DatabasePager overrides requestNodeFile without the base's default argument. */
 %feature("notabstract") osgDB::DatabasePager;
+/* Its destructor is protected: a proxy that owns it gives back its reference. */
+%feature("unref") osgDB::DatabasePager "$this->unref();"
 /* Its databaseRequest handle is in/out: C# has no way to make one, so a null one stands for a fresh,
    empty request that the pager keeps in its own queues. */
 %typemap(in) osg::ref_ptr<osg::Referenced>& databaseRequest (osg::ref_ptr<osg::Referenced> temp)

@@ -169,6 +169,12 @@ public class OsgSimTests {
       overlay.setOverlaySubgraph(terrain);
       Assert.NotNull(overlay.getOverlaySubgraph());
       Assert.Equal(OverlayNode.OverlayTechnique.VIEW_DEPENDENT_WITH_PERSPECTIVE_OVERLAY, overlay.getOverlayTechnique());
+      // Disposing an owning proxy gives back its own reference: what the overlay holds stays.
+      var subgraph = new Group();
+      overlay.setOverlaySubgraph(subgraph);
+      subgraph.Dispose();
+      Assert.Equal("Group", overlay.getOverlaySubgraph().className());
+      overlay.Dispose();
 
       var visibility = new VisibilityGroup();
       visibility.setVisibilityVolume(terrain);

@@ -26,12 +26,11 @@ public class AnisotropicLighting : Effect {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != System.IntPtr.Zero) {
-        // An owning wrapper has no public native destructor to call. The flag is cleared and
-        // MethodAccessException thrown, so a second Dispose resets the handle and runs
-        // base.Dispose.
+        // An owning wrapper clears the flag and releases its native reference. The handle is then
+        // reset and base.Dispose runs.
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new System.MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
       }
@@ -41,7 +40,7 @@ public class AnisotropicLighting : Effect {
   }
 
   /// <summary>
-  /// Owned by this wrapper (true), so its first Dispose throws.
+  /// Owned by this wrapper (true), so its Dispose releases the native reference.
   /// </summary>
   public AnisotropicLighting() : this(osgFXPINVOKE.new_AnisotropicLighting__SWIG_0(), true) {
   }

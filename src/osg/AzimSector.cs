@@ -23,12 +23,11 @@ public class AzimSector : Sector {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != System.IntPtr.Zero) {
-        // An owning wrapper cannot call the native destructor, so the flag is cleared and
-        // MethodAccessException is thrown. Only a second Dispose resets the handle and runs
-        // base.Dispose.
+        // An owning wrapper clears the flag and releases its native reference. The handle is then
+        // reset and base.Dispose runs.
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new System.MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
       }

@@ -28,12 +28,11 @@ public class BumpMapping : Effect {
     // The lock keeps two threads from resetting the handle at the same time.
     lock(this) {
       if(swigCPtr.Handle != System.IntPtr.Zero) {
-        // An owning wrapper has no public native destructor to call. The owner flag is cleared and
-        // MethodAccessException is thrown before the handle is reset. A second Dispose then skips
-        // this branch, zeroes the handle and reaches base.Dispose.
+        // An owning wrapper clears the owner flag and releases its native reference before the
+        // handle is zeroed and base.Dispose runs.
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new System.MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
       }
@@ -43,7 +42,7 @@ public class BumpMapping : Effect {
   }
 
   /// <summary>
-  /// The new native object is owned by this wrapper (true), which is why its first Dispose throws.
+  /// The new native object is owned by this wrapper (true), so its Dispose releases that reference.
   /// </summary>
   public BumpMapping() : this(osgFXPINVOKE.new_BumpMapping__SWIG_0(), true) {
   }

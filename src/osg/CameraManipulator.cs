@@ -27,17 +27,15 @@ public class CameraManipulator : GUIEventHandler {
   }
 
   /// <summary>
-  /// When this wrapper owns the native object, Dispose throws instead of deleting it, and clears
-  /// ownership first so a second Dispose call does not throw again.
+  /// When this wrapper owns the native object, Dispose clears ownership and releases its native
+  /// reference.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          // Throwing here leaves swigCPtr set and skips the base Dispose, so the handle is not
-          // cleared on this path.
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         // Clearing the handle makes later Dispose calls skip the ownership check.
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -23,7 +23,7 @@ public class CameraViewSwitchManipulator : CameraManipulator {
   }
 
   /// <summary>
-  /// Owned instances throw on the first Dispose, with ownership cleared. A repeat call resets the
+  /// Owned instances clear ownership and release their native reference. Dispose then resets the
   /// handle and disposes the base.
   /// </summary>
   public override void Dispose() {
@@ -31,7 +31,7 @@ public class CameraViewSwitchManipulator : CameraManipulator {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if(swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

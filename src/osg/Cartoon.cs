@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace osg {
 
 /// <summary>
-/// Managed wrapper for the cartoon shading effect; owning wrappers cannot be disposed, because the
-/// native destructor is not public.
+/// Managed wrapper for the cartoon shading effect; disposing an owning wrapper releases its native
+/// reference.
 /// </summary>
 public class Cartoon : Effect {
   private HandleRef swigCPtr;
@@ -19,15 +19,15 @@ public class Cartoon : Effect {
   }
 
   /// <summary>
-  /// With swigCMemOwn true, the throw leaves swigCPtr set and skips SuppressFinalize and
-  /// base.Dispose; ownership is already cleared, so a repeat call takes the non-owning path.
+  /// With swigCMemOwn true, ownership is cleared and the native reference released; the rest then
+  /// follows the non-owning path.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -37,8 +37,8 @@ public class Cartoon : Effect {
   }
 
   /// <summary>
-  /// Wrappers built by these constructors own their native object, so disposing them throws as
-  /// described above.
+  /// Wrappers built by these constructors own their native object, so disposing them releases their
+  /// reference as described above.
   /// </summary>
   public Cartoon() : this(osgFXPINVOKE.new_Cartoon__SWIG_0(), true) {
   }

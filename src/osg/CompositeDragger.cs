@@ -30,12 +30,12 @@ namespace osg
             {
                 if (swigCPtr.Handle != IntPtr.Zero)
                 {
-                    // This follows the same rule as Dragger.Dispose. Clearing ownership before the
-                    // throw lets a repeated Dispose release the handle without throwing.
+                    // This follows the same rule as Dragger.Dispose: an owning wrapper clears
+                    // ownership and releases its native reference.
                     if (swigCMemOwn)
                     {
                         swigCMemOwn = false;
-                        throw new MethodAccessException("C++ destructor does not have public access");
+                        osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
                     }
                     swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }

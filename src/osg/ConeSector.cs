@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 /// <summary>
 /// Managed handle over a native cone sector. Disposal follows the same rule as the cull visitor: an
-/// owning instance throws instead of freeing its native object.
+/// owning instance releases its native reference.
 /// </summary>
 public class ConeSector : Sector {
   private HandleRef swigCPtr;
@@ -19,14 +19,14 @@ public class ConeSector : Sector {
   }
 
   /// <summary>
-  /// Ownership is cleared before the throw, so only the first Dispose of an owning instance throws.
+  /// Ownership is cleared on release, so only the first Dispose of an owning instance releases it.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

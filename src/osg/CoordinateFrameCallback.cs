@@ -18,15 +18,15 @@ public class CoordinateFrameCallback : Referenced {
   }
 
   /// <summary>
-  /// If this wrapper claims ownership, Dispose throws instead of deleting; the handle is then not
-  /// cleared and the base is not disposed on that path.
+  /// If this wrapper claims ownership, Dispose releases its native reference before clearing the
+  /// handle and disposing the base.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

@@ -27,17 +27,16 @@ public class CullVisitor : NodeVisitor {
   }
 
   /// <summary>
-  /// An owning instance cannot free its native object from here. Disposing it clears ownership and
-  /// then throws, so a second Dispose only clears the handle and runs the base dispose.
+  /// Disposing an owning instance clears ownership and releases its native reference, then clears
+  /// the handle and runs the base dispose.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          // The flag is cleared before throwing, so a retry does not throw again. The native
-          // object is left in place and is not freed.
-          throw new MethodAccessException("C++ destructor does not have public access");
+          // The flag is cleared first, so a retry does not release the reference again.
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         // A zeroed handle marks the wrapper as released, and later Dispose calls skip this block.
         swigCPtr = new HandleRef(null, IntPtr.Zero);
@@ -48,7 +47,7 @@ public class CullVisitor : NodeVisitor {
   }
 
   /// <summary>
-  /// This wrapper takes ownership, so Dispose on it throws as described above.
+  /// This wrapper takes ownership, so Dispose on it releases the reference as described above.
   /// </summary>
   public CullVisitor() : this(osgUtilPINVOKE.new_CullVisitor__SWIG_0(), true) {
   }

@@ -37,7 +37,7 @@ public class DatabasePager : IDisposable {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgDBPINVOKE.delete_DatabasePager(swigCPtr);
         }
         // Borrowed wrappers only drop their pointer. The native object is left alone because its
         // lifetime belongs elsewhere.

@@ -48,10 +48,9 @@ public class DelaunayConstraint : osg.Geometry {
       if (swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          // Disposing an owning instance always throws, because the native destructor cannot be
-          // called from here. The flag is cleared first, so a repeat Dispose skips the throw. The
-          // handle is not zeroed on this path, and base.Dispose is not reached.
-          throw new global::System.MethodAccessException("C++ destructor does not have public access");
+          // Disposing an owning instance releases its native reference. The flag is cleared
+          // first, so a repeat Dispose does not release it again.
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
       }
@@ -62,7 +61,7 @@ public class DelaunayConstraint : osg.Geometry {
 
   /// <summary>
   /// This is the only public constructor, and it creates an owning instance, so disposing one
-  /// always hits the throw above.
+  /// releases its native reference as above.
   /// </summary>
   public DelaunayConstraint() : this(osgUtilPINVOKE.new_DelaunayConstraint(), true) {
   }

@@ -22,15 +22,15 @@ public class DelaunayTriangulator : Referenced {
   }
 
   /// <summary>
-  /// An owning wrapper throws instead of deleting. The flag is cleared first, so a repeated call
-  /// releases the handle and disposes the base.
+  /// An owning wrapper clears the flag and releases its native reference, then the handle is
+  /// released and the base disposed.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

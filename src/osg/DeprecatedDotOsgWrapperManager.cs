@@ -25,10 +25,8 @@ public class DeprecatedDotOsgWrapperManager : Referenced {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          // The native destructor cannot be called from here, so disposing an owning instance
-          // throws after clearing ownership; a second Dispose then skips the throw and only
-          // releases the handle.
-          throw new MethodAccessException("C++ destructor does not have public access");
+          // Disposing an owning instance clears ownership and releases its native reference.
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

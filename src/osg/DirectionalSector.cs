@@ -4,8 +4,8 @@ using System.Runtime.InteropServices;
 namespace osg {
 
 /// <summary>
-/// Directional light sector proxy; public constructors mark it as owner, so its Dispose throws the
-/// first time it is called on such instances.
+/// Directional light sector proxy; public constructors mark it as owner, so its Dispose releases the
+/// native reference on such instances.
 /// </summary>
 public class DirectionalSector : Sector {
   private HandleRef swigCPtr;
@@ -23,9 +23,9 @@ public class DirectionalSector : Sector {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          // Because public constructors pass true for ownership, the first Dispose on an instance
-          // built here always throws; calling Dispose again then clears the handle.
-          throw new MethodAccessException("C++ destructor does not have public access");
+          // Because public constructors pass true for ownership, Dispose on an instance built here
+          // releases its native reference.
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

@@ -23,15 +23,14 @@ public class DotOsgWrapper : Referenced {
   }
 
   /// <summary>
-  /// An owned native object is never deleted here. Dispose throws once, and only a second call
-  /// finishes the cleanup.
+  /// For an owned native object, Dispose releases its reference; one call finishes the cleanup.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if(swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

@@ -37,18 +37,15 @@ namespace osg
             {
                 if (swigCPtr.Handle != IntPtr.Zero)
                 {
-                    // An owning wrapper cannot free the native object from here. The flag is
-                    // cleared before the throw, so a second Dispose skips this branch and goes on
-                    // to release the handle.
+                    // An owning wrapper clears the flag and releases its native reference before
+                    // the handle is released.
                     if (swigCMemOwn)
                     {
                         swigCMemOwn = false;
-                        throw new MethodAccessException("C++ destructor does not have public access");
+                        osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
                     }
                     swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
-                // The finalizer is suppressed and the base is disposed only when the throw above
-                // did not happen.
                 GC.SuppressFinalize(this);
                 base.Dispose();
             }

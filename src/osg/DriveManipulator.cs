@@ -5,7 +5,7 @@ namespace osg {
 
 /// <summary>
 /// Camera manipulator wrapper whose lifetime is ref-counted natively through the base. Dispose of
-/// an owned instance throws rather than deleting it.
+/// an owned instance releases its reference.
 /// </summary>
 public class DriveManipulator : CameraManipulator {
   private HandleRef swigCPtr;
@@ -23,7 +23,7 @@ public class DriveManipulator : CameraManipulator {
   }
 
   /// <summary>
-  /// The first Dispose of an owned instance throws after clearing ownership. A second call
+  /// Dispose of an owned instance clears ownership and releases its native reference, then
   /// completes the reset and calls base.Dispose.
   /// </summary>
   public override void Dispose() {
@@ -31,7 +31,7 @@ public class DriveManipulator : CameraManipulator {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if(swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

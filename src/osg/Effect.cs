@@ -21,16 +21,15 @@ public class Effect : Group {
   }
 
   /// <summary>
-  /// When this wrapper owns the native object, Dispose clears ownership and then throws, because
-  /// the native destructor cannot be called from here; a second Dispose call then gets past this
-  /// check and releases the handle.
+  /// When this wrapper owns the native object, Dispose clears ownership and releases its native
+  /// reference, then releases the handle.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

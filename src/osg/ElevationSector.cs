@@ -16,16 +16,15 @@ public class ElevationSector : Sector {
   }
 
   /// <summary>
-  /// When this wrapper owns the object it throws instead of deleting. The flag is cleared first, so
-  /// a second call skips the throw, but that call comes from the finalizer and, with the handle not
-  /// yet cleared, it can throw again there.
+  /// When this wrapper owns the object it clears the flag and releases its native reference before
+  /// the handle is cleared.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new global::System.MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
       }

@@ -26,7 +26,7 @@ public class EndOfDynamicDrawBlock : IDisposable {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if(swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_EndOfDynamicDrawBlock(swigCPtr);
         }
   swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

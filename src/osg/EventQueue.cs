@@ -22,15 +22,15 @@ public class EventQueue : Referenced {
   }
 
   /// <summary>
-  /// An owning wrapper throws here instead of deleting. The flag is cleared first, so a repeated
-  /// call zeroes the handle and disposes the base.
+  /// An owning wrapper releases its native reference here. The handle is then zeroed and the base
+  /// disposed.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

@@ -22,16 +22,15 @@ namespace osg {
         }
 
         /// <summary>
-        /// When this wrapper owns the native object, the call throws instead of deleting it. The
-        /// flag is cleared before the throw, so a repeated call skips the throw and goes on to zero
-        /// the handle and run base.Dispose.
+        /// When this wrapper owns the native object, the call releases its reference to it, then
+        /// zeroes the handle and runs base.Dispose.
         /// </summary>
         public override void Dispose() {
             lock(this) {
                 if(swigCPtr.Handle != IntPtr.Zero) {
                     if (swigCMemOwn) {
                         swigCMemOwn = false;
-                        throw new MethodAccessException("C++ destructor does not have public access");
+                        osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
                     }
                     swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }

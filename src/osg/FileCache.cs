@@ -28,16 +28,15 @@ public class FileCache : Referenced {
   }
 
   /// <summary>
-  /// An owned handle cannot be released from managed code, so Dispose throws. Ownership is cleared
-  /// first, so a second call skips the throw and goes on to reset the handle and run base.Dispose.
+  /// Dispose first releases an owned native reference, then resets the handle and runs
+  /// base.Dispose.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if(swigCMemOwn) {
           swigCMemOwn = false;
-          // The throw leaves swigCPtr and the base untouched on this first call.
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

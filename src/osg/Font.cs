@@ -22,10 +22,9 @@ public class Font : Object {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          // An owning Font cannot delete its native object from here; disposing one that owns its
-          // memory throws, after ownership is already cleared, so a second Dispose skips the throw
-          // and only drops the handle.
-          throw new global::System.MethodAccessException("C++ destructor does not have public access");
+          // An owning Font releases its native reference here; the native object is deleted once
+          // nothing else holds it.
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -36,7 +35,7 @@ public class Font : Object {
 
   /// <summary>
   /// Both public constructors create an owning wrapper, so calling Dispose on either of them
-  /// reaches the throw above.
+  /// releases the native reference.
   /// </summary>
   public Font(SWIGTYPE_p_osgText__Font__FontImplementation implementation) : this(osgTextPINVOKE.new_Font__SWIG_0(SWIGTYPE_p_osgText__Font__FontImplementation.getCPtr(implementation)), true) {
   }

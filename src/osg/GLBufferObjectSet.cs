@@ -30,16 +30,15 @@ public class GLBufferObjectSet : Referenced {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        // Disposing an owning wrapper throws after clearing the flag, so the handle is not zeroed
-        // and base.Dispose is not reached.
+        // Disposing an owning wrapper clears the flag and releases its native reference.
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new global::System.MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       global::System.GC.SuppressFinalize(this);
-      // Non-owning wrappers still run the Referenced cleanup.
+      // Every wrapper then runs the Referenced cleanup.
       base.Dispose();
     }
   }

@@ -15,14 +15,14 @@ public class Glyph : Image {
   }
 
   /// <summary>
-  /// Disposing a glyph this wrapper owns throws, because the native destructor is not public.
+  /// Disposing a glyph this wrapper owns releases its native reference.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -32,7 +32,7 @@ public class Glyph : Image {
   }
 
   /// <summary>
-  /// The glyph is created as owned, so disposing it hits the throwing path in Dispose.
+  /// The glyph is created as owned, so disposing it releases the native reference.
   /// </summary>
   public Glyph(Font font, uint glyphCode) : this(osgTextPINVOKE.new_Glyph(Font.getCPtr(font), glyphCode), true) {
   }

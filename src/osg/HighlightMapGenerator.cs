@@ -23,9 +23,8 @@ public class HighlightMapGenerator : CubeMapGenerator {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          // An owned instance cannot be deleted from managed code. Dispose throws here with the
-          // flag already cleared, so the handle is never zeroed and base.Dispose never runs.
-          throw new MethodAccessException("C++ destructor does not have public access");
+          // An owned instance releases its native reference here.
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

@@ -26,21 +26,18 @@ public class ImageSequence : ImageStream {
   }
 
   /// <summary>
-  /// When this wrapper owns the native memory, disposal throws instead of deleting, since the
-  /// native destructor is not public; ownership is cleared first so a second call does not throw
-  /// again.
+  /// When this wrapper owns the native memory, disposal first releases its native reference.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if(swigCMemOwn) {
           swigCMemOwn = false;
-          throw new global::System.MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
-      // Runs only when no exception was thrown above, after which the base class releases its own
-      // handle.
+      // Runs on every call, after which the base class releases its own handle.
       global::System.GC.SuppressFinalize(this);
       base.Dispose();
     }

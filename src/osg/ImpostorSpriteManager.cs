@@ -18,15 +18,14 @@ public class ImpostorSpriteManager : global::osg.Referenced {
   }
 
   /// <summary>
-  /// Disposing an instance that owns its native memory always throws, because the native destructor
-  /// cannot be called from here; ownership is cleared first so a second call does not throw again.
+  /// Disposing an instance that owns its native memory releases its native reference first.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

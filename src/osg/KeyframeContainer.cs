@@ -23,9 +23,7 @@ public class KeyframeContainer : Referenced {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          // Setting the flag false before throwing means a second Dispose skips this branch and
-          // clears the handle instead of throwing again.
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

@@ -32,7 +32,7 @@ public class LightPointNode : Node {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         // The handle is cleared before the base class disposes its own reference.
         swigCPtr = new HandleRef(null, IntPtr.Zero);

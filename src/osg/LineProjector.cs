@@ -23,15 +23,15 @@ public class LineProjector : Projector {
   }
 
   /// <summary>
-  /// An owned native object makes this throw after the ownership flag is cleared. Only when it is
-  /// not owned does the handle get zeroed and base.Dispose run.
+  /// An owned native object has its reference released after the ownership flag is cleared. Then
+  /// the handle is zeroed and base.Dispose runs.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

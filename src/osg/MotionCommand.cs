@@ -18,14 +18,15 @@ namespace osg {
     }
 
     /// <summary>
-    /// Disposing an owning wrapper throws; a non-owning one just drops its handle.
+    /// Disposing an owning wrapper releases its native reference; a non-owning one just drops its
+    /// handle.
     /// </summary>
     public override void Dispose() {
       lock(this) {
         if(swigCPtr.Handle != IntPtr.Zero) {
           if (swigCMemOwn) {
             swigCMemOwn = false;
-            throw new MethodAccessException("C++ destructor does not have public access");
+            osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }

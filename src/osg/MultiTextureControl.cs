@@ -24,16 +24,15 @@ public class MultiTextureControl : Group {
   }
 
   /// <summary>
-  /// When this wrapper owns the native object, Dispose clears the ownership flag and throws
-  /// MethodAccessException before it resets the handle or reaches base.Dispose. A later call finds
-  /// the flag cleared, zeroes the handle and runs base.Dispose.
+  /// When this wrapper owns the native object, Dispose clears the ownership flag and releases its
+  /// native reference before it resets the handle and runs base.Dispose.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

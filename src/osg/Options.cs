@@ -40,12 +40,10 @@ public class Options : Object {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        // For an owning wrapper there is no native delete to call, so ownership is cleared and an
-        // exception is thrown. The handle is not reset and base.Dispose is not reached on that
-        // path.
+        // For an owning wrapper, ownership is cleared and its native reference released.
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         // Zeroing the handle makes a repeated Dispose skip this block.
         swigCPtr = new HandleRef(null, IntPtr.Zero);

@@ -516,18 +516,15 @@ public class Scale2DCommand : MotionCommand {
   }
 
   /// <summary>
-  /// When this wrapper owns the native object, Dispose throws instead of deleting it, because
-  /// native deletion is not reachable from here. With no ownership it only zeroes the handle and
-  /// chains to the base Dispose.
+  /// When this wrapper owns the native object, Dispose first releases its native reference. It then
+  /// zeroes the handle and chains to the base Dispose.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          // The ownership flag is cleared before throwing, so a second Dispose call skips this
-          // branch, zeroes the handle and reaches the base class.
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

@@ -176,7 +176,7 @@ public class RenderBin : osg.Object {
       if(swigCPtr.Handle != global::System.IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new global::System.MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         // The handle is reset to zero so that a later Dispose call skips the ownership branch.
         swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);

@@ -22,9 +22,8 @@ namespace osg {
         if(swigCPtr.Handle != IntPtr.Zero) {
           if (swigCMemOwn) {
             swigCMemOwn = false;
-            // Owning instances throw here instead of deleting; the node has no finalizer, so this
-            // only happens on explicit Dispose.
-            throw new MethodAccessException("C++ destructor does not have public access");
+            // Owning instances release their native reference here.
+            osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }

@@ -18,14 +18,15 @@ namespace osg {
     }
 
     /// <summary>
-    /// An owning wrapper throws on Dispose, while a non-owning one just drops its handle.
+    /// An owning wrapper releases its native reference on Dispose, then drops its handle like a
+    /// non-owning one.
     /// </summary>
     public override void Dispose() {
       lock(this) {
         if(swigCPtr.Handle != IntPtr.Zero) {
           if (swigCMemOwn) {
             swigCMemOwn = false;
-            throw new MethodAccessException("C++ destructor does not have public access");
+            osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }

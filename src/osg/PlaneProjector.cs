@@ -23,9 +23,9 @@ namespace osg {
                 if(swigCPtr.Handle != IntPtr.Zero) {
                     if (swigCMemOwn) {
                         swigCMemOwn = false;
-                        // Owning wrappers cannot free the native object here; ownership is cleared
-                        // first so a second Dispose does not throw again.
-                        throw new MethodAccessException("C++ destructor does not have public access");
+                        // Owning wrappers release their native reference here; ownership is
+                        // cleared first so it is released only once.
+                        osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
                     }
                     swigCPtr = new System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
                 }

@@ -17,15 +17,15 @@ namespace osg {
     }
 
     /// <summary>
-    /// Disposing a wrapper created by the public constructor throws, because it owns its native
-    /// object.
+    /// Disposing a wrapper created by the public constructor releases its native reference,
+    /// because it owns its native object.
     /// </summary>
     public override void Dispose() {
       lock(this) {
         if(swigCPtr.Handle != IntPtr.Zero) {
           if (swigCMemOwn) {
             swigCMemOwn = false;
-            throw new MethodAccessException("C++ destructor does not have public access");
+            osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }

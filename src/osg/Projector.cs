@@ -23,11 +23,10 @@ public class Projector : Referenced {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
-          // The first Dispose of an owning wrapper clears ownership and throws, since no public
-          // native destructor exists, and a later call then zeroes the handle and reaches
-          // base.Dispose.
+          // Dispose of an owning wrapper clears ownership and releases its native reference, then
+          // zeroes the handle and reaches base.Dispose.
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

@@ -17,14 +17,15 @@ namespace osg {
     }
 
     /// <summary>
-    /// Same pattern as the other wrappers: an owning instance throws on Dispose.
+    /// Same pattern as the other wrappers: an owning instance releases its native reference on
+    /// Dispose.
     /// </summary>
     public override void Dispose() {
       lock(this) {
         if(swigCPtr.Handle != IntPtr.Zero) {
           if (swigCMemOwn) {
             swigCMemOwn = false;
-            throw new MethodAccessException("C++ destructor does not have public access");
+            osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }

@@ -21,9 +21,9 @@ public class Registry : Referenced {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          // A wrapper that owns its pointer throws here. Wrappers from instance() own nothing, so
-          // disposing them only drops the handle.
-          throw new MethodAccessException("C++ destructor does not have public access");
+          // A wrapper that owns its pointer releases its reference here. Wrappers from instance()
+          // own nothing, so disposing them only drops the handle.
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

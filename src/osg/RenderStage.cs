@@ -18,16 +18,15 @@ public class RenderStage : RenderBin {
   }
 
   /// <summary>
-  /// An instance created by a public constructor owns its pointer, so Dispose throws
-  /// MethodAccessException here. The ownership flag is cleared just before the throw, so a second
-  /// Dispose skips the throw, drops the handle and runs the base Dispose.
+  /// An instance created by a public constructor owns its pointer, so Dispose releases its native
+  /// reference here, then drops the handle and runs the base Dispose.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

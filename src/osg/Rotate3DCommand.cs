@@ -23,9 +23,9 @@ namespace osg {
         if(swigCPtr.Handle != IntPtr.Zero) {
           if (swigCMemOwn) {
             swigCMemOwn = false;
-            // For an owning instance this throws instead of deleting; ownership is already
-            // cleared, so a repeat Dispose skips the throw but the handle stays set.
-            throw new MethodAccessException("C++ destructor does not have public access");
+            // For an owning instance this releases the native reference; ownership is already
+            // cleared, so it is released only once.
+            osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }

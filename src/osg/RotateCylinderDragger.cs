@@ -19,17 +19,15 @@ public class RotateCylinderDragger : Dragger {
   }
 
   /// <summary>
-  /// Disposal of an owned instance always throws, because the native destructor cannot be called
-  /// from here; ownership is cleared first so a second call does not throw again.
+  /// Disposal of an owned instance releases its native reference; ownership is cleared first so a
+  /// second call does not release it again.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {  
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          // Thrown inside the lock before the handle is zeroed, so the handle stays set and the
-          // base Dispose is skipped on this path.
-          throw new global::System.MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

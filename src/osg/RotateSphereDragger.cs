@@ -27,8 +27,8 @@ public class RotateSphereDragger : Dragger {
   }
 
   /// <summary>
-  /// When this wrapper owns the native object, Dispose clears ownership and then throws, so the
-  /// handle is not zeroed and base.Dispose is not reached on that path.
+  /// When this wrapper owns the native object, Dispose clears ownership and releases its native
+  /// reference before zeroing the handle and running base.Dispose.
   /// </summary>
   public override void Dispose() {
     // Locking on the instance serializes concurrent Dispose calls on the same wrapper.
@@ -36,7 +36,7 @@ public class RotateSphereDragger : Dragger {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if(swigCMemOwn) {
           swigCMemOwn = false;
-          throw new global::System.MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

@@ -24,7 +24,7 @@ namespace osg {
         if(swigCPtr.Handle != IntPtr.Zero) {
           if (swigCMemOwn) {
             swigCMemOwn = false;
-            throw new MethodAccessException("C++ destructor does not have public access");
+            osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
@@ -34,7 +34,8 @@ namespace osg {
     }
 
     /// <summary>
-    /// An owning wrapper, so Dispose throws unless ownership was cleared first.
+    /// An owning wrapper, so Dispose releases its native reference unless ownership was cleared
+    /// first.
     /// </summary>
     public Scale1DCommand() : this(osgManipulatorPINVOKE.new_Scale1DCommand(), true) {
     }

@@ -3,8 +3,8 @@
  * then configure the minimum scale, the colors, and a node and a position for each corner handle.
  * Event handling goes through handle. Setters and handle check for an exception that native code
  * recorded during the call and rethrow it in managed code. Node getters return non-owning wrappers
- * or null, and vector getters return non-owning wrappers. Dispose never deletes the native
- * dragger; an owning wrapper gives up ownership and throws instead.
+ * or null, and vector getters return non-owning wrappers. On Dispose, an owning wrapper gives up
+ * ownership and releases its native reference.
  */
 namespace osg {
 
@@ -27,15 +27,15 @@ public class Scale2DDragger : Dragger {
   }
 
   /// <summary>
-  /// An owning wrapper loses ownership and throws before zeroing its handle or disposing the base.
-  /// A non-owning wrapper clears its handle and then runs base.Dispose.
+  /// An owning wrapper loses ownership and releases its native reference before zeroing its handle
+  /// and disposing the base. A non-owning wrapper clears its handle and then runs base.Dispose.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

@@ -23,9 +23,9 @@ public class ScaleUniformCommand : MotionCommand {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          // Ownership is dropped before the throw, so a second Dispose on an owning instance skips
-          // this branch and clears the handle instead of throwing again.
-          throw new MethodAccessException("C++ destructor does not have public access");
+          // Ownership is dropped before the release, so the native reference is given back only
+          // once.
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

@@ -2,8 +2,8 @@
  * Gives managed code access to a native viewer scene. It sets and reads the root node and the
  * database and image pagers, and it runs an update traversal with a visitor supplied by the
  * caller. Every getter wraps the returned pointer without taking ownership and turns a zero
- * pointer into null. Instances come from getScene or the internal constructor. Dispose never
- * deletes the native scene: an owning wrapper gives up ownership and throws instead.
+ * pointer into null. Instances come from getScene or the internal constructor. On Dispose, an
+ * owning wrapper gives up ownership and releases its native reference.
  */
 namespace osg {
 
@@ -26,16 +26,15 @@ public class Scene : Referenced {
   }
 
   /// <summary>
-  /// If this wrapper owns the native scene, the flag is cleared and the method throws. In that case
-  /// the handle stays set and base.Dispose is not reached. A non-owning wrapper zeroes its handle
-  /// and then disposes the base.
+  /// If this wrapper owns the native scene, the flag is cleared and its native reference is
+  /// released. Either way the wrapper then zeroes its handle and disposes the base.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

@@ -27,7 +27,7 @@ public class SceneView : osg.Object {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new global::System.MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
       }

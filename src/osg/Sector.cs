@@ -22,15 +22,13 @@ public class Sector : Object {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          // An owning wrapper cannot delete the native object from managed code, so Dispose
-          // throws; the flag is cleared first so a retry succeeds.
-          throw new MethodAccessException("C++ destructor does not have public access");
+          // An owning wrapper releases its native reference; the flag is cleared first so this
+          // happens only once.
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       GC.SuppressFinalize(this);
-      // Runs only when no exception was thrown above, so the base is not disposed on the throwing
-      // path.
       base.Dispose();
     }
   }

@@ -26,28 +26,27 @@ namespace osg {
     }
 
     /// <summary>
-    /// When this wrapper owns the native object, disposal throws instead of deleting it, and the
-    /// ownership flag is cleared first so a second call only zeroes the handle.
+    /// When this wrapper owns the native object, disposal releases its native reference, and the
+    /// ownership flag is cleared first so this happens only once.
     /// </summary>
     public override void Dispose() {
       lock(this) {
         if(swigCPtr.Handle != IntPtr.Zero) {
           if (swigCMemOwn) {
             swigCMemOwn = false;
-            throw new MethodAccessException("C++ destructor does not have public access");
+            osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }
-        // Runs only when no exception was thrown above; the base class then releases its own
-        // handle.
+        // The base class then releases its own handle.
         GC.SuppressFinalize(this);
         base.Dispose();
       }
     }
 
     /// <summary>
-    /// Wrappers made by public constructors own their native object, so disposing them reaches the
-    /// throwing path above.
+    /// Wrappers made by public constructors own their native object, so disposing them releases
+    /// their native reference.
     /// </summary>
     public SpecularHighlights() : this(osgFXPINVOKE.new_SpecularHighlights__SWIG_0(), true) {
     }

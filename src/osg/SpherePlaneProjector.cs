@@ -19,15 +19,15 @@ public class SpherePlaneProjector : SphereProjector {
   }
 
   /// <summary>
-  /// Disposing an owning instance throws because the native destructor is not reachable from .NET.
+  /// Disposing an owning instance releases its native reference.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          // Ownership is cleared first, so a repeated Dispose no longer throws.
-          throw new MethodAccessException("C++ destructor does not have public access");
+          // Ownership is cleared first, so a repeated Dispose does not release the reference again.
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

@@ -37,12 +37,11 @@ public class SphericalManipulator : CameraManipulator {
     // ownership flag.
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
-        // An owning wrapper has no native destructor it may call: the flag is cleared and
-        // MethodAccessException thrown, so the handle reset and base.Dispose are skipped on that
-        // call, and a second call finds the flag false and completes.
+        // An owning wrapper clears the flag and releases its native reference, then the handle is
+        // reset and base.Dispose runs as for a non-owning one.
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

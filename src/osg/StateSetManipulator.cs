@@ -19,17 +19,16 @@ public class StateSetManipulator : GUIEventHandler {
   }
 
   /// <summary>
-  /// The native destructor cannot be called from here, so disposing an owning instance throws
-  /// instead of freeing it.
+  /// Disposing an owning instance releases its native reference, which frees the object once
+  /// nothing else holds it.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          // Ownership is cleared before the throw, so a second Dispose skips this branch and
-          // completes normally.
-          throw new MethodAccessException("C++ destructor does not have public access");
+          // Ownership is cleared before the release, so the reference is given back only once.
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

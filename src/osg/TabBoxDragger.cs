@@ -18,14 +18,14 @@ public class TabBoxDragger : CompositeDragger {
   }
 
   /// <summary>
-  /// When this wrapper owns the memory, Dispose throws instead of deleting, after first clearing
-  /// the ownership flag. In that case the handle is left set and the base is not disposed.
+  /// When this wrapper owns the memory, Dispose clears the ownership flag and releases the native
+  /// reference, then clears the handle and disposes the base.
   /// </summary>
   public override void Dispose() {    lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -35,8 +35,8 @@ public class TabBoxDragger : CompositeDragger {
   }
 
   /// <summary>
-  /// Instances created here claim ownership, so calling Dispose on them reaches the throwing
-  /// branch.
+  /// Instances created here claim ownership, so calling Dispose on them releases the native
+  /// reference.
   /// </summary>
   public TabBoxDragger() : this(osgManipulatorPINVOKE.new_TabBoxDragger(), true) {
   }

@@ -23,9 +23,9 @@ public class TabPlaneDragger : CompositeDragger {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          // An owning wrapper throws on Dispose instead of deleting. Ownership is cleared first,
-          // so a second Dispose only releases the handle.
-          throw new MethodAccessException("C++ destructor does not have public access");
+          // An owning wrapper releases its native reference here. Ownership is cleared first, so
+          // this happens only once.
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

@@ -20,15 +20,14 @@ public class Technique : Referenced {
   }
 
   /// <summary>
-  /// No public native destructor exists, so disposing an owning wrapper clears ownership and
-  /// throws; the next Dispose finishes the cleanup.
+  /// Disposing an owning wrapper clears ownership and releases its native reference.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

@@ -32,7 +32,7 @@ namespace osg {
         if(swigCPtr.Handle != System.IntPtr.Zero) {
           if(swigCMemOwn) {
             swigCMemOwn = false;
-            throw new System.MethodAccessException("C++ destructor does not have public access");
+            osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
           }
           swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
         }

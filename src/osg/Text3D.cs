@@ -19,16 +19,15 @@ namespace osg {
     }
 
     /// <summary>
-    /// An owned instance cannot be deleted from here because the native destructor is not public,
-    /// so disposing it throws. Only wrappers that do not own their native object dispose without
-    /// error.
+    /// Disposing an owned instance releases its native reference, which deletes the object once
+    /// nothing else holds it.
     /// </summary>
     public override void Dispose() {
       lock(this) {
         if (swigCPtr.Handle != IntPtr.Zero) {
           if (swigCMemOwn) {
             swigCMemOwn = false;
-            throw new MethodAccessException("C++ destructor does not have public access");
+            osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
           }
           swigCPtr = new HandleRef(null, IntPtr.Zero);
         }

@@ -30,15 +30,15 @@ namespace osg {
     }
     /// <summary>
     /// Under a lock, it zeroes this level's handle, suppresses finalization and then lets the base
-    /// release its own handle. If the wrapper owns the native memory, the ownership flag is cleared
-    /// before the exception is thrown, so a second call skips that branch and zeroes the handle.
+    /// release its own handle. If the wrapper owns the native memory, it first clears the ownership
+    /// flag and releases the native reference.
     /// </summary>
     public override void Dispose() {
       lock(this) {
         if(swigCPtr.Handle != System.IntPtr.Zero) {
           if(swigCMemOwn) {
             swigCMemOwn = false;
-            throw new System.MethodAccessException("C++ destructor does not have public access");
+            osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
           }
           swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
         }

@@ -30,9 +30,9 @@ namespace osg
                     {
                         // This applies the same ownership rule as the base classes. Construction
                         // through the public constructors sets ownership, so disposing such an
-                        // instance throws once.
+                        // instance releases its native reference once.
                         swigCMemOwn = false;
-                        throw new MethodAccessException("C++ destructor does not have public access");
+                        osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
                     }
                     swigCPtr = new HandleRef(null, IntPtr.Zero);
                 }
@@ -42,8 +42,8 @@ namespace osg
         }
 
         /// <summary>
-        /// Both constructors take ownership of the new native object, which means Dispose reaches
-        /// the throwing branch for these instances.
+        /// Both constructors take ownership of the new native object, which means Dispose releases
+        /// the native reference for these instances.
         /// </summary>
         public TrackballDragger(bool useAutoTransform) : this(osgManipulatorPINVOKE.new_TrackballDragger__SWIG_0(useAutoTransform), true)
         {

@@ -25,13 +25,13 @@ public class Translate1DDragger : Dragger {
   }
 
   public override void Dispose() {
-    // An owning wrapper throws on its first Dispose after clearing ownership, because no native
-    // destructor can be called; a second Dispose then zeroes the handle and disposes the base.
+    // An owning wrapper clears ownership and releases its native reference; Dispose then zeroes
+    // the handle and disposes the base.
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

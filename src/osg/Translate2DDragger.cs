@@ -18,15 +18,15 @@ public class Translate2DDragger : Dragger {
   }
 
   /// <summary>
-  /// An owning instance throws here, leaving the handle set and the base undisposed; this type
-  /// defines no finalizer of its own.
+  /// An owning instance releases its native reference here; this type defines no finalizer of its
+  /// own.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

@@ -18,16 +18,15 @@ public class TranslateAxisDragger : CompositeDragger {
   }
 
   /// <summary>
-  /// Disposing an owning instance throws after clearing ownership, so a second Dispose skips the
-  /// throw. With no finalizer here, an owning instance that is never disposed is never deleted from
-  /// managed code.
+  /// Disposing an owning instance clears ownership and releases its native reference. With no
+  /// finalizer here, an owning instance that is never disposed is never deleted from managed code.
   /// </summary>
   public override void Dispose() {
     lock (this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -37,8 +36,8 @@ public class TranslateAxisDragger : CompositeDragger {
   }
 
   /// <summary>
-  /// Created as owning, so an explicit Dispose on an instance made here throws
-  /// MethodAccessException.
+  /// Created as owning, so an explicit Dispose on an instance made here releases its native
+  /// reference.
   /// </summary>
   public TranslateAxisDragger() : this(osgManipulatorPINVOKE.new_TranslateAxisDragger(), true) {
   }

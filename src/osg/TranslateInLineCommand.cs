@@ -20,9 +20,8 @@ public class TranslateInLineCommand : MotionCommand {
         if (swigCMemOwn) {
           swigCMemOwn = false;
           // Construction passed true for ownership, so the first Dispose on such an instance
-          // reaches this throw; ownership is cleared first, so a repeat Dispose skips it, nulls
-          // the handle and runs base.Dispose.
-          throw new MethodAccessException("C++ destructor does not have public access");
+          // releases the native reference here, then nulls the handle and runs base.Dispose.
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

@@ -26,12 +26,11 @@ public class TranslatePlaneDragger : CompositeDragger {
   public override void Dispose() {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
-        // An owning instance throws here. Ownership is cleared before the throw, so a second
-        // Dispose call skips this branch, resets the handle and reaches the base.
+        // An owning instance clears ownership and releases its native reference here, then
+        // resets the handle and reaches the base.
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException(
-              "C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

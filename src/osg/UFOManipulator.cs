@@ -31,15 +31,14 @@ public class UFOManipulator : CameraManipulator {
   }
 
   public override void Dispose() {
-    // When this wrapper owns the native object, Dispose clears the ownership flag and throws,
-    // because no native destructor can be reached. The handle stays set, so a second call skips
-    // the throw, zeroes the handle and reaches base.Dispose. The public constructor passes true,
-    // so an instance built with it takes the throwing path first.
+    // When this wrapper owns the native object, Dispose clears the ownership flag and releases
+    // its native reference, then zeroes the handle and reaches base.Dispose. The public
+    // constructor passes true, so an instance built with it takes the owning path.
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }

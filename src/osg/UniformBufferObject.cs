@@ -18,15 +18,15 @@ public class UniformBufferObject : BufferObject {
   }
 
   /// <summary>
-  /// For an owning instance this throws before the handle is cleared or the base is disposed; only
-  /// non-owning wrappers dispose cleanly.
+  /// For an owning instance this releases the native reference before the handle is cleared and
+  /// the base is disposed.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -36,7 +36,7 @@ public class UniformBufferObject : BufferObject {
   }
 
   /// <summary>
-  /// Constructed instances own their pointer, so Dispose on them reaches the throwing branch.
+  /// Constructed instances own their pointer, so Dispose on them releases the native reference.
   /// </summary>
   public UniformBufferObject() : this(osgPINVOKE.new_UniformBufferObject__SWIG_0(), true) {
   }

@@ -22,16 +22,15 @@ public class ViewerView : View {
   }
 
   /// <summary>
-  /// When this wrapper owns the object, Dispose throws MethodAccessException after clearing
-  /// swigCMemOwn. In that case the handle is not zeroed and the base Dispose is skipped. A second
-  /// call finds ownership cleared, so it just drops the handle and calls the base Dispose.
+  /// When this wrapper owns the object, Dispose releases its native reference after clearing
+  /// swigCMemOwn. It then drops the handle and calls the base Dispose.
   /// </summary>
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
@@ -42,7 +41,7 @@ public class ViewerView : View {
 
   /// <summary>
   /// Every public constructor marks the object as owned (true). That means Dispose on a wrapper
-  /// created here takes the throwing path the first time it is called.
+  /// created here releases the native reference.
   /// </summary>
   public ViewerView() : this(osgViewerPINVOKE.new_ViewerView__SWIG_0(), true) {
   }

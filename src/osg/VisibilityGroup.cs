@@ -31,12 +31,11 @@ public class VisibilityGroup : Group {
   public override void Dispose() {
     lock(this) {
       if(swigCPtr.Handle != IntPtr.Zero) {
-        // If this wrapper owns the native object, Dispose throws because the native destructor
-        // cannot be called. Ownership is cleared first, so a second Dispose skips the throw.
+        // If this wrapper owns the native object, Dispose releases its native reference.
+        // Ownership is cleared first, so this happens only once.
         if (swigCMemOwn) {
           swigCMemOwn = false;
-          // When this throws, the handle is not cleared and base.Dispose does not run.
-          throw new MethodAccessException("C++ destructor does not have public access");
+          osgPINVOKE.delete_Referenced(Referenced.getCPtr(this));
         }
         swigCPtr = new global::System.Runtime.InteropServices.HandleRef(null, IntPtr.Zero);
       }

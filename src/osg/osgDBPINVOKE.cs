@@ -1846,6 +1846,9 @@ internal partial class osgDBPINVOKE {
   [DllImport("osgDB", EntryPoint="CSharp_new_DatabasePager__SWIG_1")]
   public static extern IntPtr new_DatabasePager__SWIG_1(HandleRef jarg1);
 
+  [DllImport("osgDB", EntryPoint="CSharp_delete_DatabasePager")]
+  public static extern void delete_DatabasePager(HandleRef jarg1);
+
   [DllImport("osgDB", EntryPoint="CSharp_DatabasePager_className")]
   public static extern string DatabasePager_className(HandleRef jarg1);
 

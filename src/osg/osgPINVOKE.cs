@@ -3229,6 +3229,9 @@ internal partial class osgPINVOKE {
   [DllImport("osg", EntryPoint="CSharp_new_EndOfDynamicDrawBlock")]
   public static extern IntPtr new_EndOfDynamicDrawBlock(uint jarg1);
 
+  [DllImport("osg", EntryPoint="CSharp_delete_EndOfDynamicDrawBlock")]
+  public static extern void delete_EndOfDynamicDrawBlock(HandleRef jarg1);
+
   [DllImport("osg", EntryPoint="CSharp_EndOfDynamicDrawBlock_completed")]
   public static extern void EndOfDynamicDrawBlock_completed(HandleRef jarg1, HandleRef jarg2);
 
