@@ -36,13 +36,7 @@ public class GUIEventHandler : NodeCallback {
   }
 
   ~GUIEventHandler() {
-    try {
-      Dispose();
-    } catch (MethodAccessException) {
-      // A handler whose native destructor is protected gives back the proxy's reference instead.
-      osgGAPINVOKE.delete_GUIEventHandler(swigCPtr);
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-    }
+    Dispose();
   }
 
   public override void Dispose() {

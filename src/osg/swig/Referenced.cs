@@ -17,14 +17,7 @@ public class Referenced : IDisposable {
   }
 
   ~Referenced() {
-    try {
-      Dispose();
-    } catch (MethodAccessException) {
-      // The subclass's native destructor is protected: the reference that the proxy took when it
-      // made the object is given back instead, and the native side deletes it when unused.
-      osgPINVOKE.delete_Referenced(swigCPtr);
-      swigCPtr = new HandleRef(null, IntPtr.Zero);
-    }
+    Dispose();
   }
 
   public virtual void Dispose() {
